@@ -1,0 +1,29 @@
+using System.Drawing;
+using GMap.NET;
+using GMap.NET.WindowsForms;
+
+namespace ZenmeNo.RegionMap
+{
+    class GMapMarker_Custom : GMapMarker
+    {
+        public string IconPath;
+        public Image myImage = null;
+        public Point[] pints;
+        public Pen gpen;
+        public GMapMarker_Custom(PointLatLng p, string Unit_Name, Point[] pnts,Pen dpen)
+            : base(p)
+        {
+            IconPath = Unit_Name;
+            gpen = dpen;
+            // The image is loaded only to size the marker. OnRender never draws it and draws just
+            // the polygon outline with gpen.
+            myImage = Image.FromFile(IconPath);
+            pints = pnts;
+            this.Size = new System.Drawing.Size(myImage.Width, myImage.Height);
+        }
+        public override void OnRender(Graphics g)
+        { 
+            g.DrawPolygon(gpen, pints);
+        }
+    }
+}
