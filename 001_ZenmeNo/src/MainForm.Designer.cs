@@ -7,6 +7,8 @@ namespace ZenmeNo
     partial class MainForm
     {
         private void MainForm_Load(object sender, EventArgs e) {
+            // The login window was closed without a login: the program ends.
+            if (Properties.Settings.Default.Close) { Close(); return; }
 
             if (Properties.Settings.Default.OffLineMode == false)
             {
@@ -204,7 +206,7 @@ namespace ZenmeNo
 
         private void btnContactUs_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://203.0.113.10/portal/");
+            System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/");
         }
 
         private string HashString(string Value)
@@ -223,7 +225,7 @@ namespace ZenmeNo
 
         private void btnRegionSend_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://203.0.113.10/portal/sendByZone.php?username=" + Properties.Settings.Default.Username + "&pass=" + HashString(Properties.Settings.Default.password));
+            System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/sendByZone.php?username=" + Properties.Settings.Default.Username + "&pass=" + HashString(Properties.Settings.Default.password));
         }
 
         private void btnFaceBook_Click(object sender, EventArgs e)
@@ -259,7 +261,7 @@ namespace ZenmeNo
                 }
                 else
                 {
-                    if (Man.MessageBox.Show("برای استفاده از امکانات نرم افزار ابتدا ثبت نام نمایید. آیا میخواید وارد صفحه ثبت نام شوید؟", "ثبت نام", Man.MessageIcon.Question, Man.MessageButton.YesNo) == DialogResult.Yes)
+                    if (Man.MessageBox.Show("برای استفاده از امکانات نرم افزار ابتدا ثبت نام نمایید. آیا میخواید وارد صفحه ثبت نام شوید؟", "ثبت نام", Man.MessageIcon.Hellp, Man.MessageButton.YesNo) == DialogResult.Yes)
                     {
                         frmRegister reg = new frmRegister();
                         reg.TopMost = true;
@@ -388,7 +390,7 @@ namespace ZenmeNo
                 pic.Height = 39;
                 pic.Top = -5;
                 pic.SizeMode = PictureBoxSizeMode.Normal;
-                pic.Load(Application.StartupPath + "\\Logos\\" + lastItem + ".jpg");
+                pic.Load(System.IO.Path.Combine(Application.StartupPath, "Logos", lastItem + ".jpg"));
                 pic.Name = "pic" + lastItem;
                 pic.Left = -90;
                 panel1.Controls.Add(pic);
@@ -421,7 +423,7 @@ namespace ZenmeNo
         int inscount = 0;
         private void btnSupport_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://203.0.113.10/portal/support/");
+            System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/support/");
         }
 
         private void btnClose_Click_1(object sender, EventArgs e)
@@ -592,7 +594,7 @@ namespace ZenmeNo
                 }
                 else
                 {
-                    if (Man.MessageBox.Show("برای استفاده از امکانات نرم افزار ابتدا ثبت نام نمایید. آیا میخواید وارد صفحه ثبت نام شوید؟", "ثبت نام", Man.MessageIcon.Question, Man.MessageButton.YesNo) == DialogResult.Yes)
+                    if (Man.MessageBox.Show("برای استفاده از امکانات نرم افزار ابتدا ثبت نام نمایید. آیا میخواید وارد صفحه ثبت نام شوید؟", "ثبت نام", Man.MessageIcon.Hellp, Man.MessageButton.YesNo) == DialogResult.Yes)
                     {
                         frmRegister reg = new frmRegister();
                         reg.TopMost = true;
@@ -647,7 +649,7 @@ namespace ZenmeNo
 
         private void panel6_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://203.0.113.10/portal/");
+            System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/");
         }
 
         private void btnOnlineHelp_Click(object sender, EventArgs e)
@@ -694,7 +696,7 @@ namespace ZenmeNo
                 }
                 else
                 {
-                    if (Man.MessageBox.Show("برای استفاده از امکانات نرم افزار ابتدا ثبت نام نمایید. آیا میخواید وارد صفحه ثبت نام شوید؟", "ثبت نام", Man.MessageIcon.Question, Man.MessageButton.YesNo) == DialogResult.Yes)
+                    if (Man.MessageBox.Show("برای استفاده از امکانات نرم افزار ابتدا ثبت نام نمایید. آیا میخواید وارد صفحه ثبت نام شوید؟", "ثبت نام", Man.MessageIcon.Hellp, Man.MessageButton.YesNo) == DialogResult.Yes)
                     {
                         frmRegister reg = new frmRegister();
                         reg.TopMost = true;

@@ -13,6 +13,8 @@ namespace ZenmeNo
         [STAThread]
         static void Main()
         {          
+            // Mono keeps its own System.Data.OleDb entry over the one in the config file.
+            OleDbExcel.ExcelProviderFactory.Register();
            
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

@@ -32,8 +32,8 @@ namespace ZenmeNo
                 System.IO.StreamWriter log = System.IO.File.CreateText(Application.StartupPath + "\\" + "code.ver");
                 log.WriteLine(txtCode.Text);
                 log.Close();
-                Close();
                 isValid = true;
+                Close();
             }
             else
             {

@@ -63,7 +63,7 @@ namespace ZenmeNo
                 }
                 else
                 {
-                    Man.MessageBox.Show("نام کاربری و رمز عبور را مجددا وارد نمایید", "ورود به سیستم", Man.MessageIcon.Info);
+                    Man.MessageBox.Show("نام کاربری و رمز عبور را مجددا وارد نمایید", "ورود به سیستم", Man.MessageIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -155,9 +155,9 @@ namespace ZenmeNo
                     if (job == "Login")
                     {
                         backgroundWorker1.ReportProgress(7);
+                        Properties.Settings.Default.isInternetConnected = true;
                         zenmenoManager = new ZenmenoWebserviceManager(txtUserName.Text, txtPassword.Text);
                         backgroundWorker1.ReportProgress(14);
-                        Properties.Settings.Default.isInternetConnected = true;
                         if (!ZenmeNo.Properties.Settings.Default.Close)
                         {
                             SQLiteConnection conn = new SQLiteConnection(Properties.Settings.Default.DBConnectionString);
@@ -167,7 +167,7 @@ namespace ZenmeNo
                             string version = "";
                             if (!File.Exists(Application.StartupPath + "\\ver.ver"))
                             {
-                                TextWriter tw = new StreamWriter("ver.ver");
+                                TextWriter tw = new StreamWriter(Application.StartupPath + "\\ver.ver");
                                 tw.WriteLine(Application.ProductVersion);
                                 version = Application.ProductVersion;
                                 tw.Close();
@@ -189,8 +189,8 @@ namespace ZenmeNo
                                 conn.Open();
                                 command.ExecuteNonQuery();
                                 conn.Close();
-                                Process.Start("Updater.exe");
-                                Application.Exit();
+                                Process.Start(Path.Combine(Application.StartupPath, "Updater.exe"));
+                                Environment.Exit(0);
                             }
                             backgroundWorker1.ReportProgress(18);
                             if (File.Exists(Application.StartupPath + "\\niksmsquery.txt"))
@@ -261,6 +261,7 @@ namespace ZenmeNo
                             if (status == "0")
                             {
                                 Man.MessageBox.Show("کاربری شما به دلیل رعایت نکردن قوانین مسدود شده است", "هشدار", Man.MessageIcon.Error);
+                                Credit = -1;
                                 return;
                             }
 
@@ -393,6 +394,8 @@ namespace ZenmeNo
                 }
                 else
                 {
+                    ZenmeNo.Properties.Settings.Default.Username = txtUserName.Text;
+                    ZenmeNo.Properties.Settings.Default.password = txtPassword.Text;
                     frmUploadLicenceForFilteredUser frm = new frmUploadLicenceForFilteredUser();
                     frm.ShowDialog();
                     ZenmeNo.Properties.Settings.Default.Close = false;

@@ -9,7 +9,7 @@ using Man;
 
 namespace ZenmeNo
 {
-    public partial class frmPayment : Man.MasterForm2
+    public partial class frmPayment : MasterForm2
     {
         #region public props
         private bool _isFinished = false;
@@ -369,7 +369,7 @@ namespace ZenmeNo
                 // effect on the next login; other causes just close this form.
                 if (_SettleCause == "11" || _SettleCause == "12" || _SettleCause == "13" || _SettleCause == "14")
                 {
-                    Man.MessageBox.Show("پنل شما با موفقیت خریداری شد برای استفاده از امکانات نرم افزار لطفا دوباره وارد شوید", "تبریک", MessageIcon.Info);
+                    Man.MessageBox.Show("پنل شما با موفقیت خریداری شد برای استفاده از امکانات نرم افزار لطفا دوباره وارد شوید", "تبریک", MessageIcon.Information);
                     Application.Restart();
                 }
 
@@ -447,6 +447,7 @@ namespace ZenmeNo
             {
                 lblPanelTax.Text = this.GetTax("420000").ToString();
                 lblPanelTotalPrice.Text = this.GetPriceWithTax("420000").ToString();
+                Cost = "420000";
             }
         }
 
@@ -459,6 +460,7 @@ namespace ZenmeNo
             {
                 lblPanelTax.Text = this.GetTax("1075000").ToString();
                 lblPanelTotalPrice.Text = this.GetPriceWithTax("1075000").ToString();
+                Cost = "1075000";
             }
         }
 
@@ -472,6 +474,7 @@ namespace ZenmeNo
             {
                 lblTamdidTax.Text = this.GetTax("300000").ToString();
                 lblTamdidTotalPrice.Text = this.GetPriceWithTax("300000").ToString();
+                Cost = "300000";
             }
         }
 
@@ -484,6 +487,7 @@ namespace ZenmeNo
             {
                 lblTamdidTax.Text = this.GetTax("500000").ToString();
                 lblTamdidTotalPrice.Text = this.GetPriceWithTax("500000").ToString();
+                Cost = "500000";
             }
         }
 
@@ -498,7 +502,7 @@ namespace ZenmeNo
             {
                 if (isFinished)
                 {
-                    Man.MessageBox.Show("پرداخت شما با موفقیت انجام شد", "تبریک", MessageIcon.Info);
+                    Man.MessageBox.Show("پرداخت شما با موفقیت انجام شد", "تبریک", MessageIcon.Information);
                 }
             }
             if (_paymentType == "bulk" || _paymentType == "buyNumber" || _SettleCause.Equals("30") || _SettleCause.Equals("31"))

@@ -37,7 +37,7 @@ namespace ZenmeNo
             this.webBrowser1.Name = "webBrowser1";
             this.webBrowser1.Size = new System.Drawing.Size(588, 582);
             this.webBrowser1.TabIndex = 0;
-            this.webBrowser1.Url = new System.Uri("http://203.0.113.10/~support/support/chat.php", System.UriKind.Absolute);
+            this.webBrowser1.Url = new System.Uri(Properties.Settings.Default.SiteAddress + "/~support/support/chat.php", System.UriKind.Absolute);
 
             // 
             // frmSupport

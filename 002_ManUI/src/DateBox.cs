@@ -126,14 +126,15 @@ namespace Man.UI
                 text = text + "0";
             }
             text = text + month + "/";
-            // Day is limited to 1..31 for every month.
+            // Day is limited to 1..the length of the month in that year.
+            int lastDay = this.farsiDate.GetDaysInMonth(Convert.ToInt32(text.Substring(0, 4)), month);
             if (day < 1)
             {
                 day = 1;
             }
-            else if (day > 0x1f)
+            else if (day > lastDay)
             {
-                day = 0x1f;
+                day = lastDay;
             }
             if ((day > 0) && (day < 10))
             {
@@ -463,7 +464,7 @@ namespace Man.UI
             set
             {
                 // setText clamps and re-reads, so the getter may differ from what was set. Setting
-                // 15 reads back as 31.
+                // 31 in month 12 reads back as 29, or 30 in a leap year.
                 this.dayNum = value;
                 this.setText(this.yearNum, this.monthNum, this.dayNum);
             }

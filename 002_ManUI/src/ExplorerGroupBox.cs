@@ -37,7 +37,7 @@ namespace Man.UI
          Image _icon = null;
         bool _showIcon = true;
          Size _iconSize = new Size(32, 32);
-         string _text;
+         string _text = string.Empty;
         Color _backGroundBeginColor;
         Color _backGroundEndColor;
         LinearGradientMode _backGroundGradientMode;

@@ -11,7 +11,7 @@ namespace Man.UI
     /// The toolbox shows the standard GroupBox picture for this control.
     /// </summary>
     [ToolboxBitmap(typeof(System.Windows.Forms.GroupBox))]
-    public  class GroupBox:Panel
+    public  class GroupBox:System.Windows.Forms.Panel
     {
         public enum BorderStyles
         {
@@ -40,7 +40,7 @@ namespace Man.UI
 
         private Size _iconSize = new Size(32,32);
 
-        private string _text;
+        private string _text = string.Empty;
 
         private Color _backGroundBeginColor;
 

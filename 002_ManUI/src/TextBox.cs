@@ -125,11 +125,11 @@ namespace Man.UI
                     // This sets the current thread's input language, not just this control's, so
                     // creating one control switches the keyboard for every other control on that
                     // thread.
-                    InputLanguage.CurrentInputLanguage = enLang;
+                    InputLanguage.CurrentInputLanguage = enLang ?? InputLanguage.DefaultInputLanguage;
                 }
                 else
                 {
-                    InputLanguage.CurrentInputLanguage = faLang;
+                    InputLanguage.CurrentInputLanguage = faLang ?? InputLanguage.DefaultInputLanguage;
                 }
             }
         }
@@ -331,6 +331,7 @@ namespace Man.UI
                 }
 
             }
+            Value = base.Text;
             base.OnTextChanged(e);
         }
 
@@ -430,8 +431,8 @@ namespace Man.UI
             // non-numeric characters.
             if (m.Msg == WM_PASTE) isTextPasted = true;
             // The border is drawn on every non-client paint, erase and paint message, and default
-            // handling still runs after it.
-            if (m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT)
+            // handling still runs after it. Only on Windows: Mono's user32 has no GetDCEx.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && (m.Msg == WM_NCPAINT || m.Msg == WM_ERASEBKGND || m.Msg == WM_PAINT))
             {
                 IntPtr hdc = GetDCEx(m.HWnd, (IntPtr)1, 1 | 32);
                 if (hdc != IntPtr.Zero)

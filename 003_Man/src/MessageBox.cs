@@ -227,7 +227,7 @@ namespace Man
 
                 foreach (Control c in frm.Controls)
                 {
-                    if (typeof(System.Windows.Forms.Button) == c.GetType())
+                    if (c is VistaButton)
                     {
                         c.Top += (frm.label1.Height / 13 - 2) * 13;
                     }

@@ -21,6 +21,15 @@ namespace ZenmeNo.Classes
         {
             con = new SQLiteConnection(Settings.Default.DBConnectionString);
             com = new SQLiteCommand("", con);
+            // A missing database file is built from the schema that ships inside the program.
+            string dir = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
+            if (!System.IO.File.Exists(System.IO.Path.Combine(dir, new SQLiteConnectionStringBuilder(con.ConnectionString).DataSource.Replace("|DataDirectory|", ""))))
+            {
+                con.Open();
+                com.CommandText = new System.IO.StreamReader(GetType().Assembly.GetManifestResourceStream("ZenmeNo.schema.sql")).ReadToEnd();
+                com.ExecuteNonQuery();
+                con.Close();
+            }
         }
         /// <summary>
         /// Returns column 3 of the first RegionMapPoints row whose polygon contains the point, or

@@ -645,7 +645,7 @@ namespace ZenmeNo.Marketer
             payment.ShowDialog();
             if (payment.isFinished)
 
-                MessageBox.Show("عملیات پرداخت شما با موفقیت انجام شد", "تبریک", MessageIcon.Success);
+                MessageBox.Show("عملیات پرداخت شما با موفقیت انجام شد", "تبریک", MessageIcon.Complete);
 
         }
 

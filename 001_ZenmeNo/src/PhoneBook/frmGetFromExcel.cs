@@ -70,6 +70,7 @@ namespace ZenmeNo.PhoneBook
             {
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
+                    numbersBase = namesBase = descriptionsBase = birthdaysBase = marriagesBase = null;
                     // HDR=YES makes the first sheet row the column names, so data starts on the
                     // second row. Columns are read by position: 0 name, 1 mobile, 2 note, 3
                     // birthday, 4 wedding date. Only a sheet named Sheet1 is queried.
@@ -118,7 +119,7 @@ namespace ZenmeNo.PhoneBook
                                 if (birthday.Length == 10)
                                 {
                                     string Datecurrent = MainClass.ConvertToMiladi(birthday + " 00:00:00:00").ToString();
-                                    if (!string.IsNullOrEmpty(Datecurrent))
+                                    if (MainClass.checkValidPersianDate(birthday))
                                     {
                                         this.birthdaysBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
                                     }
@@ -146,7 +147,7 @@ namespace ZenmeNo.PhoneBook
                                         }
                                         birthday = birthdayArray[0] + "/" + birthdayArray[1] + "/" + birthdayArray[2];
                                         string Datecurrent = MainClass.ConvertToMiladi(birthday + " 00:00:00:00").ToString();
-                                        if (!string.IsNullOrEmpty(Datecurrent))
+                                        if (MainClass.checkValidPersianDate(birthday))
                                         {
                                             this.birthdaysBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
                                         }
@@ -174,7 +175,7 @@ namespace ZenmeNo.PhoneBook
                                 if (marriage.Length == 10)
                                 {                                    
                                     string Datecurrent = MainClass.ConvertToMiladi(marriage + " 00:00:00:00").ToString();
-                                    if (!string.IsNullOrEmpty(Datecurrent))
+                                    if (MainClass.checkValidPersianDate(marriage))
                                     {
                                         this.marriagesBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
                                     }
@@ -201,7 +202,7 @@ namespace ZenmeNo.PhoneBook
                                         }
                                         marriage = marriageArray[0] + "/" + marriageArray[1] + "/" + marriageArray[2];
                                         string Datecurrent = MainClass.ConvertToMiladi(marriage + " 00:00:00:00").ToString();
-                                        if (!string.IsNullOrEmpty(Datecurrent))
+                                        if (MainClass.checkValidPersianDate(marriage))
                                         {
                                             this.marriagesBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
                                         }
@@ -286,7 +287,7 @@ namespace ZenmeNo.PhoneBook
             }
             catch (Exception ex)
             {
-                if (conn.State != ConnectionState.Closed)
+                if (conn != null && conn.State != ConnectionState.Closed)
                 {
                     conn.Close();
                 }

@@ -120,7 +120,7 @@ namespace ZenmeNo.PhoneBook
                 {
 
                     if (Man.MessageBox.Show("آیا برای حذف این گروه و تمامی زیر مجموعه هایش مطمئن هستید؟", "سوال",
-                                        Man.MessageIcon.Question,
+                                        Man.MessageIcon.Hellp,
                                         Man.MessageButton.YesNo) == DialogResult.Yes)
                     {
                         actionType = 1;
@@ -253,7 +253,7 @@ namespace ZenmeNo.PhoneBook
                     {
                         DataSet ds = dbClass.GetContact(Int32.Parse(gridGroups.Rows[i].Cells[1].Value.ToString()));
                         string str = "";
-                        if (ds.Tables.Count > 0)
+                        if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
                             for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                             {
@@ -307,7 +307,7 @@ namespace ZenmeNo.PhoneBook
                     {
                         DataSet ds = dbClass.GetContact(Int32.Parse(gridGroups.Rows[i].Cells[1].Value.ToString()));
                         string str = "";
-                        if (ds.Tables.Count > 0)
+                        if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
                             for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                             {
@@ -502,7 +502,7 @@ namespace ZenmeNo.PhoneBook
             }
             catch (Exception ex)
             {
-                Man.MessageBox.Show(ErrorManagment.getMessageOfError(ex), "خطا", Man.MessageIcon.Error);
+                e.Result = ex;
             }
             backgroundWorkerAction.ReportProgress(100);
         }
@@ -517,7 +517,9 @@ namespace ZenmeNo.PhoneBook
             this.Enabled = true;
             // Success messages depend on the connection flag that DoWork may have just cleared.
             // Delete-selected (5) shows no message of its own.
-            if (Settings.Default.isInternetConnected)
+            if (e.Result != null)
+                Man.MessageBox.Show(ErrorManagment.getMessageOfError((Exception)e.Result), "خطا", Man.MessageIcon.Error);
+            else if (Settings.Default.isInternetConnected)
             {
                 if (actionType == 1)
                 {
@@ -610,6 +612,7 @@ namespace ZenmeNo.PhoneBook
 
         private void btnAddGroup_Click(object sender, EventArgs e)
         {
+            gEdit = false;
             if (!panel1.Visible)
                 panel1.Visible = true;
             else

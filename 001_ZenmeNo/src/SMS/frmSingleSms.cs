@@ -303,7 +303,7 @@ namespace ZenmeNo.SMS
                     
                     lblSendOk.Visible = true;
                     lblMessage.Visible = false;
-                    MessageBox.Show("پیام با موفقیت ارسال شد", "تبریک", MessageIcon.Tick);
+                    MessageBox.Show("پیام با موفقیت ارسال شد", "تبریک", MessageIcon.Complete);
                 }
                 else
                 {

@@ -385,7 +385,7 @@ namespace ZenmeNo.Setting
             radProgressBar1.Hide();
             Settings.Default.EnablePrograme = true;
             this.Enabled = true;
-           Man.MessageBox.Show("دریافت اطلاعات با موفقیت انجام شد", "تبریک",Man.MessageIcon.Info);
+           Man.MessageBox.Show("دریافت اطلاعات با موفقیت انجام شد", "تبریک",Man.MessageIcon.Information);
         }
 
         /// <summary>
@@ -448,6 +448,11 @@ namespace ZenmeNo.Setting
                 // With the proxy on, nothing is stored unless both address and port are filled.
                 if (!string.IsNullOrEmpty(txtProxyAddress.Text) && !string.IsNullOrEmpty(txtProxyPort.Text))
                     sqlite.setProxy(txtProxyAddress.Text, int.Parse(txtProxyPort.Text), txtProxyUserName.Text, txtProxyPassword.Text, chkProxy.Checked.ToString());
+                else
+                {
+                    Man.MessageBox.Show("آدرس و پورت پروکسی را وارد نمایید", "خطا", Man.MessageIcon.Warning);
+                    return;
+                }
             }
             else
             {
@@ -457,7 +462,7 @@ namespace ZenmeNo.Setting
                     txtProxyPort.Text = "0";
                 sqlite.setProxy(txtProxyAddress.Text, int.Parse(txtProxyPort.Text), txtProxyUserName.Text, txtProxyPassword.Text, chkProxy.Checked.ToString());
             }
-            Man.MessageBox.Show("ثبت تنظیمات با موفقیت انجام شد", "تبریک",Man.MessageIcon.Info);
+            Man.MessageBox.Show("ثبت تنظیمات با موفقیت انجام شد", "تبریک",Man.MessageIcon.Information);
             
         }
 

@@ -404,9 +404,9 @@ namespace ZenmeNo.myservice {
         }
         
         private void OngetUserReportOperationCompleted(object arg) {
-            if ((this.getUserReportCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserReportCompleted(this, new getUserReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new getUserReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace ZenmeNo.myservice {
         }
         
         private void OngetAllMessagesWithNumberOperationCompleted(object arg) {
-            if ((this.getAllMessagesWithNumberCompleted != null)) {
+            if ((this.z != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllMessagesWithNumberCompleted(this, new getAllMessagesWithNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.z(this, new getAllMessagesWithNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace ZenmeNo.myservice {
         }
         
         private void OninsertNewOrderOperationCompleted(object arg) {
-            if ((this.insertNewOrderCompleted != null)) {
+            if ((this.aa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertNewOrderCompleted(this, new insertNewOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aa(this, new insertNewOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,11 +531,11 @@ namespace ZenmeNo.myservice {
         }
         
         private void OnupdatePoolOperationCompleted(object arg) {
-            if ((this.updatePoolCompleted != null)) {
+            if ((this.ab != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The update result arrives here. With no subscriber, it and any fault are
                 // discarded.
-                this.updatePoolCompleted(this, new updatePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ab(this, new updatePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,11 +560,11 @@ namespace ZenmeNo.myservice {
         }
         
         private void OncheckDeliveryOperationCompleted(object arg) {
-            if ((this.checkDeliveryCompleted != null)) {
+            if ((this.ac != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Delivers the delivery-status array. Errors go in the Error field rather than
                 // being thrown.
-                this.checkDeliveryCompleted(this, new checkDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new checkDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,6 +581,20 @@ namespace ZenmeNo.myservice {
             // Delegates with a null state. Overlapping calls through this overload cannot be told
             // apart in the completion handler.
             this.getContactsAsync(null);
+        }
+        
+        public void getContactsAsync(object userState) {
+            if ((this.getContactsOperationCompleted == null)) {
+                this.getContactsOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetContactsOperationCompleted);
+            }
+            this.InvokeAsync("getContacts", new object[0], this.getContactsOperationCompleted, userState);
+        }
+        
+        private void OngetContactsOperationCompleted(object arg) {
+            if ((this.ad != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ad(this, new getContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -81,8 +81,8 @@ namespace Man.UI.DatePicker
                     if (y > 2000)
                         y = 2000;
                     // Stepping the year is undone when it would leave month 12 day 30 in a year
-                    // not divisible by 4.
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    // that is not a leap year.
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         y = y - 1;
                     break;
                 case 5:
@@ -94,11 +94,11 @@ namespace Man.UI.DatePicker
                     if (m > 12)
                         m = 12;
                     // Months 7-12 allow at most 30 days, so a day-31 date cannot move past month
-                    // 6. Month 12 allows 29 days when the year is not divisible by 4, so day 30
+                    // 6. Month 12 allows 29 days when the year is not a leap year, so day 30
                     // stops at month 11.
                     if (m > 6 && d > 30)
                         m = 6;
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         m = 11;
 
                     break;
@@ -112,7 +112,7 @@ namespace Man.UI.DatePicker
                     // 1401/12/29 stepped up stays 29.
                     if (d > 30 && m > 6)
                         d = 30;
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         d = 29;
                     break;
                 default:
@@ -121,7 +121,7 @@ namespace Man.UI.DatePicker
                         d = 31;
                     if (d > 30 && m > 6)
                         d = 30;
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         d = 29;
                     break;
 
@@ -158,7 +158,7 @@ namespace Man.UI.DatePicker
                     if (y > 2000)
                         y = 2000;
 
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         y = y + 1;
                     break;
                 case 5:
@@ -173,7 +173,7 @@ namespace Man.UI.DatePicker
                         m = 1;
                     if (m > 6 && d > 30)
                         m = 6;
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         m = 11;
                     break;
                 case 8:
@@ -186,7 +186,7 @@ namespace Man.UI.DatePicker
                         d = 1;
                     if (d > 30 && m > 6)
                         d = 30;
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         d = 29;
                     break;
                 default:
@@ -197,7 +197,7 @@ namespace Man.UI.DatePicker
                         d = 1;
                     if (d > 30 && m > 6)
                         d = 30;
-                    if ((y % 4) > 0 && m == 12 && d > 29)
+                    if (m == 12 && d > 29 && !PersianDate.IsLeapYear(y))
                         d = 29;
                     break;
             }
@@ -210,7 +210,7 @@ namespace Man.UI.DatePicker
 
         /// <summary>
         /// Accepts year 1300-2000, month 1-12 and day 1-31. It then rejects day 31 in months 7-12,
-        /// and day 30 in month 12 when the year is not divisible by 4.
+        /// and day 30 in month 12 when the year is not a leap year.
         /// </summary>
         bool Valid_Date(string date)
         {
@@ -228,7 +228,7 @@ namespace Man.UI.DatePicker
                 if (yy > 1299 && yy < 2001 && mm > 0 && mm < 13 && dd > 0 && dd < 32)
                     Is = true;
 
-                if ((yy % 4) > 0 && mm == 12 && dd > 29)
+                if (Is && mm == 12 && dd > 29 && !PersianDate.IsLeapYear(yy))
                     Is = false;
                 if (mm > 6 && dd == 31)
                     Is = false;

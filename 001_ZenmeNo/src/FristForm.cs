@@ -1,0 +1,10 @@
+namespace ZenmeNo
+{
+    public partial class FristForm : MasterForm2
+    {
+        public FristForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

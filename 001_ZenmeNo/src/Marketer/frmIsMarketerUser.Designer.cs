@@ -1,0 +1,9 @@
+namespace ZenmeNo.Marketer
+{
+    partial class frmIsMarketerUser
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

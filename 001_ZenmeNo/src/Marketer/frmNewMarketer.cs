@@ -1,0 +1,6 @@
+namespace ZenmeNo.Marketer
+{
+    public partial class frmNewMarketer : MasterForm2
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ZenmeNo
+{
+    public class MasterForm2 : Form
+    {
+    }
+}

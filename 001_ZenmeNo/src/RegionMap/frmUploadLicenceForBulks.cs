@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace ZenmeNo.RegionMap
+{
+    public partial class frmUploadLicenceForBulks : Form
+    {
+        public string bulkID;
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZenmeNo.Reports
+{
+    public partial class frmMainReports : MasterForm2
+    {
+    }
+}

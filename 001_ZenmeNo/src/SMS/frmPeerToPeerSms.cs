@@ -1,0 +1,6 @@
+namespace ZenmeNo.SMS
+{
+    public partial class frmPeerToPeerSms : MasterForm2
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZenmeNo.Secretary
+{
+    public partial class frmSecretary : MasterForm2
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZenmeNo
+{
+    public partial class frmHelp : MasterForm
+    {
+    }
+}

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ZenmeNo.Tests
+{
+    /// <summary>
+    /// Shared plumbing of the tests: one UI thread for every test body, the web-service stand-in on a free
+    /// loopback port, a fresh database and fresh settings per test, and a user's hand for modal boxes.
+    /// </summary>
+    static class Harness
+    {
+        static Process service;
+        public static int Port;
+        public static readonly string Dir = Path.GetDirectoryName(typeof(Harness).Assembly.Location);
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        /// <summary>The timers of the acts and box answerers of the running body; stopped when it ends.</summary>
+        static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
+
+        static Harness()
+        {
+            Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => StopService();
+        }
+
+        /// <summary>
+        /// Runs a test body on the one UI thread of the tests (Mono's Windows Forms posts every BackgroundWorker report to the
+        /// first UI thread), with fresh settings and (unless the last body's is kept) a fresh database, against the service stand-in.
+        /// </summary>
+        public static void Ui(Action body, bool freshService = false, bool keepData = false)
+        {
+            if (freshService || service == null || service.HasExited) StartService();
+            OnUiThread(() => { Fresh(keepData); body(); });
+        }
+
+        /// <summary>
+        /// The first exception of an act on a form: kept here, since one that escaped the program's message loop would break
+        /// the UI thread for the tests after it.
+        /// </summary>
+        static Exception failure;
+
+        /// <summary>Runs the body on the UI thread, closes the windows it left open, and rethrows what it or its acts threw.</summary>
+        public static void OnUiThread(Action body)
+        {
+            Exception error = null;
+            failure = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
+            {
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    foreach (System.Windows.Forms.Timer t in timers) t.Dispose();
+                    timers.Clear();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Dispose(); } catch { } }
+                    done.Set();
+                }
+            });
+            if (!done.WaitOne(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI thread did not finish");
+            if ((failure ?? error) != null) ExceptionDispatchInfo.Capture(failure ?? error).Throw();
+        }
+
+        static string data;
+
+        static void Fresh(bool keepData)
+        {
+            if (!keepData) data = Environment.GetEnvironmentVariable("ZENMENO_DATADIR") ?? Path.Combine(Path.GetTempPath(), "zenmeno-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            AppDomain.CurrentDomain.SetData("DataDirectory", data);
+            foreach (string f in new[] { "error.txt", "ver.ver" }) File.Delete(Path.Combine(Dir, f));
+            Properties.Settings s = Properties.Settings.Default;
+            s.Reload();
+            s["ZenmeNo_myservice_ZenmenoSoap"] = "http://127.0.0.1:" + Port + "/axis2/services/ZenmenoSoap.ZenmenoSoapHttpSoap11Endpoint/";
+            s["SiteAddress"] = "http://127.0.0.1:" + Port;
+        }
+
+        public static string DataDir { get { return (string)AppDomain.CurrentDomain.GetData("DataDirectory"); } }
+
+        static void StartService()
+        {
+            StopService();
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            Port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            service = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Dir, "ZenmenoService.exe") + "\" " + Port + " " + Environment.GetEnvironmentVariable("ZENMENO_SERVICE_DATA")) { UseShellExecute = false, RedirectStandardOutput = true });
+            service.BeginOutputReadLine();
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Port)) return; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            throw new Exception("service stand-in did not start");
+        }
+
+        static void StopService()
+        {
+            if (service != null && !service.HasExited) { service.Kill(); service.WaitForExit(); }
+        }
+
+        /// <summary>Pumps the UI thread's messages until the condition holds.</summary>
+        public static void PumpUntil(Func<bool> condition, int timeoutMs = 30000)
+        {
+            Stopwatch w = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (w.ElapsedMilliseconds > timeoutMs) throw new TimeoutException("condition not met");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static void Pump(int ms)
+        {
+            Stopwatch w = Stopwatch.StartNew();
+            while (w.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        /// <summary>
+        /// Acts on the first open form that matches, as a user would, when it appears: also inside a modal loop,
+        /// and for forms that another thread shows (the act runs on the form's own thread).
+        /// </summary>
+        public static void When(Func<Form, bool> match, Action<Form> act)
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            timers.Add(t);
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x));
+                if (f == null) return;
+                t.Stop();
+                t.Dispose();
+                Action run = () =>
+                {
+                    try { act(f); }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Close();
+                    }
+                };
+                if (f.InvokeRequired) f.BeginInvoke(run); else run();
+            };
+            t.Start();
+        }
+
+        public static void When<T>(Action<T> act) where T : Form
+        {
+            When(f => f is T, f => act((T)f));
+        }
+
+        /// <summary>Answers every Man.MessageBox that opens with the given button (1 = first: OK/Yes), recording its text.</summary>
+        public static List<string> AnswerBoxes(int button = 1)
+        {
+            List<string> texts = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            timers.Add(t);
+            HashSet<Form> seen = new HashSet<Form>();
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "frmMessage" && x.Visible).ToList())
+                {
+                    if (!seen.Add(f)) continue;
+                    Label label = (Label)Field(f, "label1");
+                    lock (texts) texts.Add(label.Text);
+                    Button b = (Button)Field(f, "btn" + button);
+                    if (f.InvokeRequired) f.BeginInvoke(new Action(b.PerformClick)); else b.PerformClick();
+                }
+            };
+            t.Start();
+            return texts;
+        }
+
+        public static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        /// <summary>Clicks a control as a user would: its Click event is raised through the control.</summary>
+        public static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+    }
+}

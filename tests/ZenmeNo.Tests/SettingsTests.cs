@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+using ZenmeNo.Classes;
+using ZenmeNo.Properties;
+using static ZenmeNo.Tests.Harness;
+
+namespace ZenmeNo.Tests
+{
+    /// <summary>Issue 10: account settings, proxy, backup and the home page.</summary>
+    public class SettingsTests
+    {
+        static void LoggedIn()
+        {
+            Settings s = Settings.Default;
+            s.Username = "demo";
+            s.password = "demo123";
+            s.isInternetConnected = true;
+            s.EnablePrograme = true;
+        }
+
+        /// <summary>Answers Man boxes like AnswerBoxes, but ahead of the AnswerBoxes timers earlier tests left running (they would take this test's boxes).</summary>
+        static System.Windows.Forms.Timer last;
+
+        static List<string> Boxes()
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            if (last != null) last.Dispose();
+            System.Windows.Forms.Timer t = last = new System.Windows.Forms.Timer { Interval = 5 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                {
+                    if (f.GetType().Name != "frmMessage" || !f.Visible || !seen.Add(f)) continue;
+                    texts.Add(((Label)Field(f, "label1")).Text);
+                    ((Button)Field(f, "btn1")).PerformClick();
+                }
+            };
+            t.Start();
+            return texts;
+        }
+
+        /// <summary>Clicks from the form's message loop, as a user's click arrives.</summary>
+        static void Press(Control c)
+        {
+            bool done = false;
+            c.BeginInvoke(new Action(() => { Click(c); done = true; }));
+            PumpUntil(() => done);
+        }
+
+        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
+
+        static bool CanLogIn(string password)
+        {
+            try { new ZenmenoWebserviceManager("demo", password); return true; }
+            catch (Exception) { return false; }
+        }
+
+        [Fact]
+        public void UserSetting_UpdatesAccountAndChangesPassword()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtFullName").Text = "علی رضایی";
+                Ctl<RadTextBox>(f, "txtEmail").Text = "ali@example.com";
+                Ctl<RadTextBox>(f, "txtMobile").Text = "09121234567";
+                Press(Ctl<Control>(f, "btnUpdateAccount"));
+                PumpUntil(() => boxes.Count == 1 && f.Enabled);
+                Ctl<RadTextBox>(f, "txtNewPassword").Text = "new456";
+                Ctl<RadTextBox>(f, "txtRepeatPassword").Text = "new456";
+                Press(Ctl<Control>(f, "btnChangePassword"));
+                PumpUntil(() => boxes.Count == 2 && f.Enabled);
+                f.Close();
+                Assert.Equal(new[] { "اطلاعات حساب کاربری با موفقیت ثبت شد", "کلمه عبور با موفقیت تغییر کرد" }, boxes);
+                Assert.Equal("1", new ZenmenoWebserviceManager().recoveryPass("ali@example.com", "demo"));
+                Assert.Equal("new456", Settings.Default.password);
+                bool withNew = CanLogIn("new456"), withOld = CanLogIn("demo123");
+                new ZenmenoWebserviceManager("demo", "new456").changePassword("demo123");
+                Assert.True(withNew);
+                Assert.False(withOld);
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void UserSetting_RefusesUnequalPasswords()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtNewPassword").Text = "new456";
+                Ctl<RadTextBox>(f, "txtRepeatPassword").Text = "new457";
+                Press(Ctl<Control>(f, "btnChangePassword"));
+                PumpUntil(() => boxes.Count == 1);
+                f.Close();
+                Assert.Equal("کلمه عبور جدید و تکرار آن یکسان نیست", boxes[0]);
+                Assert.True(CanLogIn("demo123"));
+            });
+        }
+
+        [Fact]
+        public void UserSetting_SavesSyncTime()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                Boxes();
+                UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
+                f.Show();
+                NumericUpDown sync = Ctl<NumericUpDown>(f, "numSyncTime");
+                Assert.Equal(1, (int)sync.Value);
+                sync.Value = 15;
+                Press(Ctl<Control>(f, "btnSaveSyncTime"));
+                f.Close();
+                Assert.Equal(15, new DatabaseClass().getTimeSync());
+                UserSetting.frmUserSetting again = new UserSetting.frmUserSetting();
+                again.Show();
+                Assert.Equal(15, (int)Ctl<NumericUpDown>(again, "numSyncTime").Value);
+                again.Close();
+            });
+        }
+
+        /// <summary>Saves the proxy on frmSetting; it shows again on reopening and the next service call is made through it (Mono bypasses a loopback proxy, so the manager's proxy is checked).</summary>
+        [Fact]
+        public void Proxy_SavedReadAndUsedByNextCall()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                Boxes();
+                int port = 3128;
+                Setting.frmSetting f = new Setting.frmSetting();
+                f.Show();
+                Ctl<CheckBox>(f, "chkProxy").Checked = true;
+                Ctl<RadTextBox>(f, "txtProxyAddress").Text = "127.0.0.1";
+                Ctl<RadTextBox>(f, "txtProxyPort").Text = port.ToString();
+                Ctl<RadTextBox>(f, "txtProxyUserName").Text = "puser";
+                Press(Ctl<Control>(f, "brnSaveSetting"));
+                f.Close();
+                Setting.frmSetting again = new Setting.frmSetting();
+                again.Show();
+                string shownPort = Ctl<RadTextBox>(again, "txtProxyPort").Text, shownUser = Ctl<RadTextBox>(again, "txtProxyUserName").Text;
+                bool shownOn = Ctl<CheckBox>(again, "chkProxy").Checked;
+                again.Close();
+                object soap = Field(new ZenmenoWebserviceManager("demo", "demo123"), "niksmsservice");
+                WebProxy used = (WebProxy)soap.GetType().GetProperty("Proxy").GetValue(soap);
+                Assert.Equal(port.ToString(), shownPort);
+                Assert.Equal("puser", shownUser);
+                Assert.True(shownOn);
+                Assert.Equal(new Uri("http://127.0.0.1:3128/"), used.Address);
+                Assert.Equal("puser", ((NetworkCredential)used.Credentials).UserName);
+            });
+        }
+
+        [Fact]
+        public void Proxy_OnWithEmptyPortIsRefused()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                Setting.frmSetting f = new Setting.frmSetting();
+                f.Show();
+                Ctl<CheckBox>(f, "chkProxy").Checked = true;
+                Ctl<RadTextBox>(f, "txtProxyAddress").Text = "127.0.0.1";
+                Ctl<RadTextBox>(f, "txtProxyPort").Text = "";
+                Press(Ctl<Control>(f, "brnSaveSetting"));
+                PumpUntil(() => boxes.Count == 1);
+                f.Close();
+                Assert.Equal("آدرس و پورت پروکسی را وارد نمایید", boxes[0]);
+                Assert.Equal("False", new DatabaseClass().getProxy()[4]);
+                Assert.True(CanLogIn("demo123"));
+            });
+        }
+
+        [Fact]
+        public void BackUp_SavesCopyAndRestoresIt()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                DatabaseClass db = new DatabaseClass();
+                db.setSetting(7);
+                string file = Path.Combine(DataDir, "backup-copy.db");
+                frmBackUpDB f = new frmBackUpDB();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtBackupPath").Text = file;
+                Press(Ctl<Control>(f, "btnBackup"));
+                PumpUntil(() => boxes.Count == 1);
+                db.setSetting(42);
+                Ctl<RadTextBox>(f, "txtRestorePath").Text = file;
+                Press(Ctl<Control>(f, "btnRestore"));
+                PumpUntil(() => boxes.Count == 3);
+                f.Close();
+                Assert.True(File.Exists(file));
+                Assert.Equal("بازیابی اطلاعات با موفقیت انجام شد", boxes[2]);
+                Assert.Equal(7, new DatabaseClass().getTimeSync());
+            });
+        }
+
+        [Fact]
+        public void BackUp_RestoreOfMissingFileIsRefused()
+        {
+            Ui(() =>
+            {
+                List<string> boxes = Boxes();
+                frmBackUpDB f = new frmBackUpDB();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtRestorePath").Text = Path.Combine(DataDir, "none.db");
+                Press(Ctl<Control>(f, "btnRestore"));
+                PumpUntil(() => boxes.Count == 1);
+                f.Close();
+                Assert.Equal("فایل نسخه پشتیبان موجود نمی باشد", boxes[0]);
+            });
+        }
+    }
+}

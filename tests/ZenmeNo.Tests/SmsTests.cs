@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+using ZenmeNo.Classes;
+using ZenmeNo.Properties;
+using static ZenmeNo.Tests.Harness;
+
+namespace ZenmeNo.Tests
+{
+    /// <summary>Issue 6: the SMS sending screens against the service stand-in.</summary>
+    public class SmsTests
+    {
+        /// <summary>The settings frmLogin leaves behind after logging in as demo.</summary>
+        static void LoggedIn(int smsAmount = 1200)
+        {
+            Settings s = Settings.Default;
+            s.Username = "demo";
+            s.password = "demo123";
+            s.isInternetConnected = true;
+            s.EnablePrograme = true;
+            s.smsAmount = smsAmount;
+            StringCollection senders = new StringCollection();
+            senders.AddRange(new[] { "30000000", "3000123456" });
+            s.SenderNumber = senders;
+        }
+
+        static List<string> boxes;
+
+        /// <summary>One box answerer for the class (an answerer outlives its test on the UI thread), emptied for each test.</summary>
+        static List<string> Boxes()
+        {
+            if (boxes == null) boxes = AnswerBoxes();
+            boxes.Clear();
+            return boxes;
+        }
+
+        static int ServiceAmount()
+        {
+            return int.Parse(new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password).getSmsAmount());
+        }
+
+        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
+
+        [Fact]
+        public void SingleSend_StoresMessageLocallyAndLowersServiceAmount()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                SMS.frmSingleSms f = new SMS.frmSingleSms();
+                f.Show();
+                Ctl<RadComboBox>(f, "cmbSender").SelectedIndex = 1;
+                RadTextBox msg = Ctl<RadTextBox>(f, "txtMessage");
+                msg.Text = "سلام " + new string('آ', 80);
+                Assert.Equal("2", Ctl<Label>(f, "lblSMSCount").Text);
+                Assert.Equal(RightToLeft.Yes, msg.RightToLeft);
+                Ctl<RadTextBox>(f, "txtReciever").Text = "09121112233";
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled);
+                Assert.Equal(new[] { "پیام با موفقیت ارسال شد" }, boxes);
+                DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
+                Assert.Equal(1, sent.Rows.Count);
+                Assert.Equal("09121112233", sent.Rows[0]["Reciever"].ToString());
+                Assert.Equal("3000123456", sent.Rows[0]["Sender"].ToString());
+                Assert.Equal(1198, ServiceAmount());
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void SingleSend_ChecksFieldsNumberAndCredit()
+        {
+            Ui(() =>
+            {
+                LoggedIn(smsAmount: 1);
+                List<string> boxes = Boxes();
+                SMS.frmSingleSms f = new SMS.frmSingleSms();
+                f.Show();
+                RadTextBox msg = Ctl<RadTextBox>(f, "txtMessage"), to = Ctl<RadTextBox>(f, "txtReciever");
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 1);
+                msg.Text = "hi";
+                to.Text = "0912x";
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 2);
+                msg.Text = new string('a', 200);
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 3);
+                Assert.Equal(new[] { "تمام فیلد ها را پر نمایید", "فرمت شماره اشتباه وارد شده است", "اعتبار شما برای ارسال اس ام اس کافی نمی باشد" }, boxes);
+                Assert.Equal(0, new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue).Rows.Count);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void SingleSend_ReceiverTakesDigitsOnly_AndDigitsSwitchToPersian()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                SMS.frmSingleSms f = new SMS.frmSingleSms();
+                f.Show();
+                KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('5');
+                typeof(SMS.frmSingleSms).GetMethod("txtReciever_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { null, letter });
+                typeof(SMS.frmSingleSms).GetMethod("txtReciever_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { null, digit });
+                Assert.True(letter.Handled);
+                Assert.False(digit.Handled);
+                Ctl<RadTextBox>(f, "txtMessage").Text = "code 123";
+                Click(Ctl<Control>(f, "lblChangeLang"));
+                Assert.Equal("code ۱۲۳", Ctl<RadTextBox>(f, "txtMessage").Text);
+                f.Close();
+            });
+        }
+        static int SentRows()
+        {
+            return new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue).Rows.Count;
+        }
+
+        [Fact]
+        public void GroupSend_SendsOneTextToThePhoneBookNumbers()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                Settings.Default.Reciever = "09121110001,09121110002,09121110003";
+                List<string> boxes = Boxes();
+                SMS.GroupSend f = new SMS.GroupSend();
+                f.Show();
+                Assert.Equal(3, Ctl<RadTextBox>(f, "txtReciever").Lines.Length);
+                Ctl<RadTextBox>(f, "txtMessage").Text = new string('b', 200);
+                Assert.Equal("6", Ctl<Label>(f, "lblCost").Text);
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled);
+                Assert.Equal(new[] { "پیام ها با موفقیت ارسال شدند" }, boxes);
+                DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
+                Assert.Equal(1, sent.Rows.Count);
+                Assert.Equal(3, new DatabaseClass().GetSentSMSInQuee(Convert.ToInt32(sent.Rows[0]["smsID"]), DateTime.MinValue).Rows.Count);
+                Assert.Equal(1194, ServiceAmount());
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void GroupSend_RefusesWhenTheServiceAmountIsTooLow()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                Settings.Default.Reciever = string.Join(",", Enumerable.Range(0, 90).Select(i => "0912000" + i.ToString("0000")));
+                List<string> boxes = Boxes();
+                SMS.GroupSend f = new SMS.GroupSend();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtMessage").Text = new string('س', 1000);
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled);
+                Assert.Equal(new[] { "اعتبار شما برای ارسال اس ام اس کافی نمی باشد" }, boxes);
+                Assert.Equal(0, SentRows());
+                f.Close();
+            });
+        }
+
+        static string Persian(DateTime d)
+        {
+            System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
+            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
+        }
+
+        [Fact]
+        public void ScheduleSms_QueuesListsAndDeletes()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                SMS.ScheduleSMS f = new SMS.ScheduleSMS();
+                f.Show();
+                DataGridView grid = Ctl<DataGridView>(f, "gridQueue");
+                Ctl<RadTextBox>(f, "txtMessage").Text = "فردا";
+                Ctl<RadTextBox>(f, "txtReciever").Text = "09121110001\r\n09121110002";
+                Ctl<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(1));
+                Ctl<RadTextBox>(f, "txtTime").Text = "10:30";
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled);
+                Assert.Equal("پیام در صف ارسال قرار گرفت", boxes[0]);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(1198, ServiceAmount());
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Click(Ctl<Control>(f, "btnDelete"));
+                PumpUntil(() => boxes.Count > 1 && f.Enabled);
+                Assert.Equal("پیام از صف ارسال حذف شد", boxes[1]);
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal(0, SentRows());
+                Assert.Equal(1200, ServiceAmount());
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void ScheduleSms_RefusesBadAndPastDates()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                SMS.ScheduleSMS f = new SMS.ScheduleSMS();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtMessage").Text = "x";
+                Ctl<RadTextBox>(f, "txtReciever").Text = "09121110001";
+                Ctl<RadTextBox>(f, "txtDate").Text = "1393/13/01";
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 1);
+                Ctl<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(-1));
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 2 && f.Enabled);
+                Assert.Equal(new[] { "تاریخ یا ساعت ارسال اشتباه وارد شده است", "زمان ارسال باید بعد از زمان فعلی باشد" }, boxes);
+                Assert.Equal(0, SentRows());
+                f.Close();
+            });
+        }
+        [Fact]
+        public void SerialSend_SendsToARunOfNumbers()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                SMS.frmSerialSMS f = new SMS.frmSerialSMS();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtMessage").Text = "serial";
+                Ctl<RadTextBox>(f, "txtFirstNum").Text = "09121110098";
+                Ctl<RadTextBox>(f, "txtCount").Text = "4";
+                Assert.Equal("4", Ctl<Label>(f, "lblCost").Text);
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled);
+                Assert.Equal(new[] { "پیام ها با موفقیت ارسال شدند" }, boxes);
+                DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
+                DataTable all = new DatabaseClass().GetSentSMSInQuee(Convert.ToInt32(sent.Rows[0]["smsID"]), DateTime.MinValue);
+                Assert.Equal(new[] { "09121110098", "09121110099", "09121110100", "09121110101" }, all.Rows.Cast<DataRow>().Select(r => r["Reciever"].ToString()).OrderBy(x => x));
+                Assert.Equal(1196, ServiceAmount());
+                f.Close();
+            }, freshService: true);
+        }
+    }
+}

@@ -1,0 +1,294 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static ZenmeNo.Tests.Harness;
+
+namespace ZenmeNo.Tests
+{
+    /// <summary>Issue 5: the program starts the way its users start it, logs in against the service stand-in, and ends.</summary>
+    public class StartTests
+    {
+        /// <summary>Runs Program.Main on the UI thread; the schedule set up before acts on the windows as they open.</summary>
+        static void RunProgram()
+        {
+            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+        }
+
+        /// <summary>Types the account into the login window when it shows and presses the login button.</summary>
+        static void LogInWhenShown(string user, string password, bool remember = false)
+        {
+            When<frmLogin>(f =>
+            {
+                ((Control)Field(f, "txtUserName")).Text = user;
+                ((Control)Field(f, "txtPassword")).Text = password;
+                ((Telerik.WinControls.UI.RadCheckBox)Field(f, "chkRemember")).Checked = remember;
+                Click((Control)Field(f, "btnLogin"));
+            });
+        }
+
+        static string Scalar(string sql)
+        {
+            using (SQLiteConnection c = new SQLiteConnection(Properties.Settings.Default.DBConnectionString))
+            {
+                c.Open();
+                return Convert.ToString(new SQLiteCommand(sql, c).ExecuteScalar());
+            }
+        }
+
+        static bool SplashRunning()
+        {
+            return Directory.GetDirectories("/proc").Any(d =>
+            {
+                try { return File.ReadAllText(Path.Combine(d, "cmdline")).Contains("SplashScreen.exe"); }
+                catch { return false; }
+            });
+        }
+
+        [Fact]
+        public void Start_ShowsLoginAfterSplash_AndClosingLoginEndsProgram()
+        {
+            Ui(() =>
+            {
+                bool splashAtLogin = true, mainShown = false;
+                When<frmLogin>(f => { Pump(500); splashAtLogin = SplashRunning(); f.Close(); });
+                When<MainForm>(f => mainShown = true);
+                RunProgram();
+                Assert.False(splashAtLogin);
+                Assert.False(mainShown);
+            });
+        }
+
+        [Fact]
+        public void Login_OpensMainWindowWithTheServiceFigures()
+        {
+            Ui(() =>
+            {
+                string farsi = null, latin = null, expire = null, visitors = null;
+                bool home = false;
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(f =>
+                {
+                    farsi = ((Control)Field(f, "lblFarsiAmount")).Text;
+                    latin = ((Control)Field(f, "lblEnglishSmsAmount")).Text;
+                    expire = ((Control)Field(f, "lblExpireDate")).Text;
+                    visitors = ((Control)Field(f, "lblTotalVisitor")).Text;
+                    home = Application.OpenForms.Cast<Form>().Any(x => x.Name == "FristForm" && x.MdiParent == f);
+                    f.Close();
+                });
+                RunProgram();
+                Assert.Equal("1200", farsi);
+                Assert.Equal("600", latin);
+                Assert.Equal("30\\12\\1408", expire);
+                Assert.Contains("15230", visitors);
+                Assert.True(home);
+                Assert.Equal("demo", Scalar("select UserName from Users"));
+                Assert.Equal(1001, Properties.Settings.Default.UserID);
+            });
+        }
+
+        [Fact]
+        public void Login_RefusesWrongPasswordAndEmptyField_AndStaysOpen()
+        {
+            Ui(() =>
+            {
+                List<string> boxes = AnswerBoxes();
+                bool mainShown = false, stillOpen = false;
+                When<frmLogin>(f =>
+                {
+                    Click((Control)Field(f, "btnLogin"));
+                    ((Control)Field(f, "txtUserName")).Text = "demo";
+                    ((Control)Field(f, "txtPassword")).Text = "wrong";
+                    Click((Control)Field(f, "btnLogin"));
+                    PumpUntil(() => boxes.Count == 2);
+                    Pump(300);
+                    stillOpen = f.Visible;
+                    f.Close();
+                });
+                When<MainForm>(f => mainShown = true);
+                RunProgram();
+                Assert.Equal("نام کاربری و رمز عبور را مجددا وارد نمایید", boxes[0]);
+                Assert.Contains("رمز عبور خود را به صورت صحیح وارد نمایید", boxes[1]);
+                Assert.True(stillOpen);
+                Assert.False(mainShown);
+            });
+        }
+
+        [Fact]
+        public void RememberMe_FillsTheNextStartOnlyWhenTicked()
+        {
+            string[] filled = new string[2];
+            Ui(() =>
+            {
+                LogInWhenShown("demo", "demo123", true);
+                When<MainForm>(f => f.Close());
+                RunProgram();
+            });
+            Ui(() =>
+            {
+                When<frmLogin>(f =>
+                {
+                    filled[0] = ((Control)Field(f, "txtUserName")).Text + "/" + ((Control)Field(f, "txtPassword")).Text;
+                    ((Telerik.WinControls.UI.RadCheckBox)Field(f, "chkRemember")).Checked = false;
+                    Click((Control)Field(f, "btnLogin"));
+                });
+                When<MainForm>(f => f.Close());
+                RunProgram();
+            }, keepData: true);
+            Ui(() =>
+            {
+                When<frmLogin>(f => { filled[1] = ((Control)Field(f, "txtUserName")).Text; f.Close(); });
+                RunProgram();
+            }, keepData: true);
+            Assert.Equal("demo/demo123", filled[0]);
+            Assert.Equal("", filled[1]);
+        }
+
+        /// <summary>Logs in as the user and returns how the payment window the program opens is shown, and its settle cause.</summary>
+        static string PaymentAfterLogin(string user)
+        {
+            string cause = null;
+            Ui(() =>
+            {
+                AnswerBoxes();
+                LogInWhenShown(user, "demo123");
+                When<frmPayment>(f =>
+                {
+                    cause = (f.Modal ? "modal " : "child ") + f.SettleCause;
+                    if (f.Modal) { f.Close(); When<frmLogin>(l => l.Close()); } else f.MdiParent.Close();
+                });
+                RunProgram();
+            });
+            return cause;
+        }
+
+        [Fact]
+        public void AccountStates_GoWhereTheCodeSendsThem()
+        {
+            // Blocked (-2): the licence upload window.
+            bool licence = false;
+            Ui(() =>
+            {
+                AnswerBoxes();
+                LogInWhenShown("blocked", "demo123");
+                When<frmUploadLicenceForFilteredUser>(f => { licence = true; f.Close(); When<frmLogin>(l => l.Close()); });
+                RunProgram();
+            });
+            Assert.True(licence);
+            // Expired (-4): the main window opens the renewal payment (cause 13) in place of the home page.
+            Assert.Equal("child 13", PaymentAfterLogin("expired"));
+            // Regional (-3) and marketer (-5): the panel purchase (cause 11) over the login window.
+            Assert.Equal("modal 11", PaymentAfterLogin("regional"));
+            Assert.Equal("modal 11", PaymentAfterLogin("marketer"));
+        }
+
+        [Fact]
+        public void OfflineMode_OpensMainWindowWithTheTrialSend()
+        {
+            Ui(() =>
+            {
+                bool trial = false;
+                When<frmLogin>(f => Click((Control)Field(f, "btnOffLine")));
+                string names = "";
+                When<MainForm>(f => { trial = Application.OpenForms.OfType<SMS.frmTrialSend>().Any(); names = string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + ":" + x.Visible)); f.Close(); });
+                RunProgram();
+                Assert.True(trial, names);
+                Assert.True(Properties.Settings.Default.OffLineMode);
+            });
+        }
+
+        [Fact]
+        public void CreditRefresh_AsksTheServiceAgainAfterAMenuAction()
+        {
+            Ui(() =>
+            {
+                AnswerBoxes();
+                string refreshed = null;
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(f =>
+                {
+                    Control amount = (Control)Field(f, "lblFarsiAmount");
+                    amount.Text = "";
+                    Click((Control)Field(f, "btnUsers"));
+                    PumpUntil(() => amount.Text != "");
+                    refreshed = amount.Text;
+                    f.Close();
+                });
+                RunProgram();
+                Assert.Equal("1200", refreshed);
+            });
+        }
+
+        [Fact]
+        public void Update_RecordsTheVersionStartsTheUpdaterAndEnds()
+        {
+            if (Environment.GetEnvironmentVariable("ZENMENO_CHILD") == "update")
+            {
+                // The child: logs in; the program must end by itself.
+                Ui(() => { LogInWhenShown("demo", "demo123"); RunProgram(); });
+                return;
+            }
+            string data = Path.Combine(Path.GetTempPath(), "zenmeno-update-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            File.WriteAllText(Path.Combine(data, "service.xml"), File.ReadAllText(Path.Combine(Dir, "data.xml")).Replace("version=\"\"", "version=\"9.9.9\""));
+            ProcessStartInfo child = new ProcessStartInfo("mono", "xunit.console.exe ZenmeNo.Tests.dll -noshadow -method " + typeof(StartTests).FullName + "." + nameof(Update_RecordsTheVersionStartsTheUpdaterAndEnds))
+            { UseShellExecute = false, WorkingDirectory = Dir };
+            child.EnvironmentVariables["ZENMENO_CHILD"] = "update";
+            child.EnvironmentVariables["ZENMENO_DATADIR"] = data;
+            child.EnvironmentVariables["ZENMENO_SERVICE_DATA"] = Path.Combine(data, "service.xml");
+            // The child's test can only end by the program ending the process: a passing or failing test run exits otherwise.
+            Process p = Process.Start(child);
+            Assert.True(p.WaitForExit(120000));
+            Assert.Equal(0, p.ExitCode);
+            using (SQLiteConnection c = new SQLiteConnection("Data Source=" + Path.Combine(data, "ZenmeNo.db")))
+            {
+                c.Open();
+                Assert.Equal("9.9.9", Convert.ToString(new SQLiteCommand("select currentUpdateVer from tblUpdate", c).ExecuteScalar()));
+            }
+            string updater = Directory.GetDirectories("/proc").FirstOrDefault(d =>
+            {
+                try { return File.ReadAllText(Path.Combine(d, "cmdline")).Contains("Updater.exe"); }
+                catch { return false; }
+            });
+            Assert.NotNull(updater);
+            Process.GetProcessById(int.Parse(Path.GetFileName(updater))).Kill();
+        }
+
+        [Fact]
+        public void ErrorLog_IsUploadedAtTheNextLoginAndDeleted()
+        {
+            Ui(() =>
+            {
+                string error = Path.Combine(Dir, "error.txt");
+                File.WriteAllText(error, "Message ==> test" + Environment.NewLine);
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(f => f.Close());
+                RunProgram();
+                Assert.False(File.Exists(error));
+            });
+        }
+
+        [Fact]
+        public void MainWindowIds_AreShown()
+        {
+            Ui(() =>
+            {
+                List<string> boxes = AnswerBoxes();
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(f =>
+                {
+                    Click((Control)Field(f, "picYahoo"));
+                    Click((Control)Field(f, "picSkype"));
+                    PumpUntil(() => boxes.Count == 2);
+                    f.Close();
+                });
+                RunProgram();
+                Assert.Equal(new[] { "sms.support@mail.example", "ZENMENO" }, boxes);
+            });
+        }
+    }
+}
