@@ -25,11 +25,10 @@ namespace ZenmeNo.Tests
 
         static List<string> boxes;
 
-        /// <summary>One box answerer for the class (each AnswerBoxes timer lives on and answers later tests' boxes too).</summary>
+        /// <summary>The box answerer of the running test.</summary>
         static List<string> Boxes()
         {
-            if (boxes == null) boxes = AnswerBoxes();
-            boxes.Clear();
+            boxes = AnswerBoxes();
             return boxes;
         }
 

@@ -31,11 +31,10 @@ namespace ZenmeNo.Tests
 
         static List<string> boxes;
 
-        /// <summary>One box answerer for the class (an answerer outlives its test on the UI thread), emptied for each test.</summary>
+        /// <summary>The box answerer of the running test.</summary>
         static List<string> Boxes()
         {
-            if (boxes == null) boxes = AnswerBoxes();
-            boxes.Clear();
+            boxes = AnswerBoxes();
             return boxes;
         }
 
