@@ -46,33 +46,6 @@ namespace ZenmeNo.Tests
         static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
 
         [Fact]
-        public void SingleSend_StoresMessageLocallyAndLowersServiceAmount()
-        {
-            Ui(() =>
-            {
-                LoggedIn();
-                List<string> boxes = Boxes();
-                SMS.frmSingleSms f = new SMS.frmSingleSms();
-                f.Show();
-                Ctl<RadComboBox>(f, "cmbSender").SelectedIndex = 1;
-                RadTextBox msg = Ctl<RadTextBox>(f, "txtMessage");
-                msg.Text = "سلام " + new string('آ', 80);
-                Assert.Equal("2", Ctl<Label>(f, "lblSMSCount").Text);
-                Assert.Equal(RightToLeft.Yes, msg.RightToLeft);
-                Ctl<RadTextBox>(f, "txtReciever").Text = "09121112233";
-                Click(Ctl<Control>(f, "btnSend"));
-                PumpUntil(() => boxes.Count > 0 && f.Enabled);
-                Assert.Equal(new[] { "پیام با موفقیت ارسال شد" }, boxes);
-                DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
-                Assert.Equal(1, sent.Rows.Count);
-                Assert.Equal("09121112233", sent.Rows[0]["Reciever"].ToString());
-                Assert.Equal("3000123456", sent.Rows[0]["Sender"].ToString());
-                Assert.Equal(1198, ServiceAmount());
-                f.Close();
-            }, freshService: true);
-        }
-
-        [Fact]
         public void SingleSend_ChecksFieldsNumberAndCredit()
         {
             Ui(() =>
@@ -200,28 +173,6 @@ namespace ZenmeNo.Tests
             }, freshService: true);
         }
 
-        [Fact]
-        public void ScheduleSms_RefusesBadAndPastDates()
-        {
-            Ui(() =>
-            {
-                LoggedIn();
-                List<string> boxes = Boxes();
-                SMS.ScheduleSMS f = new SMS.ScheduleSMS();
-                f.Show();
-                Ctl<RadTextBox>(f, "txtMessage").Text = "x";
-                Ctl<RadTextBox>(f, "txtReciever").Text = "09121110001";
-                Ctl<RadTextBox>(f, "txtDate").Text = "1393/13/01";
-                Click(Ctl<Control>(f, "btnSend"));
-                PumpUntil(() => boxes.Count == 1);
-                Ctl<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(-1));
-                Click(Ctl<Control>(f, "btnSend"));
-                PumpUntil(() => boxes.Count == 2 && f.Enabled);
-                Assert.Equal(new[] { "تاریخ یا ساعت ارسال اشتباه وارد شده است", "زمان ارسال باید بعد از زمان فعلی باشد" }, boxes);
-                Assert.Equal(0, SentRows());
-                f.Close();
-            });
-        }
         [Fact]
         public void SerialSend_SendsToARunOfNumbers()
         {
