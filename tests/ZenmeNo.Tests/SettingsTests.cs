@@ -23,28 +23,6 @@ namespace ZenmeNo.Tests
             s.EnablePrograme = true;
         }
 
-        /// <summary>Answers Man boxes like AnswerBoxes, but ahead of the AnswerBoxes timers earlier tests left running (they would take this test's boxes).</summary>
-        static System.Windows.Forms.Timer last;
-
-        static List<string> Boxes()
-        {
-            List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            if (last != null) last.Dispose();
-            System.Windows.Forms.Timer t = last = new System.Windows.Forms.Timer { Interval = 5 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-                {
-                    if (f.GetType().Name != "frmMessage" || !f.Visible || !seen.Add(f)) continue;
-                    texts.Add(((Label)Field(f, "label1")).Text);
-                    ((Button)Field(f, "btn1")).PerformClick();
-                }
-            };
-            t.Start();
-            return texts;
-        }
-
         /// <summary>Clicks from the form's message loop, as a user's click arrives.</summary>
         static void Press(Control c)
         {
@@ -67,7 +45,7 @@ namespace ZenmeNo.Tests
             Ui(() =>
             {
                 LoggedIn();
-                List<string> boxes = Boxes();
+                List<string> boxes = AnswerBoxes();
                 UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
                 f.Show();
                 Ctl<RadTextBox>(f, "txtFullName").Text = "علی رضایی";
@@ -96,7 +74,7 @@ namespace ZenmeNo.Tests
             Ui(() =>
             {
                 LoggedIn();
-                List<string> boxes = Boxes();
+                List<string> boxes = AnswerBoxes();
                 UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
                 f.Show();
                 Ctl<RadTextBox>(f, "txtNewPassword").Text = "new456";
@@ -115,7 +93,7 @@ namespace ZenmeNo.Tests
             Ui(() =>
             {
                 LoggedIn();
-                Boxes();
+                AnswerBoxes();
                 UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
                 f.Show();
                 NumericUpDown sync = Ctl<NumericUpDown>(f, "numSyncTime");
@@ -138,7 +116,7 @@ namespace ZenmeNo.Tests
             Ui(() =>
             {
                 LoggedIn();
-                Boxes();
+                AnswerBoxes();
                 int port = 3128;
                 Setting.frmSetting f = new Setting.frmSetting();
                 f.Show();
@@ -169,7 +147,7 @@ namespace ZenmeNo.Tests
             Ui(() =>
             {
                 LoggedIn();
-                List<string> boxes = Boxes();
+                List<string> boxes = AnswerBoxes();
                 Setting.frmSetting f = new Setting.frmSetting();
                 f.Show();
                 Ctl<CheckBox>(f, "chkProxy").Checked = true;
@@ -190,7 +168,7 @@ namespace ZenmeNo.Tests
             Ui(() =>
             {
                 LoggedIn();
-                List<string> boxes = Boxes();
+                List<string> boxes = AnswerBoxes();
                 DatabaseClass db = new DatabaseClass();
                 db.setSetting(7);
                 string file = Path.Combine(DataDir, "backup-copy.db");
@@ -215,7 +193,7 @@ namespace ZenmeNo.Tests
         {
             Ui(() =>
             {
-                List<string> boxes = Boxes();
+                List<string> boxes = AnswerBoxes();
                 frmBackUpDB f = new frmBackUpDB();
                 f.Show();
                 Ctl<RadTextBox>(f, "txtRestorePath").Text = Path.Combine(DataDir, "none.db");
