@@ -31,13 +31,15 @@ namespace ZenmenoService
         public List<Sms> Inbox = new List<Sms>();
         public string UpdateUrl, UpdateSize, UpdateVersion, HelpUrl, HelpDate;
         public XElement Visitors;
+        /// <summary>The whole data file, for the partial files that seed their own parts from it.</summary>
+        public XElement Data;
 
         public Service(string dataFile)
         {
             ops = GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(Call))
                 .ToDictionary(m => m.Name);
-            XElement data = XDocument.Load(dataFile).Root;
+            XElement data = Data = XDocument.Load(dataFile).Root;
             XElement update = data.Element("update"), help = data.Element("help");
             UpdateUrl = (string)update.Attribute("url");
             UpdateSize = (string)update.Attribute("size");
