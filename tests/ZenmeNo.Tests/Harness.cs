@@ -33,6 +33,7 @@ namespace ZenmeNo.Tests
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => StopService();
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => StopService();
         }
 
         /// <summary>
