@@ -411,7 +411,7 @@ namespace ZenmeNo.Classes
             return parts;
         }
         /// <summary>
-        /// SendDate arrives with '-' separators and is stored with '/'. Rows are tagged with the
+        /// SendDate arrives as "yyyy-MM-dd HH:mm:ss" and is stored as given. Rows are tagged with the
         /// Settings UserID, while SentSMS rows carry the user name. Returns MAX(ID), which is the
         /// new row's ID only while nikID is the largest.
         /// </summary>
@@ -431,7 +431,7 @@ namespace ZenmeNo.Classes
             com.Parameters["@Sender"].Value = Sender;
             com.Parameters["@Reciever"].Value = Reciever;
             com.Parameters["@Message"].Value = Message;
-            com.Parameters["@SendDate"].Value = SendDate.Replace("-", "/");
+            com.Parameters["@SendDate"].Value = SendDate;
             com.Parameters["@CreatedDate"].Value = CreatedDate;
             com.Parameters.Add("@UserID", DbType.Int32).Value = global::ZenmeNo.Properties.Settings.Default.UserID;
             con.Open();

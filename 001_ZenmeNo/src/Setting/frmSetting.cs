@@ -354,10 +354,10 @@ namespace ZenmeNo.Setting
                     }
                     backgroundWorker1.ReportProgress(100);
                     // message holds the result of the last updateVisited call made, and "-1" there
-                    // shows the error box.
+                    // ends the work with an error, shown by RunWorkerCompleted.
                     if (message == "-1")
                     {
-                        Man.MessageBox.Show("خطا در دریافت دوباره اطلاعات", "خطا",Man.MessageIcon.Error);
+                        throw new Exception("خطا در دریافت دوباره اطلاعات");
                     }
                     #endregion
                     break;
@@ -385,6 +385,9 @@ namespace ZenmeNo.Setting
             radProgressBar1.Hide();
             Settings.Default.EnablePrograme = true;
             this.Enabled = true;
+            if (e.Error != null)
+                Man.MessageBox.Show("خطا در دریافت دوباره اطلاعات", "خطا", Man.MessageIcon.Error);
+            else
            Man.MessageBox.Show("دریافت اطلاعات با موفقیت انجام شد", "تبریک",Man.MessageIcon.Information);
         }
 
