@@ -33,6 +33,13 @@ namespace ZenmenoService
         {
             XElement body;
             ctx.Response.StatusCode = 200;
+            if (ctx.Request.Url.AbsolutePath == "/marketer_register.php")
+            {
+                byte[] page = Encoding.UTF8.GetBytes(service.MarketerPage(new StreamReader(ctx.Request.InputStream).ReadToEnd()));
+                ctx.Response.OutputStream.Write(page, 0, page.Length);
+                ctx.Response.Close();
+                return;
+            }
             try
             {
                 XElement request = XDocument.Load(ctx.Request.InputStream).Root.Element(Soap + "Body").Elements().First();

@@ -314,9 +314,11 @@ namespace ZenmeNo.Marketer
                                     //ساخت تاریخ ارسال
 
                                     string[] lt1 = rp.sendDateOrder.Split('-');
-                                    DateTime LastUsageDate1 = DateTime.Parse(lt[0] + "/" + lt[1] + "/" + lt[2]);
+                                    if (lt1.Length == 3)
+                                    {
+                                    DateTime LastUsageDate1 = DateTime.Parse(lt1[0] + "/" + lt1[1] + "/" + lt1[2]);
 
-                                    string year1 = per.GetYear(LastUsageDate).ToString();
+                                    string year1 = per.GetYear(LastUsageDate1).ToString();
                                     string month1;
                                     if (per.GetMonth(LastUsageDate1).ToString().Length == 1)
                                         month1 = "0" + per.GetMonth(LastUsageDate1).ToString();
@@ -329,6 +331,7 @@ namespace ZenmeNo.Marketer
                                     else
                                         day1 = per.GetDayOfMonth(LastUsageDate1).ToString();
                                     rp.sendDateOrder = year1 + "/" + month1 + "/" + day1;
+                                    }
 
 
 
@@ -535,7 +538,7 @@ namespace ZenmeNo.Marketer
                 action = "insertNewOrder";
                 Properties.Settings.Default.EnablePrograme = false;
                 this.Enabled = false;
-                radProgressBarMarketerReport.Show();
+                radProgressBarCdOrder.Show();
                 // The payload is "count,id,cost", taken from the Tag entry at the selected combo
                 // index. The worker must split it back in this order (see
                 // backgroundWorker1_DoWork).
@@ -638,9 +641,8 @@ namespace ZenmeNo.Marketer
             else if (Properties.Settings.Default.GroupID == 1)
                 payment.SettleCause = "31";
 
-            // The online dialog takes its pay cause from cell 6 and its cost from cell 4. Manual
-            // pay takes cell 7 instead.
-            payment.payCause = grdOrders.Rows[selectedRowIndex].Cells[6].Value.ToString();
+            // Both dialogs take the order id (cell 7) as pay cause; the cost is cell 4.
+            payment.payCause = grdOrders.Rows[selectedRowIndex].Cells[7].Value.ToString();
             payment.Cost = grdOrders.Rows[selectedRowIndex].Cells[4].Value.ToString();
             payment.ShowDialog();
             if (payment.isFinished)
@@ -755,7 +757,7 @@ namespace ZenmeNo.Marketer
         {
             try
             {
-                System.Net.WebRequest req = System.Net.WebRequest.Create("http://www.sms-service.example/marketer_register.php");
+                System.Net.WebRequest req = System.Net.WebRequest.Create(Properties.Settings.Default.SiteAddress + "/marketer_register.php");
                 req.Method = "POST";
                 // Name and e-mail are escaped for the form body. UserID is appended as it stands.
                 string Parameters = "emailbtn=1&userID=" + Properties.Settings.Default.UserID + "&txtName=" + Uri.EscapeDataString(txtFullname.Text) + "&txtTo=" + Uri.EscapeDataString(txtEmail.Text);
