@@ -251,12 +251,14 @@ namespace ZenmeNo.Marketer
             this.pnlPayment.Caption = "پرداخت سفارش";
             this.btnOnlinePay.Image = ZenmeNo.Properties.Resources.pardakhtOnline;
             this.btnOnlinePay.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.btnOnlinePay.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnOnlinePay.Location = new System.Drawing.Point(200, 10);
             this.btnOnlinePay.Size = new System.Drawing.Size(150, 40);
             this.panelPayment.Controls.Add(this.btnOnlinePay);
             this.btnOnlinePay.Click += new System.EventHandler(this.btnOnlinePay_Click);
             this.btnManualPay.Image = ZenmeNo.Properties.Resources.pardakhte_dasti;
             this.btnManualPay.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.btnManualPay.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.btnManualPay.Location = new System.Drawing.Point(30, 10);
             this.btnManualPay.Size = new System.Drawing.Size(150, 40);
             this.panelPayment.Controls.Add(this.btnManualPay);
