@@ -87,8 +87,8 @@ namespace ZenmeNo.SMS
                                                 addOptionForm._keyOption.Replace(Environment.NewLine, ","),"" };
                 tmpPoolVotes.Add(newRow);
                 // The hidden ID cell gets 0 when a pool is loaded and an empty string otherwise.
-                // The save reads this cell back as the option's ID, where an empty string means a
-                // new option.
+                // The save reads this cell back as the option's ID, where an empty string or 0
+                // means a new option.
                 if (_poolID != "")
                     grdOptions.Rows.Add(0, 0, addOptionForm._option,
                         addOptionForm._keyOption.Replace(Environment.NewLine, ","));
@@ -100,7 +100,7 @@ namespace ZenmeNo.SMS
 
         private void rbYesMultiResult_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (rbYesDuplicate.IsChecked)
+            if (rbYesMultiResult.IsChecked)
             {
                 this.pnlSendDuplicate.Enabled = false;
                 this.txtTextDuplicate.Enabled = false;
@@ -109,7 +109,7 @@ namespace ZenmeNo.SMS
 
         private void rbNoMultiResult_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
-            if (rbYesDuplicate.IsChecked)
+            if (rbNoMultiResult.IsChecked)
             {
 
                 this.pnlSendDuplicate.Enabled = true;
@@ -427,10 +427,11 @@ namespace ZenmeNo.SMS
                         }
                         else
                         {
+                            DataRow pool = dbClass.GetPools(Convert.ToInt32(this._poolID), _isCompetition).Tables[0].Rows[0];
                             bool ok = ws.UpdatePool(this._poolID, strnum,
                                     this.txtSubject.Text, startTime, expireTime, timeLimit, singleSms,
                                      response, repeatSms, responseText, falseSmsText,
-                                     falseSmsTextConfirm, repeatText, "status", "accVotes", "uaccVotes", poolType);
+                                     falseSmsTextConfirm, repeatText, pool["status"].ToString(), pool["accVotes"].ToString(), pool["uaccVotes"].ToString(), poolType);
 
                             backgroundWorker1.ReportProgress(50);
                             if (ok)
@@ -439,7 +440,7 @@ namespace ZenmeNo.SMS
                                 int result = db.UpdatePool(this._poolID, Settings.Default.UserID.ToString(), strnum,
                                     this.txtSubject.Text, startTime, expireTime, timeLimit, singleSms,
                                      response, repeatSms, responseText, repeatText,
-                                     falseSmsText, falseSmsTextConfirm, "status", "accVotes", "uaccVotes", poolType);
+                                     falseSmsText, falseSmsTextConfirm, pool["status"].ToString(), pool["accVotes"].ToString(), pool["uaccVotes"].ToString(), poolType);
                                 if (result <= 0)
                                 {
                                     e.Cancel = true;
@@ -524,23 +525,24 @@ namespace ZenmeNo.SMS
                                 }
                                 else
                                 {
-                                    // An empty third slot marks an option that has no server ID
+                                    // An empty or 0 third slot marks an option that has no server ID
                                     // yet. Those options are inserted; the rest are updated by
                                     // their ID.
-                                    if (row[2] != "")
+                                    if (row[2] != "" && row[2] != "0")
                                     {
                                         // if the row isn't new then try to update the db record
                                         DatabaseClass db = new DatabaseClass();
+                                        String counter = db.GetPoolVotes(Convert.ToInt32(row[2]), _poolID).Tables[0].Rows[0]["counter"].ToString();
                                         bool ok = ws.UpdatePoolVotes(row[2], _poolID, row[0], (i + 1).ToString(),
                                                Keyword1, Keyword2, Keyword3,
-                                               Keyword4, Keyword5, "counter");
+                                               Keyword4, Keyword5, counter);
 
                                         // if server records updated then update the local record too
                                         if (ok)
                                         {
                                             int result = db.UpdatePoolVotes(row[2], _poolID, row[0], (i + 1).ToString(),
                                                Keyword1, Keyword2, Keyword3,
-                                               Keyword4, Keyword5, "counter");
+                                               Keyword4, Keyword5, counter);
 
                                             // cancel if the option wasn't updated
                                             if (result <= 0)
@@ -791,6 +793,10 @@ namespace ZenmeNo.SMS
                             {
                                 this.dbClass.DeletePool(_poolID);
                             }
+                            else
+                            {
+                                e.Cancel = true;
+                            }
                         }
                         catch
                         {
@@ -954,6 +960,8 @@ namespace ZenmeNo.SMS
                                     + "," + poolVote["keyword5"].ToString();
                             string[] newRow = new string[]{poolVote["voteName"].ToString(),
                                                 tmpkeyword,poolVote["poolVoteID"].ToString()};
+                            // The keywords cell shows and saves all five keywords, as a new option's does.
+                            poolVote["keyword1"] = tmpkeyword.TrimEnd(',');
                             tmpPoolVotes.Add(newRow);
 
                         }
@@ -973,6 +981,8 @@ namespace ZenmeNo.SMS
                         {
                             grdOptions.MasterGridViewTemplate.AutoGenerateColumns = false;
                             grdOptions.DataSource = ds.Tables[0];
+                            foreach (DataRow poolVote in ds.Tables[0].Rows)
+                                poolVote["keyword1"] = String.Join(",", new object[] { poolVote["keyword1"], poolVote["keyword2"], poolVote["keyword3"], poolVote["keyword4"], poolVote["keyword5"] }).TrimEnd(',');
                         }
                     }
                     else

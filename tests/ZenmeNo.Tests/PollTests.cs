@@ -1,0 +1,315 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+using ZenmeNo.Classes;
+using ZenmeNo.myservice;
+using ZenmeNo.Properties;
+using static ZenmeNo.Tests.Harness;
+
+namespace ZenmeNo.Tests
+{
+    /// <summary>Issue 8, jobs 1-3: polls, competitions and their results against the service stand-in.</summary>
+    public class PollTests
+    {
+        static void LoggedIn(params string[] senders)
+        {
+            Settings s = Settings.Default;
+            s.Username = "demo";
+            s.password = "demo123";
+            s.UserID = 1001;
+            s.isInternetConnected = true;
+            s.EnablePrograme = true;
+            StringCollection numbers = new StringCollection();
+            numbers.AddRange(senders.Length > 0 ? senders : new[] { "30000000", "3000123456" });
+            s.SenderNumber = numbers;
+        }
+
+        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
+
+        static ZenmenoWebserviceManager Ws()
+        {
+            return new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
+        }
+
+        static SMS.frmPoll Open(bool competition = false)
+        {
+            SMS.frmPoll f = new SMS.frmPoll { isCompetition = competition };
+            f.Show();
+            return f;
+        }
+
+        /// <summary>Pumps until the form's worker is done and the form is enabled again, with at least the given boxes shown.</summary>
+        static void Idle(Form f, List<string> boxes, int count)
+        {
+            BackgroundWorker w = Ctl<BackgroundWorker>(f, "backgroundWorker1");
+            PumpUntil(() => boxes.Count >= count && !w.IsBusy && f.Enabled);
+        }
+
+        static void AddOption(SMS.frmPoll f, string option, params string[] keywords)
+        {
+            When<SMS.frmAddOption>(d =>
+            {
+                Ctl<RadTextBox>(d, "txtOption").Text = option;
+                Ctl<RadTextBox>(d, "txtKeyOption").Text = string.Join(Environment.NewLine, keywords);
+                Click(Ctl<Control>(d, "btnAddOption"));
+            });
+            int rows = Ctl<RadGridView>(f, "grdOptions").Rows.Count;
+            Click(Ctl<Control>(f, "btnAddOption"));
+            PumpUntil(() => Ctl<RadGridView>(f, "grdOptions").Rows.Count == rows + 1);
+        }
+
+        /// <summary>A user's click on a grid cell (command cells raise CommandCellClick).</summary>
+        static void CellClick(RadGridView grid, int column, int row)
+        {
+            DataGridView view = Ctl<DataGridView>(grid, "view");
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
+        static int RowOf(RadGridView grid, string name)
+        {
+            for (int i = 0; i < grid.Rows.Count; i++)
+                if (grid.Rows[i].Cells[2].Value.ToString() == name) return i;
+            return -1;
+        }
+
+        static List<PoolType> ServicePools(string type)
+        {
+            return Ws().SelectPoolsByType(type).Where(p => p != null).ToList();
+        }
+
+        /// <summary>Fills and saves a new poll or competition; returns when the list tab has been synced.</summary>
+        static void Create(SMS.frmPoll f, List<string> boxes, string subject, params string[][] options)
+        {
+            Ctl<RadTextBox>(f, "txtSubject").Text = subject;
+            foreach (string[] o in options) AddOption(f, o[0], o.Skip(1).ToArray());
+            Click(Ctl<Control>(f, "btnAddPoll"));
+            Idle(f, boxes, boxes.Count + 1);
+        }
+
+        [Fact]
+        public void Poll_CreatedWithOptionsAndTimeLimit_IsListedFromTheService()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPoll f = Open();
+                Ctl<RadRadioButton>(f, "rbYesLimitTime").IsChecked = true;
+                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "cmbEndDate").SelectedDateTime = DateTime.Now.AddDays(7);
+                Ctl<RadTextBox>(f, "txtTextConfirmationSms").Text = "ممنون";
+                Create(f, boxes, "نظرسنجی تست", new[] { "خوب", "1", "خوب" }, new[] { "بد", "2", "بد", "bad" });
+                Assert.Equal(new[] { "نظر سنجی با موفقیت اضافه شد" }, boxes);
+
+                PoolType p = ServicePools("1").Single(x => x.poolName == "نظرسنجی تست");
+                Assert.Equal(new[] { "983000123456", "1", "1", "ممنون", "1" }, new[] { p.poolNumber, p.timeLimit, p.response, p.responseText, p.status });
+                Assert.True(double.Parse(p.expireTime) - double.Parse(p.startTime) > 6 * 86400);
+                PoolVotesType[] votes = Ws().SelectPoolVote(p.poolID);
+                Assert.Equal(new[] { "خوب|1|خوب|", "بد|2|بد|bad" }, votes.Select(v => v.voteName + "|" + v.keyword1 + "|" + v.keyword2 + "|" + v.keyword3));
+
+                RadGridView list = Ctl<RadGridView>(f, "gridPools");
+                Assert.Equal(Ctl<TabItem>(f, "tabItem2"), Ctl<RadTabStrip>(f, "radTabStrip1").SelectedTab);
+                Assert.True(RowOf(list, "نظرسنجی تست") >= 0);
+                Assert.True(RowOf(list, "نظرسنجی خدمات") >= 0);
+                Assert.Equal(2, new DatabaseClass().GetPoolVotes(-1, p.poolID).Tables[0].Rows.Count);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void Poll_EditKeepsKeywords_InsertsNewOptions_DeletesOptions_AndSaves()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPoll f = Open();
+                Create(f, boxes, "برای ویرایش", new[] { "اول", "1", "a" }, new[] { "دوم", "2", "b" });
+                RadGridView list = Ctl<RadGridView>(f, "gridPools"), options = Ctl<RadGridView>(f, "grdOptions");
+                string id = ServicePools("1").Single(x => x.poolName == "برای ویرایش").poolID;
+
+                CellClick(list, 5, RowOf(list, "برای ویرایش"));
+                Idle(f, boxes, 1);
+                Assert.Equal("برای ویرایش", Ctl<RadTextBox>(f, "txtSubject").Text);
+                Assert.Equal("1,a", options.Rows[0].Cells[3].Value);
+
+                DataGridView view = Ctl<DataGridView>(options, "view");
+                view.CurrentCell = view.Rows[1].Cells[2];
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(options, new object[] { new KeyEventArgs(Keys.Delete) });
+                Idle(f, boxes, 2);
+                Assert.Equal("گزینه با موفقیت پاک شد", boxes[1]);
+                Assert.Equal("1,a", options.Rows[0].Cells[3].Value);
+
+                AddOption(f, "سوم", "3", "c");
+                Ctl<RadTextBox>(f, "txtSubject").Text = "ویرایش شده";
+                Click(Ctl<Control>(f, "btnAddPoll"));
+                Idle(f, boxes, 3);
+                Assert.Equal("نظر سنجی با موفقیت اضافه شد", boxes[2]);
+
+                PoolType p = Ws().SelectPool(id);
+                Assert.Equal(new[] { "ویرایش شده", "1", "0", "0" }, new[] { p.poolName, p.status, p.accVotes, p.uaccVotes });
+                Assert.Equal(new[] { "اول|1|a", "سوم|3|c" }, Ws().SelectPoolVote(id).Select(v => v.voteName + "|" + v.keyword1 + "|" + v.keyword2));
+                DataTable local = new DatabaseClass().GetPoolVotes(-1, id).Tables[0];
+                Assert.Equal(new[] { "اول|a|0", "سوم|c|0" }, local.Rows.Cast<DataRow>().Select(r => r["voteName"] + "|" + r["keyword2"] + "|" + r["counter"]));
+                Assert.True(RowOf(list, "ویرایش شده") >= 0);
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void Poll_Archive_AndARefusedArchiveIsReportedAsAnError()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPoll f = Open();
+                Create(f, boxes, "بایگانی", new[] { "تنها", "1" });
+                RadGridView list = Ctl<RadGridView>(f, "gridPools");
+                string id = ServicePools("1").Single(x => x.poolName == "بایگانی").poolID;
+
+                CellClick(list, 6, RowOf(list, "بایگانی"));
+                Idle(f, boxes, 2);
+                Assert.Equal("حذف با موفقیت انجام شد", boxes[1]);
+                Assert.Equal(-1, RowOf(list, "بایگانی"));
+                Assert.DoesNotContain(ServicePools("1"), x => x.poolID == id);
+                Assert.False(new DatabaseClass().CheckExistPool(id));
+
+                Assert.Equal("1", Ws().deletePool("501"));
+                CellClick(list, 6, RowOf(list, "نظرسنجی خدمات"));
+                Idle(f, boxes, 3);
+                Assert.Equal("خطا در حذف نظر سنجی", boxes[2]);
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void Poll_InputChecks_GiveTheirMessages_AndMultiAnswerSwitchesTheRepeatText()
+        {
+            Ui(() =>
+            {
+                LoggedIn("30000000");
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPoll f = Open();
+                Click(Ctl<Control>(f, "btnAddPoll"));
+                PumpUntil(() => boxes.Count == 1);
+                f.Close();
+
+                LoggedIn();
+                f = Open();
+                Click(Ctl<Control>(f, "btnAddPoll"));
+                PumpUntil(() => boxes.Count == 2);
+                Ctl<RadTextBox>(f, "txtSubject").Text = "چک";
+                Ctl<RadTextBox>(f, "txtTextConfirmationSms").Text = "";
+                Click(Ctl<Control>(f, "btnAddPoll"));
+                PumpUntil(() => boxes.Count == 3);
+                Ctl<RadTextBox>(f, "txtTextConfirmationSms").Text = "ok";
+                Ctl<RadTextBox>(f, "txtTextDuplicate").Text = "";
+                Click(Ctl<Control>(f, "btnAddPoll"));
+                PumpUntil(() => boxes.Count == 4);
+                Ctl<RadRadioButton>(f, "rbNoDuplicate").IsChecked = true;
+                Ctl<RadRadioButton>(f, "rbYesLimitTime").IsChecked = true;
+                Assert.True(Ctl<Control>(f, "pnlTimeCondition").Enabled);
+                Ctl<Control>(f, "cmbStartDate").Text = "";
+                Click(Ctl<Control>(f, "btnAddPoll"));
+                PumpUntil(() => boxes.Count == 5);
+                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "cmbStartDate").SelectedDateTime = DateTime.Now;
+                Ctl<Control>(f, "cmbEndDate").Text = "[Empty Value]";
+                Click(Ctl<Control>(f, "btnAddPoll"));
+                PumpUntil(() => boxes.Count == 6);
+                Assert.Equal(new[] { "ابتدا شماره را انتخاب نمایید", "عنوان را وارد نمایید", "متن پیامک تایید باید حتما وارد شود",
+                    "متن پیامک تکرار باید وارد شود", "تاریخ شروع نظرسنجی را وارد نمایید", "تاریخ پایان نظرسنجی را وارد نمایید" }, boxes);
+                Assert.Empty(ServicePools("1").Where(x => x.poolName == "چک"));
+
+                // Several answers per number: no repeat message to send.
+                Ctl<RadRadioButton>(f, "rbYesDuplicate").IsChecked = true;
+                Ctl<RadRadioButton>(f, "rbYesMultiResult").IsChecked = true;
+                Assert.False(Ctl<Control>(f, "pnlSendDuplicate").Enabled);
+                Ctl<RadRadioButton>(f, "rbNoDuplicate").IsChecked = true;
+                Ctl<RadRadioButton>(f, "rbNoMultiResult").IsChecked = true;
+                Assert.True(Ctl<Control>(f, "pnlSendDuplicate").Enabled);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void Competition_SingleAndMultiOption_AreListedAsCompetitions()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPoll f = Open(competition: true);
+                Assert.Equal("ثبت مسابقه", Ctl<Control>(f, "btnAddPoll").Text);
+                Create(f, boxes, "مسابقه یک گزینه", new[] { "پاسخ", "1" });
+                Create(f, boxes, "مسابقه چند گزینه", new[] { "الف", "1" }, new[] { "ب", "2" }, new[] { "ج", "3" });
+                Assert.Equal(new[] { "مسابقه با موفقیت اضافه شد", "مسابقه با موفقیت اضافه شد" }, boxes);
+                Assert.Contains(ServicePools("2"), x => x.poolName == "مسابقه یک گزینه");
+                Assert.Contains(ServicePools("3"), x => x.poolName == "مسابقه چند گزینه");
+                RadGridView list = Ctl<RadGridView>(f, "gridPools");
+                Assert.Equal("2", list.Rows[RowOf(list, "مسابقه یک گزینه")].Cells[1].Value.ToString());
+                Assert.Equal("3", list.Rows[RowOf(list, "مسابقه چند گزینه")].Cells[1].Value.ToString());
+                Assert.True(RowOf(list, "مسابقه پایتخت") >= 0);
+                Assert.Equal(-1, RowOf(list, "نظرسنجی خدمات"));
+                Assert.Equal(0, new DatabaseClass().GetPools(-1, false).Tables[0].Rows.Cast<DataRow>().Count(r => r["poolName"].ToString().StartsWith("مسابقه")));
+                f.Close();
+            }, freshService: true);
+        }
+
+        static SMS.frmPollChart OpenChart(bool competition, string name, List<string> boxes)
+        {
+            SMS.frmPoll f = Open(competition);
+            RadGridView list = Ctl<RadGridView>(f, "gridPools");
+            Ctl<RadTabStrip>(f, "radTabStrip1").SelectedTab = Ctl<TabItem>(f, "tabItem2");
+            Idle(f, boxes, 0);
+            CellClick(list, 4, RowOf(list, name));
+            SMS.frmPollChart chart = Application.OpenForms.OfType<SMS.frmPollChart>().Last();
+            Idle(chart, boxes, 0);
+            return chart;
+        }
+
+        static string[] Cells(DataGridView grid, int column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
+        }
+
+        [Fact]
+        public void Results_ShowVotesPerOptionAndTheSms_AndDrawWinners()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPollChart chart = OpenChart(false, "نظرسنجی خدمات", boxes);
+                Assert.Equal("آرای پذیرفته: 3    آرای نامعتبر: 3", Ctl<Label>(chart, "lblVotes").Text);
+                DataGridView options = Ctl<DataGridView>(chart, "gridOptions"), sms = Ctl<DataGridView>(chart, "gridSms"), winners = Ctl<DataGridView>(chart, "gridWinners");
+                Assert.Equal(new[] { "راضی|2|66%", "ناراضی|1|33%" }, options.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
+                Assert.Equal(new[] { "09351234567|1|پذیرفته", "09121111111|2|پذیرفته", "09121111112|yes|پذیرفته", "09121234567|سلام، پیام آزمایشی|نامعتبر", "09121111113|maybe|نامعتبر", "09351234567|2|نامعتبر" },
+                    sms.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
+                Assert.Equal(0, winners.Rows.Count);
+                Ctl<NumericUpDown>(chart, "numWinners").Value = 2;
+                Click(Ctl<Control>(chart, "btnDraw"));
+                Idle(chart, boxes, 0);
+                string[] drawn = Cells(winners, 0);
+                Assert.Equal(2, drawn.Distinct().Count());
+                Assert.Subset(new HashSet<string> { "09351234567", "09121111111", "09121111112" }, new HashSet<string>(drawn));
+                Assert.Equal(2, Ws().SelectSms2PoolWithAward("501", "0").Length);
+
+                chart = OpenChart(true, "مسابقه پایتخت", boxes);
+                winners = Ctl<DataGridView>(chart, "gridWinners");
+                Assert.Equal(new[] { "2", "0", "1" }, Cells(Ctl<DataGridView>(chart, "gridOptions"), 1));
+                Ctl<NumericUpDown>(chart, "numWinners").Value = 5;
+                Click(Ctl<Control>(chart, "btnDraw"));
+                Idle(chart, boxes, 0);
+                Assert.Equal(new[] { "09122222221", "09122222222", "09122222223" }, Cells(winners, 0).OrderBy(x => x));
+                Assert.Empty(boxes);
+            }, freshService: true);
+        }
+    }
+}
