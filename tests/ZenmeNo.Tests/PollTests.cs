@@ -227,6 +227,19 @@ namespace ZenmeNo.Tests
                     "متن پیامک تکرار باید وارد شود", "تاریخ شروع نظرسنجی را وارد نمایید", "تاریخ پایان نظرسنجی را وارد نمایید" }, boxes);
                 Assert.Empty(ServicePools("1").Where(x => x.poolName == "چک"));
 
+                // An option without its text: the dialog says so and stays open until it is left.
+                bool said = false;
+                When(m => m.GetType().Name == "MessageBoxForm", m =>
+                {
+                    said = m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Any(x => x.FieldType == typeof(string) && (string)x.GetValue(m) == "وارد کردن گزینه الزامی میباشد");
+                    m.Close();
+                    When<SMS.frmAddOption>(d => Click(Ctl<Control>(d, "btnReturn")));
+                });
+                When<SMS.frmAddOption>(d => Click(Ctl<Control>(d, "btnAddOption")));
+                Click(Ctl<Control>(f, "btnAddOption"));
+                Assert.True(said);
+                Assert.Equal(0, Ctl<RadGridView>(f, "grdOptions").Rows.Count);
+
                 // Several answers per number: no repeat message to send.
                 Ctl<RadRadioButton>(f, "rbYesDuplicate").IsChecked = true;
                 Ctl<RadRadioButton>(f, "rbYesMultiResult").IsChecked = true;

@@ -78,6 +78,7 @@ namespace ZenmeNo.SMS
             this.numWinners.Location = new System.Drawing.Point(152, 190);
             this.numWinners.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numWinners.Name = "numWinners";
+            this.numWinners.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.numWinners.Size = new System.Drawing.Size(70, 22);
             this.numWinners.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
