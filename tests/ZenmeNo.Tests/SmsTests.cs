@@ -45,6 +45,38 @@ namespace ZenmeNo.Tests
 
         static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
 
+        /// <summary>Generous wait for a send's worker under load; the Ui body as a whole has two minutes.</summary>
+        const int SendWait = 90000;
+
+        [Fact]
+        public void SingleSend_StoresMessageLocallyAndLowersServiceAmount()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                SMS.frmSingleSms f = new SMS.frmSingleSms();
+                f.Show();
+                Ctl<RadComboBox>(f, "cmbSender").SelectedIndex = 1;
+                RadTextBox msg = Ctl<RadTextBox>(f, "txtMessage");
+                msg.Text = "سلام " + new string('آ', 80);
+                Assert.Equal("2", Ctl<Label>(f, "lblSMSCount").Text);
+                Assert.Equal(RightToLeft.Yes, msg.RightToLeft);
+                Ctl<RadTextBox>(f, "txtReciever").Text = "09121112233";
+                Settings.Default.isCheckCreditRequire = false;
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled && !Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
+                Assert.Equal(new[] { "پیام با موفقیت ارسال شد" }, boxes);
+                DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
+                Assert.Equal(1, sent.Rows.Count);
+                Assert.Equal("09121112233", sent.Rows[0]["Reciever"].ToString());
+                Assert.Equal("3000123456", sent.Rows[0]["Sender"].ToString());
+                Assert.True(Settings.Default.isCheckCreditRequire);
+                Assert.Equal(1198, ServiceAmount());
+                f.Close();
+            }, freshService: true);
+        }
+
         [Fact]
         public void SingleSend_ChecksFieldsNumberAndCredit()
         {
@@ -174,6 +206,29 @@ namespace ZenmeNo.Tests
         }
 
         [Fact]
+        public void ScheduleSms_RefusesBadAndPastDates()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                SMS.ScheduleSMS f = new SMS.ScheduleSMS();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtMessage").Text = "x";
+                Ctl<RadTextBox>(f, "txtReciever").Text = "09121110001";
+                Ctl<RadTextBox>(f, "txtDate").Text = "1393/13/01";
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 1, SendWait);
+                Ctl<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(-1));
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 2 && f.Enabled && !Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
+                Assert.Equal(new[] { "تاریخ یا ساعت ارسال اشتباه وارد شده است", "زمان ارسال باید بعد از زمان فعلی باشد" }, boxes);
+                Assert.Equal(0, SentRows());
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void SerialSend_SendsToARunOfNumbers()
         {
             Ui(() =>
@@ -193,6 +248,141 @@ namespace ZenmeNo.Tests
                 DataTable all = new DatabaseClass().GetSentSMSInQuee(Convert.ToInt32(sent.Rows[0]["smsID"]), DateTime.MinValue);
                 Assert.Equal(new[] { "09121110098", "09121110099", "09121110100", "09121110101" }, all.Rows.Cast<DataRow>().Select(r => r["Reciever"].ToString()).OrderBy(x => x));
                 Assert.Equal(1196, ServiceAmount());
+                f.Close();
+            }, freshService: true);
+        }
+
+        static string[] LocalTemplates()
+        {
+            return new DatabaseClass().GetSMSTemplate(-1).Rows.Cast<DataRow>().Select(r => r["TemplateID"] + ":" + r["TemplateName"] + ":" + r["TemplateBody"]).OrderBy(x => x).ToArray();
+        }
+
+        static string[] ServiceTemplates()
+        {
+            return new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password).getPatterns().Where(p => p.patternID != null).Select(p => p.patternID + ":" + p.patternName + ":" + p.patternBody).OrderBy(x => x).ToArray();
+        }
+
+        static void SelectRow(DataGridView grid, string column, string value)
+        {
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value).Cells[column];
+        }
+
+        [Fact]
+        public void Template_AddEditDelete_KeepServiceAndLocalTableInStep()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                string first = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password).addPattern("تبریک", "عید مبارک");
+                List<string> boxes = Boxes();
+                SMS.SmsTemplate f = new SMS.SmsTemplate();
+                f.Show();
+                DataGridView grid = Ctl<DataGridView>(f, "gridTemplates");
+                RadTextBox name = Ctl<RadTextBox>(f, "txtName"), body = Ctl<RadTextBox>(f, "txtBody");
+                PumpUntil(() => f.Enabled && grid.Rows.Count == 1, SendWait);
+                Assert.Equal(new[] { first + ":تبریک:عید مبارک" }, LocalTemplates());
+
+                name.Text = "یادآوری";
+                body.Text = "جلسه فردا";
+                Click(Ctl<Control>(f, "btnAdd"));
+                PumpUntil(() => boxes.Count == 1 && f.Enabled, SendWait);
+                Assert.Equal("الگو با موفقیت اضافه شد", boxes[0]);
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(ServiceTemplates(), LocalTemplates());
+                Assert.Contains(LocalTemplates(), t => t.EndsWith(":یادآوری:جلسه فردا"));
+
+                SelectRow(grid, "TemplateName", "یادآوری");
+                Assert.Equal("جلسه فردا", body.Text);
+                body.Text = "جلسه پس فردا";
+                Click(Ctl<Control>(f, "btnEdit"));
+                PumpUntil(() => boxes.Count == 2 && f.Enabled, SendWait);
+                Assert.Equal("الگو با موفقیت ویرایش شد", boxes[1]);
+                Assert.Equal(ServiceTemplates(), LocalTemplates());
+                Assert.Contains(LocalTemplates(), t => t.EndsWith(":یادآوری:جلسه پس فردا"));
+
+                SelectRow(grid, "TemplateName", "تبریک");
+                Click(Ctl<Control>(f, "btnDelete"));
+                PumpUntil(() => boxes.Count == 3 && f.Enabled, SendWait);
+                Assert.Equal("الگو با موفقیت حذف شد", boxes[2]);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(ServiceTemplates(), LocalTemplates());
+                Assert.DoesNotContain(LocalTemplates(), t => t.Contains("تبریک"));
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void Template_PickedIntoTheSingleSmsMessage()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                new DatabaseClass().SaveTemplate("خوش آمد", "به جمع ما خوش آمدید", 7);
+                Boxes();
+                SMS.frmSingleSms f = new SMS.frmSingleSms();
+                f.Show();
+                When(t => t is SMS.SmsTemplate && t.Enabled && Ctl<DataGridView>(t, "gridTemplates").Rows.Count == 1, t =>
+                {
+                    SelectRow(Ctl<DataGridView>(t, "gridTemplates"), "TemplateName", "خوش آمد");
+                    Click(Ctl<Control>(t, "btnSelect"));
+                });
+                Click(Ctl<Control>(f, "btnSelectTemplate"));
+                Assert.Equal("به جمع ما خوش آمدید", Ctl<RadTextBox>(f, "txtMessage").Text);
+                Assert.Equal("1", Ctl<Label>(f, "lblSMSCount").Text);
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void PeerToPeer_SendsEachNumberItsOwnText()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = Boxes();
+                SMS.frmPeerToPeerSms f = new SMS.frmPeerToPeerSms();
+                f.Show();
+                DataGridView grid = Ctl<DataGridView>(f, "gridMessages");
+                string[][] rows = { new[] { "09121110001", "سلام علی" }, new[] { "09121110002", new string('c', 200) } };
+                foreach (string[] r in rows)
+                {
+                    int i = grid.Rows.Add();
+                    grid.Rows[i].Cells[0].Value = r[0];
+                    grid.Rows[i].Cells[1].Value = r[1];
+                }
+                Assert.Equal("3", Ctl<Label>(f, "lblCost").Text);
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled && !Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
+                Assert.Equal(new[] { "پیام ها با موفقیت ارسال شدند" }, boxes);
+                DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
+                DataTable all = new DatabaseClass().GetSentSMSInQuee(Convert.ToInt32(sent.Rows[0]["smsID"]), DateTime.MinValue);
+                Assert.Equal(rows.Select(r => r[0] + "|" + r[1]), all.Rows.Cast<DataRow>().Select(r => r["Reciever"] + "|" + r["Message"]).OrderBy(x => x));
+                Assert.Equal(1197, ServiceAmount());
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void TrialSend_SendsOneTrialPerComputerWithoutLogin()
+        {
+            Ui(() =>
+            {
+                Settings.Default.OffLineMode = true;
+                List<string> boxes = Boxes();
+                SMS.frmTrialSend f = new SMS.frmTrialSend();
+                f.Show();
+                Ctl<RadTextBox>(f, "txtFirstName").Text = "علی";
+                Ctl<RadTextBox>(f, "txtLastName").Text = "رضایی";
+                Ctl<RadTextBox>(f, "txtEmail").Text = "ali.example.com";
+                Ctl<RadTextBox>(f, "txtMobile").Text = "09121110001";
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 1, SendWait);
+                Ctl<RadTextBox>(f, "txtEmail").Text = "ali@example.com";
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 2 && f.Enabled, SendWait);
+                Click(Ctl<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 3 && f.Enabled, SendWait);
+                Assert.Equal(new[] { "لطفا ایمیل خود را صحیح وارد نمایید", "پیام آزمایشی با موفقیت ارسال شد", "پیام آزمایشی برای این رایانه قبلا ارسال شده یا شماره اشتباه است" }, boxes);
                 f.Close();
             }, freshService: true);
         }
