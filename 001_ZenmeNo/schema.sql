@@ -156,3 +156,18 @@ INSERT INTO Setting (ID, value) VALUES ('synctime', '1');
 INSERT INTO Remember (username, password, isRemember) VALUES ('', '', 0);
 INSERT INTO tblUpdate (currentUpdateUrl, currentUpdateSize, currentUpdateVer) VALUES ('', '', '');
 INSERT INTO tblHelp (helplink, helpdate) VALUES ('-1', '0000-00-00');
+-- Provinces, their cities and postal regions of the region send (RegionMap/RegionSend): a state's LAT/LOT centre the map,
+-- a region's Points are "lat|lon@lat|lon@..." (read with the current culture, so '.' decimals).
+INSERT INTO states (stID, stName, LAT, LOT) VALUES (1, 'تهران', '35.6892', '51.3890');
+INSERT INTO states (stID, stName, LAT, LOT) VALUES (2, 'اصفهان', '32.6546', '51.6680');
+INSERT INTO states (stID, stName, LAT, LOT) VALUES (3, 'فارس', '29.5918', '52.5837');
+INSERT INTO cities (ctID, stID, ctName) VALUES ('1', 1, 'تهران');
+INSERT INTO cities (ctID, stID, ctName) VALUES ('2', 1, 'شمیرانات');
+INSERT INTO cities (ctID, stID, ctName) VALUES ('3', 2, 'اصفهان');
+INSERT INTO cities (ctID, stID, ctName) VALUES ('4', 2, 'کاشان');
+INSERT INTO cities (ctID, stID, ctName) VALUES ('5', 3, 'شیراز');
+INSERT INTO RegionMapPoints (ID, Points, Name, PostalCode) VALUES (1, '35.70|51.38@35.70|51.41@35.72|51.41@35.72|51.38', 'تهران - منطقه ۶', '1416700000');
+INSERT INTO RegionMapPoints (ID, Points, Name, PostalCode) VALUES (2, '35.66|51.40@35.66|51.43@35.685|51.43@35.685|51.40', 'تهران - منطقه ۱۲', '1153600000');
+INSERT INTO RegionMapPoints (ID, Points, Name, PostalCode) VALUES (3, '35.72|51.30@35.72|51.34@35.75|51.34@35.75|51.30', 'تهران - منطقه ۵', '1467800000');
+INSERT INTO RegionMapPoints (ID, Points, Name, PostalCode) VALUES (4, '32.64|51.65@32.64|51.69@32.67|51.69@32.67|51.65', 'اصفهان - مرکز شهر', '8173500000');
+INSERT INTO RegionMapPoints (ID, Points, Name, PostalCode) VALUES (5, '29.58|52.56@29.58|52.60@29.61|52.60@29.61|52.56', 'شیراز - مرکز شهر', '7134800000');

@@ -6,12 +6,9 @@ using System.Windows.Forms;
 
 namespace GMap.NET.WindowsForms
 {
-    public delegate void MarkerClick(GMapMarker item, MouseEventArgs e);
-
     public class GMapControl : UserControl
     {
         public readonly ObservableCollection<GMapOverlay> Overlays = new ObservableCollection<GMapOverlay>();
-        public event MarkerClick OnMarkerClick;
         private PointLatLng position;
         private double zoom;
 
@@ -60,30 +57,8 @@ namespace GMap.NET.WindowsForms
         {
             base.OnPaint(e);
             foreach (GMapOverlay o in Overlays)
-            {
-                foreach (GMapPolygon p in o.Polygons)
-                {
-                    Point[] pts = p.Points.ConvertAll(FromLatLngToLocal).ToArray();
-                    if (pts.Length < 2)
-                        continue;
-                    e.Graphics.FillPolygon(p.Fill, pts);
-                    e.Graphics.DrawPolygon(p.Stroke, pts);
-                }
                 foreach (GMapMarker m in o.Markers)
-                {
-                    m.LocalPosition = FromLatLngToLocal(m.Position);
                     m.OnRender(e.Graphics);
-                }
-            }
-        }
-
-        protected override void OnMouseClick(MouseEventArgs e)
-        {
-            base.OnMouseClick(e);
-            foreach (GMapOverlay o in Overlays)
-                foreach (GMapMarker m in o.Markers)
-                    if (m.IsHitTestVisible && OnMarkerClick != null && new Rectangle(m.LocalPosition, m.Size).Contains(e.Location))
-                        OnMarkerClick(m, e);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for GMap.NET (not available here): a marker that draws itself at its local pixel position.
+// Stand-in for GMap.NET (not available here): a marker at a point of the map that draws itself.
 using System.Drawing;
 
 namespace GMap.NET.WindowsForms
@@ -6,9 +6,6 @@ namespace GMap.NET.WindowsForms
     public abstract class GMapMarker
     {
         public PointLatLng Position;
-        public Point LocalPosition;
-        public Size Size;
-        public bool IsHitTestVisible = true;
 
         protected GMapMarker(PointLatLng pos)
         {
