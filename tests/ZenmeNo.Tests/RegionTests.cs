@@ -116,6 +116,7 @@ namespace ZenmeNo.Tests
                 ClickMap(f, 35.69, 51.32);
                 Assert.Equal("نقطه انتخاب شده در هیچ منطقه پستی قرار ندارد", boxes.Last());
                 Assert.Equal(2, Markers(f).Count);
+                Assert.False(F<Control>(f, "btnDelete").Enabled);
                 Click(F<Control>(f, "btnSend"));
                 Assert.Equal("لطفا متن پیام را وارد نمایید", boxes.Last());
                 Assert.Equal(1, Service().getBulks().Length);

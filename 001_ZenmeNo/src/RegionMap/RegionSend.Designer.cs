@@ -164,6 +164,7 @@ namespace ZenmeNo.RegionMap
             this.numAmount.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
             this.numAmount.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numAmount.Name = "numAmount";
+            this.numAmount.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.numAmount.Size = new System.Drawing.Size(100, 20);
             this.numAmount.TabIndex = 8;
             this.numAmount.Value = new decimal(new int[] { 1000, 0, 0, 0 });
