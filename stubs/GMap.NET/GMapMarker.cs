@@ -6,6 +6,7 @@ namespace GMap.NET.WindowsForms
     public abstract class GMapMarker
     {
         public PointLatLng Position;
+        public Size Size;
 
         protected GMapMarker(PointLatLng pos)
         {

@@ -62,6 +62,12 @@ namespace ZenmeNo.Tests
             return F<GMapOverlay>(f, "regionOverlay").Markers.Cast<GMapMarker_Custom>().ToList();
         }
 
+        /// <summary>The names of the chosen regions, as their list shows them.</summary>
+        static IEnumerable<string> Chosen(RegionSend f)
+        {
+            return F<ListBox>(f, "lstRegions").Items.Cast<string>().Select(i => i.Substring(0, i.LastIndexOf(" (")));
+        }
+
         static void Wait(Form f, string worker)
         {
             System.ComponentModel.BackgroundWorker w = F<System.ComponentModel.BackgroundWorker>(f, worker);
@@ -109,7 +115,7 @@ namespace ZenmeNo.Tests
 
                 ClickMap(f, 35.71, 51.395);
                 ClickMap(f, 35.67, 51.415);
-                Assert.Equal(new[] { "تهران - منطقه ۶", "تهران - منطقه ۱۲" }, Markers(f).Select(m => m.IconPath));
+                Assert.Equal(new[] { "تهران - منطقه ۶", "تهران - منطقه ۱۲" }, Chosen(f));
                 Assert.Equal(map.FromLatLngToLocal(new PointLatLng(35.70, 51.41)), Markers(f)[0].pints[1]);
 
                 // A click outside every region and an empty message are refused.
@@ -162,7 +168,7 @@ namespace ZenmeNo.Tests
                 // The request opens on its state with its regions; editing it replaces its regions and prices it again.
                 Assert.Equal("پیام اول", F<Control>(f, "txtMessage").Text);
                 Assert.Equal("تهران", F<RadComboBox>(f, "cmbState").Text);
-                Assert.Equal(new[] { "تهران - منطقه ۶" }, Markers(f).Select(x => x.IconPath));
+                Assert.Equal(new[] { "تهران - منطقه ۶" }, Chosen(f));
                 Assert.True(F<Control>(f, "btnSend").Enabled);
                 ClickMap(f, 35.67, 51.415);
                 F<Control>(f, "txtMessage").Text = "پیام ویرایش شده";

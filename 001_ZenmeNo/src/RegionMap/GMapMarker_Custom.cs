@@ -15,7 +15,11 @@ namespace ZenmeNo.RegionMap
         {
             IconPath = Unit_Name;
             gpen = dpen;
+            // The image is loaded only to size the marker. OnRender never draws it and draws just
+            // the polygon outline with gpen.
+            myImage = Image.FromFile(IconPath);
             pints = pnts;
+            this.Size = new System.Drawing.Size(myImage.Width, myImage.Height);
         }
         public override void OnRender(Graphics g)
         { 

@@ -119,7 +119,7 @@ namespace ZenmeNo.RegionMap
             {
                 List<PointLatLng> ring = region[2].Split(new[] { '@' }, StringSplitOptions.RemoveEmptyEntries)
                     .Select(p => p.Split('|')).Select(p => new PointLatLng(double.Parse(p[0], CultureInfo.InvariantCulture), double.Parse(p[1], CultureInfo.InvariantCulture))).ToList();
-                regionOverlay.Markers.Add(new GMapMarker_Custom(ring[0], region[1], ring.Select(gmap.FromLatLngToLocal).ToArray(), new Pen(Color.Red, 2)));
+                regionOverlay.Markers.Add(new GMapMarker_Custom(ring[0], System.IO.Path.Combine(Application.StartupPath, "marker.png"), ring.Select(gmap.FromLatLngToLocal).ToArray(), new Pen(Color.Red, 2)));
                 lstRegions.Items.Add(region[1] + " (" + region[0] + ")");
             }
         }
