@@ -133,9 +133,8 @@ namespace ZenmeNo
         {
 
 
-            // parForm must be set before Back is pressed; a null value throws here. isClose is
-            // raised only when the parent is the form named frmRegister.
-            if (this.parForm.Name == "frmRegister")
+            // isClose is raised only when the parent is the form named frmRegister.
+            if (this.parForm != null && this.parForm.Name == "frmRegister")
             {
                 _isClose = true;
             }
@@ -208,16 +207,19 @@ namespace ZenmeNo
             if (_SettleCause == "1")
             {
                 tabSharj.Visibility = ElementVisibility.Visible;
+                rdSharj1.IsChecked = true;
                 return;
             }
             if (_SettleCause == "11")
             {
                 tabKharidPanel.Visibility = ElementVisibility.Visible;
+                rdPanel1.IsChecked = true;
                 return;
             }
             if (_SettleCause == "13")
             {
                 tabTamdidPanel.Visibility = ElementVisibility.Visible;
+                rdTamdid1.IsChecked = true;
                 return;
             }
             if (_SettleCause == "30")
@@ -436,6 +438,17 @@ namespace ZenmeNo
 
 
 
+        }
+
+        private void rdSharj_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        {
+            RadRadioButton rd = (RadRadioButton)sender;
+            if (rd.IsChecked)
+            {
+                label1.Text = this.GetTax(rd.Tag.ToString()).ToString();
+                label2.Text = this.GetPriceWithTax(rd.Tag.ToString()).ToString();
+                Cost = rd.Tag.ToString();
+            }
         }
 
         /// <summary>

@@ -39,5 +39,19 @@ namespace ZenmenoService
                 "paydate", c[4], "state", c[5], "settle_cause", c[6], "manualName", c[7], "payyerTel", c[8], "userLevel", c[9], "ManualPayType", c[10]));
             return "1";
         }
+
+        static string F(Rec r, string name)
+        {
+            return r.Fields.First(f => f[0] == name)[1];
+        }
+
+        // (firstDate, lastDate, isQuery) → the session account's recorded manual payments: pay date, amount and
+        // "bank|account number|settle cause|payer phone|manualName|ManualPayType|settleKind".
+        public object getTransfers(Call c)
+        {
+            string name = c.User.Name;
+            return Rows(Settles.Where(s => F(s, "kind") == "manual" && F(s, "user") == name).Select(s => new Rec("date", F(s, "paydate"), "amount", F(s, "amount"),
+                "description", string.Join("|", F(s, "bankID"), F(s, "acc_num"), F(s, "settle_cause"), F(s, "payyerTel"), F(s, "manualName"), F(s, "ManualPayType"), F(s, "settleKind")))));
+        }
     }
 }

@@ -4,9 +4,11 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using ZenmeNo.Classes;
 using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
@@ -70,6 +72,329 @@ namespace ZenmeNo.Tests
             Assert.Equal("1118000", total);
             Assert.Equal("regType=12&payType=2&epay_bk=SB&payerTell=&manualName=&cost=1118000", post);
             Assert.False(finished);
+        }
+
+        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
+
+        static string Text(object form, string name) { return Ctl<Control>(form, name).Text; }
+
+        static string ShownTabs(frmPayment f)
+        {
+            return string.Join(",", new[] { "tabSharj", "tabKharidPanel", "tabTamdidPanel", "tabKahridKhat", "tabSharjMantagheyi" }
+                .Where(t => Ctl<Telerik.WinControls.UI.TabItem>(f, t).Visibility == Telerik.WinControls.ElementVisibility.Visible));
+        }
+
+        static void Check(object form, string radio)
+        {
+            Ctl<Telerik.WinControls.UI.RadRadioButton>(form, radio).IsChecked = true;
+        }
+
+        /// <summary>Chooses the gateway bank and presses pay; returns what the gateway window was given (it answers unpaid).</summary>
+        static string PayOnline(frmPayment f, string bank)
+        {
+            string post = null;
+            if (!Ctl<Control>(f, "panelSelectBank").Visible) Click(Ctl<Control>(f, "btnOnlinePayment"));
+            Click(Ctl<Control>(f, bank));
+            When<Payment.frmPaymentShow>(g => { post = g.SiteUrl + "?" + g.PostDate; g.Close(); });
+            Click(Ctl<Control>(f, "btnPay"));
+            return post;
+        }
+
+        static frmPayment Open(string cause, string paymentType = "", string cost = null, string payCause = "", Form parForm = null)
+        {
+            frmPayment f = new frmPayment { SettleCause = cause, paymentType = paymentType, payCause = payCause, parForm = parForm, IsPublic = false };
+            if (cost != null) f.Cost = cost;
+            f.Show();
+            return f;
+        }
+
+        const string Gateway = "http://payment.example/softwareSettle.php?";
+
+        [Fact]
+        public void Payment_CreditTopUp_SixPlansWithTax_PostsTheChosenPlan_UnpaidLeavesCredit()
+        {
+            Ui(() =>
+            {
+                AnswerBoxes();
+                Properties.Settings.Default.Username = "demo";
+                Properties.Settings.Default.password = "demo123";
+                frmPayment f = Open("1", "Sharj");
+                Assert.Equal("tabSharj", ShownTabs(f));
+                Assert.Equal("4000", Text(f, "label1"));
+                Assert.Equal("104000", Text(f, "label2"));
+                string[] totals = new string[6];
+                for (int i = 1; i <= 6; i++)
+                {
+                    Check(f, "rdSharj" + i);
+                    totals[i - 1] = Text(f, "label2");
+                }
+                Assert.Equal(new[] { "104000", "208000", "520000", "1040000", "2080000", "5200000" }, totals);
+                Check(f, "rdSharj4");
+                Assert.Equal("40000", Text(f, "label1"));
+                Assert.Equal(Gateway + "regType=4&payType=2&epay_bk=PB&payerTell=&manualName=&cost=1040000", PayOnline(f, "btnPasargad"));
+                Assert.False(f.isFinished);
+                Assert.False(f.IsDisposed);
+                Assert.Equal("500000", new ZenmenoWebserviceManager("demo", "demo123").getCredit());
+                // Back from the bank choice returns to the plans.
+                Click(Ctl<Control>(f, "btnBackSelectBank"));
+                Assert.False(Ctl<Control>(f, "panelSelectBank").Visible);
+                Assert.False(f.IsDisposed);
+                Click(Ctl<Control>(f, "btnBack"));
+                Assert.True(f.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void Payment_Renew_DefaultsToTheFirstPlan_OrBuysAPanel()
+        {
+            Ui(() =>
+            {
+                AnswerBoxes();
+                frmPayment f = Open("13", parForm: new Form());
+                Assert.Equal("tabTamdidPanel", ShownTabs(f));
+                Assert.Equal("312000", Text(f, "lblTamdidTotalPrice"));
+                Assert.Equal(Gateway + "regType=13&payType=2&epay_bk=MLT&payerTell=&manualName=&cost=312000", PayOnline(f, "btnMellat"));
+                Check(f, "rdTamdid2");
+                Assert.Equal("20000", Text(f, "lblTamdidTax"));
+                Assert.Equal(Gateway + "regType=14&payType=2&epay_bk=EGTESAD&payerTell=&manualName=&cost=520000", PayOnline(f, "btnEghtesad"));
+                Check(f, "radRadioButton2");
+                Assert.Equal("1118000", Text(f, "label79"));
+                Assert.Equal(Gateway + "regType=12&payType=2&epay_bk=SB&payerTell=&manualName=&cost=1118000", PayOnline(f, "btnSaman"));
+                Assert.False(f.isFinished);
+                Click(Ctl<Control>(f, "btnBack"));
+                Assert.False(f.isClose);
+            });
+        }
+
+        [Fact]
+        public void Payment_RegionalCreditBuyLineAndMarketerOrder_OpenOnTheBankChoice_AndBackCloses()
+        {
+            Ui(() =>
+            {
+                AnswerBoxes();
+                frmPayment f = Open("22", "bulk", "250000");
+                Assert.Equal("tabSharjMantagheyi", ShownTabs(f));
+                Assert.True(Ctl<Control>(f, "panelSelectBank").Visible);
+                Assert.Equal("250000 ریال|10000 ریال|260000 ریال", Text(f, "lblMPrice") + "|" + Text(f, "lblMMaliat") + "|" + Text(f, "lblMSumPrice"));
+                Assert.Equal(Gateway + "regType=22&payType=2&epay_bk=MLT&payerTell=&manualName=&cost=260000", PayOnline(f, "btnMellat"));
+                Click(Ctl<Control>(f, "btnBackSelectBank"));
+                Assert.True(f.IsDisposed);
+
+                f = Open("45", "buyNumber", "1500000");
+                Assert.Equal("tabKahridKhat", ShownTabs(f));
+                Assert.Equal("1500000 ریال|60000 ریال|1560000 ریال", Text(f, "lblPriceLine") + "|" + Text(f, "lblMaliat") + "|" + Text(f, "lblSumPrice"));
+                Assert.Equal(Gateway + "regType=45&payType=2&epay_bk=PB&payerTell=&manualName=&cost=1560000", PayOnline(f, "btnPasargad"));
+                Click(Ctl<Control>(f, "btnBackSelectBank"));
+                Assert.True(f.IsDisposed);
+
+                // Marketer orders (30/31) pay the order's bare cost, with the order as payCause; the marketer panel sets no parForm.
+                f = Open("31", cost: "30000", payCause: "7");
+                Assert.True(Ctl<Control>(f, "panelSelectBank").Visible);
+                Assert.Equal(Gateway + "regType=31&payType=2&epay_bk=SB&payerTell=7&manualName=&cost=30000", PayOnline(f, "btnSaman"));
+                Assert.False(f.isFinished);
+                Click(Ctl<Control>(f, "btnBack"));
+                Assert.True(f.IsDisposed);
+            });
+        }
+
+        static List<string> FillManualPay(frmManualPay m, List<string> boxes, string bank, string amount, string acc, string date, string tel)
+        {
+            int before = boxes.Count;
+            Ctl<Control>(m, "cmbBank").Text = bank;
+            Ctl<Control>(m, "txtAmount").Text = amount;
+            Ctl<Control>(m, "txtAccNum").Text = acc;
+            Ctl<Control>(m, "dpPayDate").Text = date;
+            Ctl<Control>(m, "txtPayerTel").Text = tel;
+            Click(Ctl<Control>(m, "btnSabt"));
+            PumpUntil(() => boxes.Count > before && !Ctl<System.ComponentModel.BackgroundWorker>(m, "backgroundWorker1").IsBusy);
+            return boxes;
+        }
+
+        [Fact]
+        public void ManualPay_SendsTheSlipForThePlanChosen_AndRefusesEmptyFields()
+        {
+            Ui(() =>
+            {
+                List<string> boxes = AnswerBoxes();
+                Properties.Settings.Default.Username = "demo";
+                Properties.Settings.Default.password = "demo123";
+                frmPayment f = Open("1", "Sharj");
+                Check(f, "rdSharj3");
+                Click(Ctl<Control>(f, "btnManualPayment"));
+                frmManualPay m = Application.OpenForms.OfType<frmManualPay>().Single();
+                Assert.Equal("3", m.regType);
+                FillManualPay(m, boxes, "ملت", "520000", "", "1394/01/15", "09121234567");
+                Assert.Equal("لطفا مقادیر خواسته شده را کامل وارد نمایید", boxes.Last());
+                Assert.False(m.IsDisposed);
+                FillManualPay(m, boxes, "ملت", "520000", "123456", "1394/01/15", "09121234567");
+                Assert.Contains("ثبت شد", boxes.Last());
+                Assert.True(m.IsDisposed);
+                ZenmeNo.myservice.transferType t = new ZenmenoWebserviceManager("demo", "demo123").GetTransfers("1", "", "").Single(x => x.amount == "520000");
+                Assert.Equal("1394/01/15", t.date);
+                Assert.StartsWith("ملت|123456|3|09121234567|demo|", t.description);
+                f.Close();
+            }, freshService: true);
+        }
+
+        static frmRegister FillRegister(string user, string email)
+        {
+            frmRegister r = new frmRegister();
+            r.Show();
+            foreach (string[] v in new[] { new[] { "txtUserName", user }, new[] { "txtPassword", "secret1" }, new[] { "txtFullName", "کاربر تازه" },
+                new[] { "txtEmail", email }, new[] { "txtMobile", "09120000000" } })
+            {
+                Ctl<Control>(r, v[0]).Text = v[1];
+            }
+            return r;
+        }
+
+        [Fact]
+        public void Register_CreatesTheUser_ThenBuysThePanel_TakenNameOrBadEmailRefused()
+        {
+            Ui(() =>
+            {
+                List<string> boxes = AnswerBoxes();
+                frmRegister r = FillRegister("demo", "new@example.com");
+                Click(Ctl<Control>(r, "btnSabt"));
+                PumpUntil(() => boxes.Count == 1 && Ctl<Control>(r, "btnSabt").Enabled);
+                Assert.Equal("این نام کاربری قبلا ثبت شده است", boxes[0]);
+                Ctl<Control>(r, "txtEmail").Text = "new-at-example";
+                Click(Ctl<Control>(r, "btnSabt"));
+                PumpUntil(() => boxes.Count == 2);
+                Assert.Contains("ایمیل خود را صحیح", boxes[1]);
+                r.Dispose();
+
+                r = FillRegister("newbie", "new@example.com");
+                string payment = null, post = null;
+                When<frmPayment>(f =>
+                {
+                    payment = f.paymentType + " " + f.SettleCause + " " + ShownTabs(f) + " " + Ctl<Control>(f, "panelSelectBank").Visible;
+                    post = PayOnline(f, "btnSaman");
+                    Click(Ctl<Control>(f, "btnBack"));
+                });
+                Click(Ctl<Control>(r, "btnSabt"));
+                PumpUntil(() => r.IsDisposed);
+                Assert.Contains("ثبت نام با موفقیت انجام شد", boxes[2]);
+                Assert.Equal("Register 11 tabKharidPanel True", payment);
+                Assert.Equal(Gateway + "regType=11&payType=2&epay_bk=SB&payerTell=&manualName=&cost=436800", post);
+                // The new account logs in and is told to buy its panel.
+                Exception login = Record.Exception(() => new ZenmenoWebserviceManager("newbie", "secret1"));
+                Assert.Equal("کاربر منطقه ای", login.Message);
+            }, freshService: true);
+        }
+
+        [Fact]
+        public void Tariffs_ListThePlanPricesThePaymentWindowCharges()
+        {
+            Ui(() =>
+            {
+                frmTarefeh t = new frmTarefeh();
+                t.Show();
+                ListView list = Ctl<ListView>(t, "lstTarefeh");
+                frmPayment f = Open("11");
+                Check(f, "rdPanel2");
+                Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "1075000" && i.SubItems[2].Text == Text(f, "lblPanelTax") && i.SubItems[3].Text == Text(f, "lblPanelTotalPrice"));
+                f.Close();
+                f = Open("1");
+                for (int n = 1; n <= 6; n++)
+                {
+                    Check(f, "rdSharj" + n);
+                    Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[3].Text == Text(f, "label2"));
+                }
+                Assert.Equal(10, list.Items.Count);
+                Click(Ctl<Control>(t, "btnClose"));
+                Assert.True(t.IsDisposed);
+            });
+        }
+
+        static void RunProgram()
+        {
+            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+        }
+
+        static void LogInWhenShown(string user, string password)
+        {
+            When<frmLogin>(f =>
+            {
+                Ctl<Control>(f, "txtUserName").Text = user;
+                Ctl<Control>(f, "txtPassword").Text = password;
+                Click(Ctl<Control>(f, "btnLogin"));
+            });
+        }
+
+        [Fact]
+        public void LicenceUpload_ForABlockedUser_SendsTheTypedAccount_ActiveAtNextLogin()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "licence-" + Guid.NewGuid().ToString("N"))).FullName;
+            string image = Path.Combine(dir, "licence.png");
+            using (Bitmap b = new Bitmap(200, 100)) b.Save(image, ImageFormat.Png);
+            List<string> boxes = null;
+            bool uploaded = false;
+            Ui(() =>
+            {
+                boxes = AnswerBoxes();
+                LogInWhenShown("blocked", "demo123");
+                When<frmUploadLicenceForFilteredUser>(f =>
+                {
+                    System.ComponentModel.BackgroundWorker w = Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorkerAction");
+                    // After the upload, the connection flag the completion reads goes off, so it does not restart the program.
+                    w.DoWork += (s, e) => Properties.Settings.Default.isInternetConnected = false;
+                    FileDialog dialog = Ctl<FileDialog>(f, "openFileDialog1");
+                    dialog.InitialDirectory = Path.GetDirectoryName(image);
+                    When(x => x.GetType().Name == "DialogForm", d =>
+                    {
+                        // The dialog lists its folder on a thread of its own: let it finish before the dialog closes.
+                        Pump(1000);
+                        BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+                        ((Control)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog)).Text = image;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog)).PerformClick();
+                    });
+                    Click(Ctl<Control>(f, "btnUploadLicense"));
+                    PumpUntil(() => !w.IsBusy && Ctl<Control>(f, "btnUploadLicense").Enabled);
+                    uploaded = true;
+                    f.Close();
+                    When<frmLogin>(l => l.Close());
+                });
+                RunProgram();
+            }, freshService: true);
+            Directory.Delete(dir, true);
+            Assert.True(uploaded);
+            Assert.DoesNotContain("خطا در آپلود مجوز", boxes);
+            bool main = false;
+            Ui(() =>
+            {
+                AnswerBoxes();
+                LogInWhenShown("blocked", "demo123");
+                When<frmUploadLicenceForFilteredUser>(f => { f.Close(); When<frmLogin>(l => l.Close()); });
+                When<MainForm>(f => { main = true; f.Close(); });
+                RunProgram();
+            });
+            Assert.True(main);
+        }
+
+        [Fact]
+        public void Support_TheMainWindowsButtonOpensTheChatWindow()
+        {
+            string opened = null;
+            Uri url = null;
+            Ui(() =>
+            {
+                AnswerBoxes();
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(m =>
+                {
+                    Click(Ctl<Control>(m, "btnOnlineHelp"));
+                    frmSupport f = Application.OpenForms.OfType<frmSupport>().Single();
+                    opened = f.Visible + " " + f.TopMost + " " + f.IsMdiChild;
+                    url = Ctl<WebBrowser>(f, "webBrowser1").Url;
+                    f.Close();
+                    m.Close();
+                });
+                RunProgram();
+            });
+            Assert.Equal("True True False", opened);
+            // Mono's WebBrowser has no engine here (Mono.NullBrowser) and reports no page; with one, it is the chat page.
+            if (url != null) Assert.Equal("http://127.0.0.1:" + Port + "/~support/support/chat.php", url.ToString());
         }
     }
 }
