@@ -112,9 +112,9 @@ namespace Telerik.WinControls.UI
 
         private void OnTabChanged(object sender, EventArgs e)
         {
-            // A hidden tab gives the place to the first one still shown.
+            // A hidden tab gives the place to the first one still shown, which also takes it when none had it.
             List<TabItem> shown = ShownTabs();
-            if (selectedTab != null && selectedTab.Visibility != ElementVisibility.Visible)
+            if (selectedTab == null || selectedTab.Visibility != ElementVisibility.Visible)
                 SelectedTab = shown.Count > 0 ? shown[0] : null;
             Invalidate();
         }

@@ -1,6 +1,7 @@
 // Stand-in for the SMS panel's web service (not available here): sign-up and payment operations.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -45,13 +46,16 @@ namespace ZenmenoService
             return r.Fields.First(f => f[0] == name)[1];
         }
 
-        // (firstDate, lastDate, isQuery) → the session account's recorded manual payments: pay date, amount and
-        // "bank|account number|settle cause|payer phone|manualName|ManualPayType|settleKind".
-        public object getTransfers(Call c)
+        // The account's recorded manual payments as getTransfers lists them: the pay date (Persian yyyy/MM/dd) in the
+        // Christian calendar, the amount and "bank|account number|settle cause|payer phone|manualName|ManualPayType|settleKind".
+        IEnumerable<Rec> ManualTransfers(string name)
         {
-            string name = c.User.Name;
-            return Rows(Settles.Where(s => F(s, "kind") == "manual" && F(s, "user") == name).Select(s => new Rec("date", F(s, "paydate"), "amount", F(s, "amount"),
-                "description", string.Join("|", F(s, "bankID"), F(s, "acc_num"), F(s, "settle_cause"), F(s, "payyerTel"), F(s, "manualName"), F(s, "ManualPayType"), F(s, "settleKind")))));
+            return Settles.Where(s => F(s, "kind") == "manual" && F(s, "user") == name).Select(s =>
+            {
+                int[] d = F(s, "paydate").Split('/').Select(int.Parse).ToArray();
+                return new Rec("date", new PersianCalendar().ToDateTime(d[0], d[1], d[2], 0, 0, 0, 0).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), "amount", F(s, "amount"),
+                    "description", string.Join("|", F(s, "bankID"), F(s, "acc_num"), F(s, "settle_cause"), F(s, "payyerTel"), F(s, "manualName"), F(s, "ManualPayType"), F(s, "settleKind")));
+            });
         }
     }
 }

@@ -173,7 +173,7 @@ namespace ZenmenoService
             return Report(c[0] == "1" ? c[1] + " " + c[2] : "", SentOf(a).Where(s => within(s.Time)), InboxOf(a).Where(s => within(When(s.Date))));
         }
 
-        // (firstDate, lastDate, isQuery) → the account's credit transfers (seeded <transfer> elements), within the dates when isQuery is "1".
+        // (firstDate, lastDate, isQuery) → the account's credit transfers (seeded <transfer> elements and manual payments), within the dates when isQuery is "1".
         public object getTransfers(Call c)
         {
             Account a = c.User;
@@ -182,8 +182,9 @@ namespace ZenmenoService
             {
                 return Rows(new Rec[0]);
             }
-            return Rows(Data.Elements("transfer").Where(t => (string)t.Attribute("user") == a.Name && within(When((string)t.Attribute("date"))))
-                .Select(t => new Rec("date", (string)t.Attribute("date"), "amount", (string)t.Attribute("amount"), "description", t.Value)));
+            return Rows(Data.Elements("transfer").Where(t => (string)t.Attribute("user") == a.Name)
+                .Select(t => new Rec("date", (string)t.Attribute("date"), "amount", (string)t.Attribute("amount"), "description", t.Value))
+                .Concat(ManualTransfers(a.Name)).Where(t => within(When(F(t, "date")))));
         }
     }
 }

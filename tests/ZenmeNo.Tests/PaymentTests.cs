@@ -229,8 +229,8 @@ namespace ZenmeNo.Tests
                 FillManualPay(m, boxes, "ملت", "520000", "123456", "1394/01/15", "09121234567");
                 Assert.Contains("ثبت شد", boxes.Last());
                 Assert.True(m.IsDisposed);
-                ZenmeNo.myservice.transferType t = new ZenmenoWebserviceManager("demo", "demo123").GetTransfers("1", "", "").Single(x => x.amount == "520000");
-                Assert.Equal("1394/01/15", t.date);
+                ZenmeNo.myservice.transferType t = new ZenmenoWebserviceManager("demo", "demo123").GetTransfers("0", "", "").Single(x => x.amount == "520000");
+                Assert.Equal("2015-04-04 00:00:00", t.date);
                 Assert.StartsWith("ملت|123456|3|09121234567|demo|", t.description);
                 f.Close();
             }, freshService: true);
