@@ -187,6 +187,36 @@ namespace ZenmeNo.Tests
         }
 
         [Fact]
+        public void Banned_ShowsTheBlockedBoxAndDoesNotLogIn()
+        {
+            Ui(() =>
+            {
+                // The blocked box is shown from the login's worker thread, then the login's own refusal box follows.
+                // Waiting for the worker to end (not for a box count) keeps this from waiting on a box that never comes.
+                List<string> boxes = AnswerBoxes();
+                bool mainShown = false, stillOpen = false;
+                When<frmLogin>(f =>
+                {
+                    ((Control)Field(f, "txtUserName")).Text = "banned";
+                    ((Control)Field(f, "txtPassword")).Text = "demo123";
+                    Click((Control)Field(f, "btnLogin"));
+                    System.ComponentModel.BackgroundWorker worker = (System.ComponentModel.BackgroundWorker)Field(f, "backgroundWorker1");
+                    PumpUntil(() => !worker.IsBusy && ((Control)Field(f, "btnLogin")).Enabled, 20000);
+                    Pump(300);
+                    stillOpen = f.Visible;
+                    f.Close();
+                });
+                When<MainForm>(f => { mainShown = true; f.Close(); });
+                RunProgram();
+                Assert.Equal("کاربری شما به دلیل رعایت نکردن قوانین مسدود شده است", boxes.First());
+                Assert.Equal(2, boxes.Count);
+                Assert.True(stillOpen);
+                Assert.False(mainShown);
+                Assert.Equal("0", Scalar("select count(*) from Users"));
+            });
+        }
+
+        [Fact]
         public void OfflineMode_OpensMainWindowWithTheTrialSend()
         {
             Ui(() =>
