@@ -172,6 +172,34 @@ namespace ZenmeNo.Tests
                 f.Close();
             }, freshService: true);
         }
+        [Fact]
+        public void BatchAdd_FromTheGroupRow_SendsTheNumbersAndSavesThemLocally()
+        {
+            Ui(() =>
+            {
+                LogIn();
+                ZenmenoWebserviceManager m = Service();
+                m.addContact("الف", "");
+                string group = m.addContact("ب", "");
+                List<string> boxes = Boxes();
+                frmGroups g = Open(new frmGroups());
+                ClickCell((RadGridView)Field(g, "gridGroups"), 1, 6);
+                frmGroupAdd f = Application.OpenForms.OfType<frmGroupAdd>().Single();
+                Control numbers = (Control)Field(f, "txtNumbers");
+                numbers.Text = "09121111111\r\n0912abc\r\n";
+                Click((Control)Field(f, "btnSave"));
+                Assert.Equal("شماره 0912abc صحیح نیست", boxes.Last());
+                numbers.Text = "09121111111\r\n\r\n 09122222222 \r\n";
+                ((Control)Field(f, "txtDesc")).Text = "همسایه";
+                Click((Control)Field(f, "btnSave"));
+                PumpUntil(() => f.IsDisposed);
+                Assert.Equal("2 شماره با موفقیت به گروه اضافه شد", boxes.Last());
+                Assert.Equal(new[] { "09121111111|همسایه", "09122222222|همسایه" }, Service().getPersons(group).Select(p => p.personMobileNumber + "|" + p.personDetail));
+                Assert.Equal(new[] { "09121111111", "09122222222" }, new DatabaseClass().GetContact(int.Parse(group)).Tables[0].Rows.Cast<DataRow>().Select(r => r["Mobile"]));
+                g.Close();
+            }, freshService: true);
+        }
+
             [Fact]
         public void Contacts_ListAddEditDeleteAndSearch_ServiceAndLocalAgree()
         {
