@@ -317,6 +317,8 @@ namespace ZenmeNo.Tests
         /// <summary>Picks the file in the open-file dialog when it shows, as a user would.</summary>
         static void PickFile(FileDialog dialog, string file)
         {
+            // Mono's dialog otherwise opens in the last folder any test used (~/.mono/mwf_config); a missing one gives a box.
+            dialog.InitialDirectory = System.IO.Path.GetDirectoryName(file);
             When(x => x.GetType().Name == "DialogForm", d =>
             {
                 BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
