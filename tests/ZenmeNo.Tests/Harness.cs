@@ -52,7 +52,10 @@ namespace ZenmeNo.Tests
         /// </summary>
         static Exception failure;
 
-        /// <summary>Runs the body on the UI thread, closes the windows it left open, and rethrows what it or its acts threw.</summary>
+        /// <summary>
+        /// Runs the body on the UI thread, disposes the windows it opened (also the modal ones the program closes and leaves to the
+        /// finalizer, where Mono's Form.Dispose fails and ends the run), and rethrows what it or its acts threw.
+        /// </summary>
         public static void OnUiThread(Action body)
         {
             Exception error = null;
@@ -60,13 +63,19 @@ namespace ZenmeNo.Tests
             ManualResetEvent done = new ManualResetEvent(false);
             work.Add(() =>
             {
+                HashSet<Form> seen = new HashSet<Form>();
+                System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer { Interval = 50 };
+                watch.Tick += (s, e) => seen.UnionWith(Application.OpenForms.Cast<Form>());
+                watch.Start();
                 try { body(); }
                 catch (Exception ex) { error = ex; }
                 finally
                 {
+                    watch.Dispose();
                     foreach (System.Windows.Forms.Timer t in timers) t.Dispose();
                     timers.Clear();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Dispose(); } catch { } }
+                    seen.UnionWith(Application.OpenForms.Cast<Form>());
+                    foreach (Form f in seen) { try { f.Dispose(); } catch { } }
                     done.Set();
                 }
             });
@@ -156,6 +165,23 @@ namespace ZenmeNo.Tests
                 if (f.InvokeRequired) f.BeginInvoke(run); else run();
             };
             t.Start();
+        }
+
+        /// <summary>
+        /// Picks the file in the file dialog when it shows, as a user would: its path typed and Open pressed. The dialog opens on an
+        /// empty folder (not the last one a test used, which Mono keeps in ~/.mono/mwf_config), and settles first: Mono's dialog
+        /// deadlocks when it closes while its thread still lists the folder or makes thumbnails.
+        /// </summary>
+        public static void PickFile(FileDialog dialog, string file)
+        {
+            dialog.InitialDirectory = Directory.CreateDirectory(Path.Combine(DataDir, "empty")).FullName;
+            When(x => x.GetType().Name == "DialogForm", d =>
+            {
+                Pump(1000);
+                BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((Control)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog)).PerformClick();
+            });
         }
 
         public static void When<T>(Action<T> act) where T : Form

@@ -340,15 +340,7 @@ namespace ZenmeNo.Tests
                     // After the upload, the connection flag the completion reads goes off, so it does not restart the program.
                     w.DoWork += (s, e) => Properties.Settings.Default.isInternetConnected = false;
                     FileDialog dialog = Ctl<FileDialog>(f, "openFileDialog1");
-                    dialog.InitialDirectory = Path.GetDirectoryName(image);
-                    When(x => x.GetType().Name == "DialogForm", d =>
-                    {
-                        // The dialog lists its folder on a thread of its own: let it finish before the dialog closes.
-                        Pump(1000);
-                        BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
-                        ((Control)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog)).Text = image;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog)).PerformClick();
-                    });
+                    PickFile(dialog, image);
                     Click(Ctl<Control>(f, "btnUploadLicense"));
                     PumpUntil(() => !w.IsBusy && Ctl<Control>(f, "btnUploadLicense").Enabled);
                     uploaded = true;

@@ -314,19 +314,6 @@ namespace ZenmeNo.Tests
             return System.IO.Path.Combine(System.IO.Path.GetDirectoryName(source), name);
         }
 
-        /// <summary>Picks the file in the open-file dialog when it shows, as a user would.</summary>
-        static void PickFile(FileDialog dialog, string file)
-        {
-            // Mono's dialog otherwise opens in the last folder any test used (~/.mono/mwf_config); a missing one gives a box.
-            dialog.InitialDirectory = System.IO.Path.GetDirectoryName(file);
-            When(x => x.GetType().Name == "DialogForm", d =>
-            {
-                BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
-                ((Control)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog)).Text = file;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog)).PerformClick();
-            });
-        }
-
         [Fact]
         public void Excel_ImportSendsThePersonsAndSavesThemLocally()
         {

@@ -219,18 +219,6 @@ namespace ZenmeNo.Tests
             }, freshService: true);
         }
 
-        /// <summary>Picks the file by its path from a folder without images (Mono's dialog hangs making thumbnails).</summary>
-        static void PickFile(FileDialog dialog, string file)
-        {
-            dialog.InitialDirectory = Directory.CreateDirectory(Path.Combine(DataDir, "empty")).FullName;
-            When(x => x.GetType().Name == "DialogForm", d =>
-            {
-                BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
-                ((Control)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog)).Text = file;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog)).PerformClick();
-            });
-        }
-
         [Fact]
         public void Upload_PermitOfARequestWaitingForItIsSentAndATooLargeOneRefused()
         {
