@@ -77,7 +77,8 @@ namespace ZenmeNo.Tests
                     latin = ((Control)Field(f, "lblEnglishSmsAmount")).Text;
                     expire = ((Control)Field(f, "lblExpireDate")).Text;
                     visitors = ((Control)Field(f, "lblTotalVisitor")).Text;
-                    home = Application.OpenForms.Cast<Form>().Any(x => x.Name == "FristForm" && x.MdiParent == f);
+                    // The home page sits where showForm puts the screens: below the menu.
+                    home = Application.OpenForms.Cast<Form>().Any(x => x.Name == "FristForm" && x.MdiParent == f && x.Location == new System.Drawing.Point(10, 230));
                     f.Close();
                 });
                 RunProgram();
