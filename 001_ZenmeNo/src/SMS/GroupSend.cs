@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using ZenmeNo.Classes;
@@ -82,7 +81,7 @@ namespace ZenmeNo.SMS
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             e.Result = false;
-            try
+            error = SendWork.Run(backgroundWorker1, () =>
             {
                 backgroundWorker1.ReportProgress(15);
                 ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
@@ -94,28 +93,9 @@ namespace ZenmeNo.SMS
                 }
                 string[] ids = ws.groupsSmsSend(numbers, msg, senderNum, "now()").Split(',');
                 backgroundWorker1.ReportProgress(60);
-                int n = Int32.Parse(ws.getSmsID(ids[0]));
-                DatabaseClass db = new DatabaseClass();
-                for (int i = 0; i < ids.Length; i++)
-                {
-                    db.SendSMS(ids[i], senderNum, numbers[i], msg, DateTime.Now, DateTime.Now.TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, 0, true, n);
-                }
+                SendWork.Store(ws, ids, senderNum, i => numbers[i], i => msg, DateTime.Now, true);
                 e.Result = true;
-            }
-            catch (WebException)
-            {
-                Settings.Default.isInternetConnected = false;
-                error = "برای ارسال باید اتصال شما با اینترنت برقرار باشد ";
-            }
-            catch (Exception ex)
-            {
-                error = ErrorManagment.getMessageOfError(ex);
-            }
-            finally
-            {
-                Settings.Default.isCheckCreditRequire = true;
-                backgroundWorker1.ReportProgress(100);
-            }
+            }) ?? error;
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

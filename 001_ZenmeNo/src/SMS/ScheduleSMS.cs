@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using ZenmeNo.Classes;
@@ -109,12 +108,11 @@ namespace ZenmeNo.SMS
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             e.Result = false;
-            try
+            error = SendWork.Run(backgroundWorker1, () =>
             {
                 backgroundWorker1.ReportProgress(15);
                 ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
                 backgroundWorker1.ReportProgress(30);
-                DatabaseClass db = new DatabaseClass();
                 if (Job == "SEND")
                 {
                     if (sendTime <= ws.GetServerTime())
@@ -124,18 +122,14 @@ namespace ZenmeNo.SMS
                     }
                     string[] ids = ws.smsQueue(msg, numbers, senderNum, sendTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), "", "3");
                     backgroundWorker1.ReportProgress(60);
-                    int n = Int32.Parse(ws.getSmsID(ids[0]));
-                    for (int i = 0; i < ids.Length; i++)
-                    {
-                        db.SendSMS(ids[i], senderNum, numbers[i], msg, sendTime, sendTime.TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, 0, false, n);
-                    }
+                    SendWork.Store(ws, ids, senderNum, i => numbers[i], i => msg, sendTime, false);
                     e.Result = true;
                 }
                 else if (Job == "DELETE")
                 {
                     if (ws.DeleteSms(smsID) == "1")
                     {
-                        db.DeleteSms(smsID);
+                        new DatabaseClass().DeleteSms(smsID);
                         e.Result = true;
                     }
                     else
@@ -143,21 +137,7 @@ namespace ZenmeNo.SMS
                         error = "خطا در حذف پیام";
                     }
                 }
-            }
-            catch (WebException)
-            {
-                Settings.Default.isInternetConnected = false;
-                error = "برای ارسال باید اتصال شما با اینترنت برقرار باشد ";
-            }
-            catch (Exception ex)
-            {
-                error = ErrorManagment.getMessageOfError(ex);
-            }
-            finally
-            {
-                Settings.Default.isCheckCreditRequire = true;
-                backgroundWorker1.ReportProgress(100);
-            }
+            }) ?? error;
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

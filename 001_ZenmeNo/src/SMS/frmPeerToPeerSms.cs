@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using ZenmeNo.Classes;
@@ -91,35 +90,16 @@ namespace ZenmeNo.SMS
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             e.Result = false;
-            try
+            error = SendWork.Run(backgroundWorker1, () =>
             {
                 backgroundWorker1.ReportProgress(15);
                 ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
                 backgroundWorker1.ReportProgress(30);
                 string[] ids = ws.smsQueuePeerToPeer(bodies, numbers, senderNum, "now()");
                 backgroundWorker1.ReportProgress(60);
-                int n = Int32.Parse(ws.getSmsID(ids[0]));
-                DatabaseClass db = new DatabaseClass();
-                for (int i = 0; i < ids.Length; i++)
-                {
-                    db.SendSMS(ids[i], senderNum, numbers[i], bodies[i], DateTime.Now, DateTime.Now.TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, 0, true, n);
-                }
+                SendWork.Store(ws, ids, senderNum, i => numbers[i], i => bodies[i], DateTime.Now, true);
                 e.Result = true;
-            }
-            catch (WebException)
-            {
-                Settings.Default.isInternetConnected = false;
-                error = "برای ارسال باید اتصال شما با اینترنت برقرار باشد ";
-            }
-            catch (Exception ex)
-            {
-                error = ErrorManagment.getMessageOfError(ex);
-            }
-            finally
-            {
-                Settings.Default.isCheckCreditRequire = true;
-                backgroundWorker1.ReportProgress(100);
-            }
+            }) ?? error;
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
