@@ -10,6 +10,8 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using ZenmeNo.Classes;
 
 namespace ZenmeNo.Tests
 {
@@ -214,6 +216,56 @@ namespace ZenmeNo.Tests
         public static object Field(object o, string name)
         {
             return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        public static T Field<T>(object o, string name)
+        {
+            return (T)Field(o, name);
+        }
+
+        /// <summary>Clicks a cell of a grid as a user would (the grid stand-in's inner DataGridView raises its cell click).</summary>
+        public static void ClickCell(RadGridView grid, int row, int column)
+        {
+            DataGridView view = (DataGridView)Field(grid, "view");
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
+        /// <summary>Clicks the control from the message loop, so a modal box its click shows is answered, and waits until the click returned.</summary>
+        public static void Press(Control c)
+        {
+            bool done = false;
+            c.BeginInvoke(new Action(() => { Click(c); done = true; }));
+            PumpUntil(() => done);
+        }
+
+        /// <summary>Starts the program as its users do (Program.Main); it returns when the program ends.</summary>
+        public static void RunProgram()
+        {
+            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+        }
+
+        /// <summary>Types the user and password into the login window when it shows, ticks remember me or not, and logs in.</summary>
+        public static void LogInWhenShown(string user, string password, bool remember = false)
+        {
+            When<frmLogin>(f =>
+            {
+                Field<Control>(f, "txtUserName").Text = user;
+                Field<Control>(f, "txtPassword").Text = password;
+                Field<RadCheckBox>(f, "chkRemember").Checked = remember;
+                Click(Field<Control>(f, "btnLogin"));
+            });
+        }
+
+        /// <summary>The service stand-in as the demo account sees it.</summary>
+        public static ZenmenoWebserviceManager Service()
+        {
+            return new ZenmenoWebserviceManager("demo", "demo123");
+        }
+
+        public static string Persian(DateTime d)
+        {
+            System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
+            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
         /// <summary>Clicks a control as a user would: its Click event is raised through the control.</summary>

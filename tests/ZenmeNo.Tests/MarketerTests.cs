@@ -28,17 +28,9 @@ namespace ZenmeNo.Tests
             s.GroupID = 1;
         }
 
-        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
-
-        static void ClickCell(RadGridView grid, int row, int column)
-        {
-            DataGridView view = (DataGridView)Field(grid, "view");
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
         static void Wait(Form f)
         {
-            BackgroundWorker w = Ctl<BackgroundWorker>(f, "backgroundWorker1");
+            BackgroundWorker w = Field<BackgroundWorker>(f, "backgroundWorker1");
             PumpUntil(() => !w.IsBusy && f.Enabled);
             Pump(100);
         }
@@ -48,7 +40,7 @@ namespace ZenmeNo.Tests
         {
             frmIsMarketerUser f = new frmIsMarketerUser { parForm = new Form() };
             f.Show();
-            Ctl<RadTabStrip>(f, "radTabStrip1").SelectedTab = Ctl<TabItem>(f, tab);
+            Field<RadTabStrip>(f, "radTabStrip1").SelectedTab = Field<TabItem>(f, tab);
             Wait(f);
             return f;
         }
@@ -56,12 +48,6 @@ namespace ZenmeNo.Tests
         static List<string> Column(RadGridView grid, int column)
         {
             return Enumerable.Range(0, grid.Rows.Count).Select(i => Convert.ToString(grid.Rows[i].Cells[column].Value)).ToList();
-        }
-
-        static string Persian(DateTime d)
-        {
-            PersianCalendar p = new PersianCalendar();
-            return p.GetYear(d) + "/" + p.GetMonth(d).ToString("00") + "/" + p.GetDayOfMonth(d).ToString("00");
         }
 
         [Fact]
@@ -75,17 +61,17 @@ namespace ZenmeNo.Tests
                 boxes = AnswerBoxes();
                 frmNewMarketer f = new frmNewMarketer();
                 f.Show();
-                Click(Ctl<Control>(f, "btnSave"));
+                Click(Field<Control>(f, "btnSave"));
                 PumpUntil(() => boxes.Count == 1);
                 foreach (string[] v in new[] { new[] { "txtName", "رضا احمدی" }, new[] { "txtTell", "02188776655" }, new[] { "txtAddress", "تهران" },
                     new[] { "txtBankName", "ملت" }, new[] { "txtNationalCode", "12345" }, new[] { "txtMobile", "09121234567" },
                     new[] { "txtPostalCode", "1234567890" }, new[] { "txtCartNumber", "6104337712345678" } })
-                    Ctl<Control>(f, v[0]).Text = v[1];
-                Click(Ctl<Control>(f, "btnSave"));
+                    Field<Control>(f, v[0]).Text = v[1];
+                Click(Field<Control>(f, "btnSave"));
                 PumpUntil(() => boxes.Count == 2);
-                Ctl<Control>(f, "txtNationalCode").Text = "0012345678";
-                Click(Ctl<Control>(f, "btnSave"));
-                PumpUntil(() => boxes.Count == 3 && !Ctl<BackgroundWorker>(f, "backgroundWorker1").IsBusy);
+                Field<Control>(f, "txtNationalCode").Text = "0012345678";
+                Click(Field<Control>(f, "btnSave"));
+                PumpUntil(() => boxes.Count == 3 && !Field<BackgroundWorker>(f, "backgroundWorker1").IsBusy);
                 Pump(100);
                 marketerId = Properties.Settings.Default.marketerID;
                 served = new ZenmenoWebserviceManager("demo", "demo123").IsMarketer();
@@ -107,23 +93,23 @@ namespace ZenmeNo.Tests
                 LogIn("agent");
                 AnswerBoxes();
                 frmIsMarketerUser f = Panel("tabMarketerReport");
-                RadGridView grid = Ctl<RadGridView>(f, "gridMarketerReport");
+                RadGridView grid = Field<RadGridView>(f, "gridMarketerReport");
                 all = Column(grid, 1);
-                month = Ctl<Label>(f, "lblBenfitCurrentMonth").Text;
-                total = Ctl<Label>(f, "lblBenfitAll").Text;
-                active = Ctl<Label>(f, "lblActiveUser").Text;
-                Control search = Ctl<Control>(f, "btnSearchMarketerReport");
-                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpStartDateMarketerReport").SelectedDateTime = new DateTime(2014, 1, 1);
-                Ctl<Control>(f, "txtUserName2").Text = "SHOP";
+                month = Field<Label>(f, "lblBenfitCurrentMonth").Text;
+                total = Field<Label>(f, "lblBenfitAll").Text;
+                active = Field<Label>(f, "lblActiveUser").Text;
+                Control search = Field<Control>(f, "btnSearchMarketerReport");
+                Field<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpStartDateMarketerReport").SelectedDateTime = new DateTime(2014, 1, 1);
+                Field<Control>(f, "txtUserName2").Text = "SHOP";
                 Click(search);
                 byUser = Column(grid, 1);
-                Ctl<Control>(f, "txtUserName2").Text = "";
-                Ctl<Control>(f, "txtUserName").Text = "مهر";
+                Field<Control>(f, "txtUserName2").Text = "";
+                Field<Control>(f, "txtUserName").Text = "مهر";
                 Click(search);
                 byName = Column(grid, 1);
-                Ctl<Control>(f, "txtUserName").Text = "";
-                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpStartDateMarketerReport").SelectedDateTime = new DateTime(2015, 2, 1);
-                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpEndDateMarketerReport").SelectedDateTime = new DateTime(2015, 3, 1);
+                Field<Control>(f, "txtUserName").Text = "";
+                Field<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpStartDateMarketerReport").SelectedDateTime = new DateTime(2015, 2, 1);
+                Field<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpEndDateMarketerReport").SelectedDateTime = new DateTime(2015, 3, 1);
                 Click(search);
                 byDate = Column(grid, 1);
                 f.Close();
@@ -147,10 +133,10 @@ namespace ZenmeNo.Tests
                 LogIn("agent");
                 AnswerBoxes();
                 frmIsMarketerUser f = Panel("tabMarketerReport");
-                ClickCell(Ctl<RadGridView>(f, "gridMarketerReport"), 0, 6);
+                ClickCell(Field<RadGridView>(f, "gridMarketerReport"), 0, 6);
                 frmPayInMarketer p = Application.OpenForms.OfType<frmPayInMarketer>().Single();
                 Wait(p);
-                RadGridView grid = Ctl<RadGridView>(p, "gridMarketerReport");
+                RadGridView grid = Field<RadGridView>(p, "gridMarketerReport");
                 rows = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i].Cells[2].Value + "|" + grid.Rows[i].Cells[4].Value + "|" + grid.Rows[i].Cells[6].Value)
                     .OrderBy(r => r, StringComparer.Ordinal).ToList();
                 otherMarketers = new ZenmenoWebserviceManager("agent", "demo123").getSettleMarketerReport("2004").Count(s => !string.IsNullOrEmpty(s.username));
@@ -172,19 +158,19 @@ namespace ZenmeNo.Tests
                 LogIn("agent");
                 boxes = AnswerBoxes();
                 frmIsMarketerUser f = Panel("tabOrderCD");
-                ComboBox type = Ctl<ComboBox>(f, "cmbTypeRequest");
+                ComboBox type = Field<ComboBox>(f, "cmbTypeRequest");
                 products = type.Items.Cast<object>().Select(o => o.ToString()).ToList();
-                Click(Ctl<Control>(f, "btnSendRequest"));
+                Click(Field<Control>(f, "btnSendRequest"));
                 PumpUntil(() => boxes.Count == 1);
                 type.SelectedIndex = 1;
-                Ctl<Control>(f, "txtCountPackage").Text = "3";
-                unit = Ctl<Label>(f, "lblCdPrice").Text;
-                sum = Ctl<Label>(f, "lblSumPrice").Text;
-                Click(Ctl<Control>(f, "btnSendRequest"));
+                Field<Control>(f, "txtCountPackage").Text = "3";
+                unit = Field<Label>(f, "lblCdPrice").Text;
+                sum = Field<Label>(f, "lblSumPrice").Text;
+                Click(Field<Control>(f, "btnSendRequest"));
                 PumpUntil(() => boxes.Count == 2);
                 Wait(f);
-                reportShown = Ctl<RadTabStrip>(f, "radTabStrip1").SelectedTab == Ctl<TabItem>(f, "tabReportOrderCD");
-                RadGridView grid = Ctl<RadGridView>(f, "grdOrders");
+                reportShown = Field<RadTabStrip>(f, "radTabStrip1").SelectedTab == Field<TabItem>(f, "tabReportOrderCD");
+                RadGridView grid = Field<RadGridView>(f, "grdOrders");
                 costs = Column(grid, 4);
                 statuses = Column(grid, 5);
                 f.Close();
@@ -208,16 +194,16 @@ namespace ZenmeNo.Tests
                 LogIn("agent");
                 AnswerBoxes();
                 frmIsMarketerUser f = Panel("tabReportOrderCD");
-                RadGridView grid = Ctl<RadGridView>(f, "grdOrders");
+                RadGridView grid = Field<RadGridView>(f, "grdOrders");
                 ordered = Column(grid, 0);
                 sent = Column(grid, 1);
-                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpStartDateCD").SelectedDateTime = new DateTime(2015, 1, 1);
-                Ctl<ComboBox>(f, "cmbStatus").SelectedIndex = 1;
-                Click(Ctl<Control>(f, "btnSearchCd"));
+                Field<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpStartDateCD").SelectedDateTime = new DateTime(2015, 1, 1);
+                Field<ComboBox>(f, "cmbStatus").SelectedIndex = 1;
+                Click(Field<Control>(f, "btnSearchCd"));
                 unpaid = Column(grid, 7);
-                Ctl<ComboBox>(f, "cmbStatus").SelectedIndex = 0;
-                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpEndDateCd").SelectedDateTime = new DateTime(2015, 1, 31);
-                Click(Ctl<Control>(f, "btnSearchCd"));
+                Field<ComboBox>(f, "cmbStatus").SelectedIndex = 0;
+                Field<FarsiLibrary.Win.Controls.FADatePicker>(f, "dpEndDateCd").SelectedDateTime = new DateTime(2015, 1, 31);
+                Click(Field<Control>(f, "btnSearchCd"));
                 inJanuary = Column(grid, 7);
                 f.Close();
             });
@@ -237,15 +223,15 @@ namespace ZenmeNo.Tests
                 LogIn("agent");
                 AnswerBoxes();
                 frmIsMarketerUser f = Panel("tabReportOrderCD");
-                RadGridView grid = Ctl<RadGridView>(f, "grdOrders");
-                Control pnl = Ctl<Control>(f, "pnlPayment");
+                RadGridView grid = Field<RadGridView>(f, "grdOrders");
+                Control pnl = Field<Control>(f, "pnlPayment");
                 ClickCell(grid, 0, 6);
                 panelForSent = pnl.Visible;
                 ClickCell(grid, 1, 6);
                 panelForUnpaid = pnl.Visible;
                 When<frmPayment>(p => { cause = p.payCause; cost = p.Cost; settle = p.SettleCause; p.Close(); });
-                Click(Ctl<Control>(f, "btnOnlinePay"));
-                Click(Ctl<Control>(f, "btnManualPay"));
+                Click(Field<Control>(f, "btnOnlinePay"));
+                Click(Field<Control>(f, "btnManualPay"));
                 frmManualPay m = Application.OpenForms.OfType<frmManualPay>().Single();
                 slipCause = m.payCause;
                 slipType = m.paymentType;
@@ -272,12 +258,12 @@ namespace ZenmeNo.Tests
                 LogIn("agent");
                 frmIsMarketerUser f = new frmIsMarketerUser { parForm = new Form() };
                 f.Show();
-                link = Ctl<Control>(f, "txtLinkDownload").Text;
-                Click(Ctl<Control>(f, "btnCopyDownloadLink"));
+                link = Field<Control>(f, "txtLinkDownload").Text;
+                Click(Field<Control>(f, "btnCopyDownloadLink"));
                 copiedLink = Clipboard.GetText();
-                Ctl<ComboBox>(f, "cmbBannerSize").SelectedIndex = 0;
-                banner = Ctl<Control>(f, "txtBanner").Text;
-                Click(Ctl<Control>(f, "btnCopyBanner"));
+                Field<ComboBox>(f, "cmbBannerSize").SelectedIndex = 0;
+                banner = Field<Control>(f, "txtBanner").Text;
+                Click(Field<Control>(f, "btnCopyBanner"));
                 copiedBanner = Clipboard.GetText();
                 f.Close();
             });
@@ -299,7 +285,7 @@ namespace ZenmeNo.Tests
                 boxes = AnswerBoxes();
                 frmIsMarketerUser f = new frmIsMarketerUser { parForm = new Form() };
                 f.Show();
-                Control name = Ctl<Control>(f, "txtFullname"), email = Ctl<Control>(f, "txtEmail"), send = Ctl<Control>(f, "btnSendEmail");
+                Control name = Field<Control>(f, "txtFullname"), email = Field<Control>(f, "txtEmail"), send = Field<Control>(f, "btnSendEmail");
                 Click(send);
                 PumpUntil(() => boxes.Count == 1);
                 name.Text = "رضا احمدی";
@@ -307,8 +293,8 @@ namespace ZenmeNo.Tests
                 Click(send);
                 PumpUntil(() => boxes.Count == 2);
                 email.Text = "friend@example.com";
-                When<frmShowEmailImage>(p => { preview = Ctl<Label>(p, "lblTo").Text + "|" + Ctl<Label>(p, "lblBody").Text; p.Close(); });
-                Click(Ctl<Control>(f, "btnView"));
+                When<frmShowEmailImage>(p => { preview = Field<Label>(p, "lblTo").Text + "|" + Field<Label>(p, "lblBody").Text; p.Close(); });
+                Click(Field<Control>(f, "btnView"));
                 nameAfterPreview = name.Text;
                 name.Text = "رضا احمدی";
                 email.Text = "friend@example.com";

@@ -74,29 +74,27 @@ namespace ZenmeNo.Tests
             Assert.False(finished);
         }
 
-        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
-
-        static string Text(object form, string name) { return Ctl<Control>(form, name).Text; }
+        static string Text(object form, string name) { return Field<Control>(form, name).Text; }
 
         static string ShownTabs(frmPayment f)
         {
             return string.Join(",", new[] { "tabSharj", "tabKharidPanel", "tabTamdidPanel", "tabKahridKhat", "tabSharjMantagheyi" }
-                .Where(t => Ctl<Telerik.WinControls.UI.TabItem>(f, t).Visibility == Telerik.WinControls.ElementVisibility.Visible));
+                .Where(t => Field<Telerik.WinControls.UI.TabItem>(f, t).Visibility == Telerik.WinControls.ElementVisibility.Visible));
         }
 
         static void Check(object form, string radio)
         {
-            Ctl<Telerik.WinControls.UI.RadRadioButton>(form, radio).IsChecked = true;
+            Field<Telerik.WinControls.UI.RadRadioButton>(form, radio).IsChecked = true;
         }
 
         /// <summary>Chooses the gateway bank and presses pay; returns what the gateway window was given (it answers unpaid).</summary>
         static string PayOnline(frmPayment f, string bank)
         {
             string post = null;
-            if (!Ctl<Control>(f, "panelSelectBank").Visible) Click(Ctl<Control>(f, "btnOnlinePayment"));
-            Click(Ctl<Control>(f, bank));
+            if (!Field<Control>(f, "panelSelectBank").Visible) Click(Field<Control>(f, "btnOnlinePayment"));
+            Click(Field<Control>(f, bank));
             When<Payment.frmPaymentShow>(g => { post = g.SiteUrl + "?" + g.PostDate; g.Close(); });
-            Click(Ctl<Control>(f, "btnPay"));
+            Click(Field<Control>(f, "btnPay"));
             return post;
         }
 
@@ -136,10 +134,10 @@ namespace ZenmeNo.Tests
                 Assert.False(f.IsDisposed);
                 Assert.Equal("500000", new ZenmenoWebserviceManager("demo", "demo123").getCredit());
                 // Back from the bank choice returns to the plans.
-                Click(Ctl<Control>(f, "btnBackSelectBank"));
-                Assert.False(Ctl<Control>(f, "panelSelectBank").Visible);
+                Click(Field<Control>(f, "btnBackSelectBank"));
+                Assert.False(Field<Control>(f, "panelSelectBank").Visible);
                 Assert.False(f.IsDisposed);
-                Click(Ctl<Control>(f, "btnBack"));
+                Click(Field<Control>(f, "btnBack"));
                 Assert.True(f.IsDisposed);
             });
         }
@@ -161,7 +159,7 @@ namespace ZenmeNo.Tests
                 Assert.Equal("1118000", Text(f, "label79"));
                 Assert.Equal(Gateway + "regType=12&payType=2&epay_bk=SB&payerTell=&manualName=&cost=1118000", PayOnline(f, "btnSaman"));
                 Assert.False(f.isFinished);
-                Click(Ctl<Control>(f, "btnBack"));
+                Click(Field<Control>(f, "btnBack"));
                 Assert.False(f.isClose);
             });
         }
@@ -174,25 +172,25 @@ namespace ZenmeNo.Tests
                 AnswerBoxes();
                 frmPayment f = Open("22", "bulk", "250000");
                 Assert.Equal("tabSharjMantagheyi", ShownTabs(f));
-                Assert.True(Ctl<Control>(f, "panelSelectBank").Visible);
+                Assert.True(Field<Control>(f, "panelSelectBank").Visible);
                 Assert.Equal("250000 ریال|10000 ریال|260000 ریال", Text(f, "lblMPrice") + "|" + Text(f, "lblMMaliat") + "|" + Text(f, "lblMSumPrice"));
                 Assert.Equal(Gateway + "regType=22&payType=2&epay_bk=MLT&payerTell=&manualName=&cost=260000", PayOnline(f, "btnMellat"));
-                Click(Ctl<Control>(f, "btnBackSelectBank"));
+                Click(Field<Control>(f, "btnBackSelectBank"));
                 Assert.True(f.IsDisposed);
 
                 f = Open("45", "buyNumber", "1500000");
                 Assert.Equal("tabKahridKhat", ShownTabs(f));
                 Assert.Equal("1500000 ریال|60000 ریال|1560000 ریال", Text(f, "lblPriceLine") + "|" + Text(f, "lblMaliat") + "|" + Text(f, "lblSumPrice"));
                 Assert.Equal(Gateway + "regType=45&payType=2&epay_bk=PB&payerTell=&manualName=&cost=1560000", PayOnline(f, "btnPasargad"));
-                Click(Ctl<Control>(f, "btnBackSelectBank"));
+                Click(Field<Control>(f, "btnBackSelectBank"));
                 Assert.True(f.IsDisposed);
 
                 // Marketer orders (30/31) pay the order's bare cost, with the order as payCause; the marketer panel sets no parForm.
                 f = Open("31", cost: "30000", payCause: "7");
-                Assert.True(Ctl<Control>(f, "panelSelectBank").Visible);
+                Assert.True(Field<Control>(f, "panelSelectBank").Visible);
                 Assert.Equal(Gateway + "regType=31&payType=2&epay_bk=SB&payerTell=7&manualName=&cost=30000", PayOnline(f, "btnSaman"));
                 Assert.False(f.isFinished);
-                Click(Ctl<Control>(f, "btnBack"));
+                Click(Field<Control>(f, "btnBack"));
                 Assert.True(f.IsDisposed);
             });
         }
@@ -200,13 +198,13 @@ namespace ZenmeNo.Tests
         static List<string> FillManualPay(frmManualPay m, List<string> boxes, string bank, string amount, string acc, string date, string tel)
         {
             int before = boxes.Count;
-            Ctl<Control>(m, "cmbBank").Text = bank;
-            Ctl<Control>(m, "txtAmount").Text = amount;
-            Ctl<Control>(m, "txtAccNum").Text = acc;
-            Ctl<Control>(m, "dpPayDate").Text = date;
-            Ctl<Control>(m, "txtPayerTel").Text = tel;
-            Click(Ctl<Control>(m, "btnSabt"));
-            PumpUntil(() => boxes.Count > before && !Ctl<System.ComponentModel.BackgroundWorker>(m, "backgroundWorker1").IsBusy);
+            Field<Control>(m, "cmbBank").Text = bank;
+            Field<Control>(m, "txtAmount").Text = amount;
+            Field<Control>(m, "txtAccNum").Text = acc;
+            Field<Control>(m, "dpPayDate").Text = date;
+            Field<Control>(m, "txtPayerTel").Text = tel;
+            Click(Field<Control>(m, "btnSabt"));
+            PumpUntil(() => boxes.Count > before && !Field<System.ComponentModel.BackgroundWorker>(m, "backgroundWorker1").IsBusy);
             return boxes;
         }
 
@@ -220,7 +218,7 @@ namespace ZenmeNo.Tests
                 Properties.Settings.Default.password = "demo123";
                 frmPayment f = Open("1", "Sharj");
                 Check(f, "rdSharj3");
-                Click(Ctl<Control>(f, "btnManualPayment"));
+                Click(Field<Control>(f, "btnManualPayment"));
                 frmManualPay m = Application.OpenForms.OfType<frmManualPay>().Single();
                 Assert.Equal("3", m.regType);
                 FillManualPay(m, boxes, "ملت", "520000", "", "1394/01/15", "09121234567");
@@ -243,7 +241,7 @@ namespace ZenmeNo.Tests
             foreach (string[] v in new[] { new[] { "txtUserName", user }, new[] { "txtPassword", "secret1" }, new[] { "txtFullName", "کاربر تازه" },
                 new[] { "txtEmail", email }, new[] { "txtMobile", "09120000000" } })
             {
-                Ctl<Control>(r, v[0]).Text = v[1];
+                Field<Control>(r, v[0]).Text = v[1];
             }
             return r;
         }
@@ -255,11 +253,11 @@ namespace ZenmeNo.Tests
             {
                 List<string> boxes = AnswerBoxes();
                 frmRegister r = FillRegister("demo", "new@example.com");
-                Click(Ctl<Control>(r, "btnSabt"));
-                PumpUntil(() => boxes.Count == 1 && Ctl<Control>(r, "btnSabt").Enabled);
+                Click(Field<Control>(r, "btnSabt"));
+                PumpUntil(() => boxes.Count == 1 && Field<Control>(r, "btnSabt").Enabled);
                 Assert.Equal("این نام کاربری قبلا ثبت شده است", boxes[0]);
-                Ctl<Control>(r, "txtEmail").Text = "new-at-example";
-                Click(Ctl<Control>(r, "btnSabt"));
+                Field<Control>(r, "txtEmail").Text = "new-at-example";
+                Click(Field<Control>(r, "btnSabt"));
                 PumpUntil(() => boxes.Count == 2);
                 Assert.Contains("ایمیل خود را صحیح", boxes[1]);
                 r.Dispose();
@@ -268,11 +266,11 @@ namespace ZenmeNo.Tests
                 string payment = null, post = null;
                 When<frmPayment>(f =>
                 {
-                    payment = f.paymentType + " " + f.SettleCause + " " + ShownTabs(f) + " " + Ctl<Control>(f, "panelSelectBank").Visible;
+                    payment = f.paymentType + " " + f.SettleCause + " " + ShownTabs(f) + " " + Field<Control>(f, "panelSelectBank").Visible;
                     post = PayOnline(f, "btnSaman");
-                    Click(Ctl<Control>(f, "btnBack"));
+                    Click(Field<Control>(f, "btnBack"));
                 });
-                Click(Ctl<Control>(r, "btnSabt"));
+                Click(Field<Control>(r, "btnSabt"));
                 PumpUntil(() => r.IsDisposed);
                 Assert.Contains("ثبت نام با موفقیت انجام شد", boxes[2]);
                 Assert.Equal("Register 11 tabKharidPanel True", payment);
@@ -290,7 +288,7 @@ namespace ZenmeNo.Tests
             {
                 frmTarefeh t = new frmTarefeh();
                 t.Show();
-                ListView list = Ctl<ListView>(t, "lstTarefeh");
+                ListView list = Field<ListView>(t, "lstTarefeh");
                 frmPayment f = Open("11");
                 Check(f, "rdPanel2");
                 Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "1075000" && i.SubItems[2].Text == Text(f, "lblPanelTax") && i.SubItems[3].Text == Text(f, "lblPanelTotalPrice"));
@@ -302,23 +300,8 @@ namespace ZenmeNo.Tests
                     Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[3].Text == Text(f, "label2"));
                 }
                 Assert.Equal(10, list.Items.Count);
-                Click(Ctl<Control>(t, "btnClose"));
+                Click(Field<Control>(t, "btnClose"));
                 Assert.True(t.IsDisposed);
-            });
-        }
-
-        static void RunProgram()
-        {
-            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
-        }
-
-        static void LogInWhenShown(string user, string password)
-        {
-            When<frmLogin>(f =>
-            {
-                Ctl<Control>(f, "txtUserName").Text = user;
-                Ctl<Control>(f, "txtPassword").Text = password;
-                Click(Ctl<Control>(f, "btnLogin"));
             });
         }
 
@@ -336,13 +319,13 @@ namespace ZenmeNo.Tests
                 LogInWhenShown("blocked", "demo123");
                 When<frmUploadLicenceForFilteredUser>(f =>
                 {
-                    System.ComponentModel.BackgroundWorker w = Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorkerAction");
+                    System.ComponentModel.BackgroundWorker w = Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorkerAction");
                     // After the upload, the connection flag the completion reads goes off, so it does not restart the program.
                     w.DoWork += (s, e) => Properties.Settings.Default.isInternetConnected = false;
-                    FileDialog dialog = Ctl<FileDialog>(f, "openFileDialog1");
+                    FileDialog dialog = Field<FileDialog>(f, "openFileDialog1");
                     PickFile(dialog, image);
-                    Click(Ctl<Control>(f, "btnUploadLicense"));
-                    PumpUntil(() => !w.IsBusy && Ctl<Control>(f, "btnUploadLicense").Enabled);
+                    Click(Field<Control>(f, "btnUploadLicense"));
+                    PumpUntil(() => !w.IsBusy && Field<Control>(f, "btnUploadLicense").Enabled);
                     uploaded = true;
                     f.Close();
                     When<frmLogin>(l => l.Close());
@@ -375,10 +358,10 @@ namespace ZenmeNo.Tests
                 LogInWhenShown("demo", "demo123");
                 When<MainForm>(m =>
                 {
-                    Click(Ctl<Control>(m, "btnOnlineHelp"));
+                    Click(Field<Control>(m, "btnOnlineHelp"));
                     frmSupport f = Application.OpenForms.OfType<frmSupport>().Single();
                     opened = f.Visible + " " + f.TopMost + " " + f.IsMdiChild;
-                    url = Ctl<WebBrowser>(f, "webBrowser1").Url;
+                    url = Field<WebBrowser>(f, "webBrowser1").Url;
                     f.Close();
                     m.Close();
                 });

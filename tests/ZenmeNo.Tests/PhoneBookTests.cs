@@ -32,18 +32,6 @@ namespace ZenmeNo.Tests
             return boxes;
         }
 
-        static ZenmenoWebserviceManager Service()
-        {
-            return new ZenmenoWebserviceManager("demo", "demo123");
-        }
-
-        /// <summary>Clicks a grid cell as a user would (a command cell raises CommandCellClick).</summary>
-        static void ClickCell(RadGridView grid, int row, int column)
-        {
-            DataGridView view = (DataGridView)Field(grid, "view");
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
         static T Open<T>(T f) where T : Form
         {
             f.Show();

@@ -31,8 +31,6 @@ namespace ZenmeNo.Tests
             s.SenderNumber = numbers;
         }
 
-        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
-
         static ZenmenoWebserviceManager Ws()
         {
             return new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
@@ -48,7 +46,7 @@ namespace ZenmeNo.Tests
         /// <summary>Pumps until the form's worker is done and the form is enabled again, with at least the given boxes shown.</summary>
         static void Idle(Form f, List<string> boxes, int count)
         {
-            BackgroundWorker w = Ctl<BackgroundWorker>(f, "backgroundWorker1");
+            BackgroundWorker w = Field<BackgroundWorker>(f, "backgroundWorker1");
             PumpUntil(() => boxes.Count >= count && !w.IsBusy && f.Enabled);
         }
 
@@ -56,19 +54,19 @@ namespace ZenmeNo.Tests
         {
             When<SMS.frmAddOption>(d =>
             {
-                Ctl<RadTextBox>(d, "txtOption").Text = option;
-                Ctl<RadTextBox>(d, "txtKeyOption").Text = string.Join(Environment.NewLine, keywords);
-                Click(Ctl<Control>(d, "btnAddOption"));
+                Field<RadTextBox>(d, "txtOption").Text = option;
+                Field<RadTextBox>(d, "txtKeyOption").Text = string.Join(Environment.NewLine, keywords);
+                Click(Field<Control>(d, "btnAddOption"));
             });
-            int rows = Ctl<RadGridView>(f, "grdOptions").Rows.Count;
-            Click(Ctl<Control>(f, "btnAddOption"));
-            PumpUntil(() => Ctl<RadGridView>(f, "grdOptions").Rows.Count == rows + 1);
+            int rows = Field<RadGridView>(f, "grdOptions").Rows.Count;
+            Click(Field<Control>(f, "btnAddOption"));
+            PumpUntil(() => Field<RadGridView>(f, "grdOptions").Rows.Count == rows + 1);
         }
 
         /// <summary>A user's click on a grid cell (command cells raise CommandCellClick).</summary>
         static void CellClick(RadGridView grid, int column, int row)
         {
-            DataGridView view = Ctl<DataGridView>(grid, "view");
+            DataGridView view = Field<DataGridView>(grid, "view");
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
 
@@ -87,9 +85,9 @@ namespace ZenmeNo.Tests
         /// <summary>Fills and saves a new poll or competition; returns when the list tab has been synced.</summary>
         static void Create(SMS.frmPoll f, List<string> boxes, string subject, params string[][] options)
         {
-            Ctl<RadTextBox>(f, "txtSubject").Text = subject;
+            Field<RadTextBox>(f, "txtSubject").Text = subject;
             foreach (string[] o in options) AddOption(f, o[0], o.Skip(1).ToArray());
-            Click(Ctl<Control>(f, "btnAddPoll"));
+            Click(Field<Control>(f, "btnAddPoll"));
             Idle(f, boxes, boxes.Count + 1);
         }
 
@@ -101,9 +99,9 @@ namespace ZenmeNo.Tests
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
                 SMS.frmPoll f = Open();
-                Ctl<RadRadioButton>(f, "rbYesLimitTime").IsChecked = true;
-                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "cmbEndDate").SelectedDateTime = DateTime.Now.AddDays(7);
-                Ctl<RadTextBox>(f, "txtTextConfirmationSms").Text = "ممنون";
+                Field<RadRadioButton>(f, "rbYesLimitTime").IsChecked = true;
+                Field<FarsiLibrary.Win.Controls.FADatePicker>(f, "cmbEndDate").SelectedDateTime = DateTime.Now.AddDays(7);
+                Field<RadTextBox>(f, "txtTextConfirmationSms").Text = "ممنون";
                 Create(f, boxes, "نظرسنجی تست", new[] { "خوب", "1", "خوب" }, new[] { "بد", "2", "بد", "bad" });
                 Assert.Equal(new[] { "نظر سنجی با موفقیت اضافه شد" }, boxes);
 
@@ -113,8 +111,8 @@ namespace ZenmeNo.Tests
                 PoolVotesType[] votes = Ws().SelectPoolVote(p.poolID);
                 Assert.Equal(new[] { "خوب|1|خوب|", "بد|2|بد|bad" }, votes.Select(v => v.voteName + "|" + v.keyword1 + "|" + v.keyword2 + "|" + v.keyword3));
 
-                RadGridView list = Ctl<RadGridView>(f, "gridPools");
-                Assert.Equal(Ctl<TabItem>(f, "tabItem2"), Ctl<RadTabStrip>(f, "radTabStrip1").SelectedTab);
+                RadGridView list = Field<RadGridView>(f, "gridPools");
+                Assert.Equal(Field<TabItem>(f, "tabItem2"), Field<RadTabStrip>(f, "radTabStrip1").SelectedTab);
                 Assert.True(RowOf(list, "نظرسنجی تست") >= 0);
                 Assert.True(RowOf(list, "نظرسنجی خدمات") >= 0);
                 Assert.Equal(2, new DatabaseClass().GetPoolVotes(-1, p.poolID).Tables[0].Rows.Count);
@@ -131,15 +129,15 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 SMS.frmPoll f = Open();
                 Create(f, boxes, "برای ویرایش", new[] { "اول", "1", "a" }, new[] { "دوم", "2", "b" });
-                RadGridView list = Ctl<RadGridView>(f, "gridPools"), options = Ctl<RadGridView>(f, "grdOptions");
+                RadGridView list = Field<RadGridView>(f, "gridPools"), options = Field<RadGridView>(f, "grdOptions");
                 string id = ServicePools("1").Single(x => x.poolName == "برای ویرایش").poolID;
 
                 CellClick(list, 5, RowOf(list, "برای ویرایش"));
                 Idle(f, boxes, 1);
-                Assert.Equal("برای ویرایش", Ctl<RadTextBox>(f, "txtSubject").Text);
+                Assert.Equal("برای ویرایش", Field<RadTextBox>(f, "txtSubject").Text);
                 Assert.Equal("1,a", options.Rows[0].Cells[3].Value);
 
-                DataGridView view = Ctl<DataGridView>(options, "view");
+                DataGridView view = Field<DataGridView>(options, "view");
                 view.CurrentCell = view.Rows[1].Cells[2];
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(options, new object[] { new KeyEventArgs(Keys.Delete) });
                 Idle(f, boxes, 2);
@@ -147,8 +145,8 @@ namespace ZenmeNo.Tests
                 Assert.Equal("1,a", options.Rows[0].Cells[3].Value);
 
                 AddOption(f, "سوم", "3", "c");
-                Ctl<RadTextBox>(f, "txtSubject").Text = "ویرایش شده";
-                Click(Ctl<Control>(f, "btnAddPoll"));
+                Field<RadTextBox>(f, "txtSubject").Text = "ویرایش شده";
+                Click(Field<Control>(f, "btnAddPoll"));
                 Idle(f, boxes, 3);
                 Assert.Equal("نظر سنجی با موفقیت اضافه شد", boxes[2]);
 
@@ -171,7 +169,7 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 SMS.frmPoll f = Open();
                 Create(f, boxes, "بایگانی", new[] { "تنها", "1" });
-                RadGridView list = Ctl<RadGridView>(f, "gridPools");
+                RadGridView list = Field<RadGridView>(f, "gridPools");
                 string id = ServicePools("1").Single(x => x.poolName == "بایگانی").poolID;
 
                 CellClick(list, 6, RowOf(list, "بایگانی"));
@@ -197,31 +195,31 @@ namespace ZenmeNo.Tests
                 LoggedIn("30000000");
                 List<string> boxes = AnswerBoxes();
                 SMS.frmPoll f = Open();
-                Click(Ctl<Control>(f, "btnAddPoll"));
+                Click(Field<Control>(f, "btnAddPoll"));
                 PumpUntil(() => boxes.Count == 1);
                 f.Close();
 
                 LoggedIn();
                 f = Open();
-                Click(Ctl<Control>(f, "btnAddPoll"));
+                Click(Field<Control>(f, "btnAddPoll"));
                 PumpUntil(() => boxes.Count == 2);
-                Ctl<RadTextBox>(f, "txtSubject").Text = "چک";
-                Ctl<RadTextBox>(f, "txtTextConfirmationSms").Text = "";
-                Click(Ctl<Control>(f, "btnAddPoll"));
+                Field<RadTextBox>(f, "txtSubject").Text = "چک";
+                Field<RadTextBox>(f, "txtTextConfirmationSms").Text = "";
+                Click(Field<Control>(f, "btnAddPoll"));
                 PumpUntil(() => boxes.Count == 3);
-                Ctl<RadTextBox>(f, "txtTextConfirmationSms").Text = "ok";
-                Ctl<RadTextBox>(f, "txtTextDuplicate").Text = "";
-                Click(Ctl<Control>(f, "btnAddPoll"));
+                Field<RadTextBox>(f, "txtTextConfirmationSms").Text = "ok";
+                Field<RadTextBox>(f, "txtTextDuplicate").Text = "";
+                Click(Field<Control>(f, "btnAddPoll"));
                 PumpUntil(() => boxes.Count == 4);
-                Ctl<RadRadioButton>(f, "rbNoDuplicate").IsChecked = true;
-                Ctl<RadRadioButton>(f, "rbYesLimitTime").IsChecked = true;
-                Assert.True(Ctl<Control>(f, "pnlTimeCondition").Enabled);
-                Ctl<Control>(f, "cmbStartDate").Text = "";
-                Click(Ctl<Control>(f, "btnAddPoll"));
+                Field<RadRadioButton>(f, "rbNoDuplicate").IsChecked = true;
+                Field<RadRadioButton>(f, "rbYesLimitTime").IsChecked = true;
+                Assert.True(Field<Control>(f, "pnlTimeCondition").Enabled);
+                Field<Control>(f, "cmbStartDate").Text = "";
+                Click(Field<Control>(f, "btnAddPoll"));
                 PumpUntil(() => boxes.Count == 5);
-                Ctl<FarsiLibrary.Win.Controls.FADatePicker>(f, "cmbStartDate").SelectedDateTime = DateTime.Now;
-                Ctl<Control>(f, "cmbEndDate").Text = "[Empty Value]";
-                Click(Ctl<Control>(f, "btnAddPoll"));
+                Field<FarsiLibrary.Win.Controls.FADatePicker>(f, "cmbStartDate").SelectedDateTime = DateTime.Now;
+                Field<Control>(f, "cmbEndDate").Text = "[Empty Value]";
+                Click(Field<Control>(f, "btnAddPoll"));
                 PumpUntil(() => boxes.Count == 6);
                 Assert.Equal(new[] { "ابتدا شماره را انتخاب نمایید", "عنوان را وارد نمایید", "متن پیامک تایید باید حتما وارد شود",
                     "متن پیامک تکرار باید وارد شود", "تاریخ شروع نظرسنجی را وارد نمایید", "تاریخ پایان نظرسنجی را وارد نمایید" }, boxes);
@@ -233,20 +231,20 @@ namespace ZenmeNo.Tests
                 {
                     said = m.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Any(x => x.FieldType == typeof(string) && (string)x.GetValue(m) == "وارد کردن گزینه الزامی میباشد");
                     m.Close();
-                    When<SMS.frmAddOption>(d => Click(Ctl<Control>(d, "btnReturn")));
+                    When<SMS.frmAddOption>(d => Click(Field<Control>(d, "btnReturn")));
                 });
-                When<SMS.frmAddOption>(d => Click(Ctl<Control>(d, "btnAddOption")));
-                Click(Ctl<Control>(f, "btnAddOption"));
+                When<SMS.frmAddOption>(d => Click(Field<Control>(d, "btnAddOption")));
+                Click(Field<Control>(f, "btnAddOption"));
                 Assert.True(said);
-                Assert.Equal(0, Ctl<RadGridView>(f, "grdOptions").Rows.Count);
+                Assert.Equal(0, Field<RadGridView>(f, "grdOptions").Rows.Count);
 
                 // Several answers per number: no repeat message to send.
-                Ctl<RadRadioButton>(f, "rbYesDuplicate").IsChecked = true;
-                Ctl<RadRadioButton>(f, "rbYesMultiResult").IsChecked = true;
-                Assert.False(Ctl<Control>(f, "pnlSendDuplicate").Enabled);
-                Ctl<RadRadioButton>(f, "rbNoDuplicate").IsChecked = true;
-                Ctl<RadRadioButton>(f, "rbNoMultiResult").IsChecked = true;
-                Assert.True(Ctl<Control>(f, "pnlSendDuplicate").Enabled);
+                Field<RadRadioButton>(f, "rbYesDuplicate").IsChecked = true;
+                Field<RadRadioButton>(f, "rbYesMultiResult").IsChecked = true;
+                Assert.False(Field<Control>(f, "pnlSendDuplicate").Enabled);
+                Field<RadRadioButton>(f, "rbNoDuplicate").IsChecked = true;
+                Field<RadRadioButton>(f, "rbNoMultiResult").IsChecked = true;
+                Assert.True(Field<Control>(f, "pnlSendDuplicate").Enabled);
                 f.Close();
             });
         }
@@ -259,13 +257,13 @@ namespace ZenmeNo.Tests
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
                 SMS.frmPoll f = Open(competition: true);
-                Assert.Equal("ثبت مسابقه", Ctl<Control>(f, "btnAddPoll").Text);
+                Assert.Equal("ثبت مسابقه", Field<Control>(f, "btnAddPoll").Text);
                 Create(f, boxes, "مسابقه یک گزینه", new[] { "پاسخ", "1" });
                 Create(f, boxes, "مسابقه چند گزینه", new[] { "الف", "1" }, new[] { "ب", "2" }, new[] { "ج", "3" });
                 Assert.Equal(new[] { "مسابقه با موفقیت اضافه شد", "مسابقه با موفقیت اضافه شد" }, boxes);
                 Assert.Contains(ServicePools("2"), x => x.poolName == "مسابقه یک گزینه");
                 Assert.Contains(ServicePools("3"), x => x.poolName == "مسابقه چند گزینه");
-                RadGridView list = Ctl<RadGridView>(f, "gridPools");
+                RadGridView list = Field<RadGridView>(f, "gridPools");
                 Assert.Equal("2", list.Rows[RowOf(list, "مسابقه یک گزینه")].Cells[1].Value.ToString());
                 Assert.Equal("3", list.Rows[RowOf(list, "مسابقه چند گزینه")].Cells[1].Value.ToString());
                 Assert.True(RowOf(list, "مسابقه پایتخت") >= 0);
@@ -278,8 +276,8 @@ namespace ZenmeNo.Tests
         static SMS.frmPollChart OpenChart(bool competition, string name, List<string> boxes)
         {
             SMS.frmPoll f = Open(competition);
-            RadGridView list = Ctl<RadGridView>(f, "gridPools");
-            Ctl<RadTabStrip>(f, "radTabStrip1").SelectedTab = Ctl<TabItem>(f, "tabItem2");
+            RadGridView list = Field<RadGridView>(f, "gridPools");
+            Field<RadTabStrip>(f, "radTabStrip1").SelectedTab = Field<TabItem>(f, "tabItem2");
             Idle(f, boxes, 0);
             CellClick(list, 4, RowOf(list, name));
             SMS.frmPollChart chart = Application.OpenForms.OfType<SMS.frmPollChart>().Last();
@@ -300,14 +298,14 @@ namespace ZenmeNo.Tests
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
                 SMS.frmPollChart chart = OpenChart(false, "نظرسنجی خدمات", boxes);
-                Assert.Equal("آرای پذیرفته: 3    آرای نامعتبر: 3", Ctl<Label>(chart, "lblVotes").Text);
-                DataGridView options = Ctl<DataGridView>(chart, "gridOptions"), sms = Ctl<DataGridView>(chart, "gridSms"), winners = Ctl<DataGridView>(chart, "gridWinners");
+                Assert.Equal("آرای پذیرفته: 3    آرای نامعتبر: 3", Field<Label>(chart, "lblVotes").Text);
+                DataGridView options = Field<DataGridView>(chart, "gridOptions"), sms = Field<DataGridView>(chart, "gridSms"), winners = Field<DataGridView>(chart, "gridWinners");
                 Assert.Equal(new[] { "راضی|2|66%", "ناراضی|1|33%" }, options.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
                 Assert.Equal(new[] { "09351234567|1|پذیرفته", "09121111111|2|پذیرفته", "09121111112|yes|پذیرفته", "09121234567|سلام، پیام آزمایشی|نامعتبر", "09121111113|maybe|نامعتبر", "09351234567|2|نامعتبر" },
                     sms.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
                 Assert.Equal(0, winners.Rows.Count);
-                Ctl<NumericUpDown>(chart, "numWinners").Value = 2;
-                Click(Ctl<Control>(chart, "btnDraw"));
+                Field<NumericUpDown>(chart, "numWinners").Value = 2;
+                Click(Field<Control>(chart, "btnDraw"));
                 Idle(chart, boxes, 0);
                 string[] drawn = Cells(winners, 0);
                 Assert.Equal(2, drawn.Distinct().Count());
@@ -315,10 +313,10 @@ namespace ZenmeNo.Tests
                 Assert.Equal(2, Ws().SelectSms2PoolWithAward("501", "0").Length);
 
                 chart = OpenChart(true, "مسابقه پایتخت", boxes);
-                winners = Ctl<DataGridView>(chart, "gridWinners");
-                Assert.Equal(new[] { "2", "0", "1" }, Cells(Ctl<DataGridView>(chart, "gridOptions"), 1));
-                Ctl<NumericUpDown>(chart, "numWinners").Value = 5;
-                Click(Ctl<Control>(chart, "btnDraw"));
+                winners = Field<DataGridView>(chart, "gridWinners");
+                Assert.Equal(new[] { "2", "0", "1" }, Cells(Field<DataGridView>(chart, "gridOptions"), 1));
+                Field<NumericUpDown>(chart, "numWinners").Value = 5;
+                Click(Field<Control>(chart, "btnDraw"));
                 Idle(chart, boxes, 0);
                 Assert.Equal(new[] { "09122222221", "09122222222", "09122222223" }, Cells(winners, 0).OrderBy(x => x));
                 Assert.Empty(boxes);

@@ -29,22 +29,12 @@ namespace ZenmeNo.Tests
             s.isInternetConnected = true;
         }
 
-        static ZenmenoWebserviceManager Service()
-        {
-            return new ZenmenoWebserviceManager("demo", "demo123");
-        }
-
-        static T F<T>(object form, string name)
-        {
-            return (T)Field(form, name);
-        }
-
         static RegionSend OpenMap(string state)
         {
             RegionSend f = new RegionSend();
             f.Show();
             Pump(100);
-            RadComboBox states = F<RadComboBox>(f, "cmbState");
+            RadComboBox states = Field<RadComboBox>(f, "cmbState");
             states.SelectedIndex = states.Items.Cast<RadComboBoxItem>().ToList().FindIndex(i => i.Text == state);
             return f;
         }
@@ -52,25 +42,25 @@ namespace ZenmeNo.Tests
         /// <summary>Clicks the map at a geographic point, as a user would.</summary>
         static void ClickMap(RegionSend f, double lat, double lng)
         {
-            GMapControl map = F<GMapControl>(f, "gmap");
+            GMapControl map = Field<GMapControl>(f, "gmap");
             Point p = map.FromLatLngToLocal(new PointLatLng(lat, lng));
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(map, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
         }
 
         static List<GMapMarker_Custom> Markers(RegionSend f)
         {
-            return F<GMapOverlay>(f, "regionOverlay").Markers.Cast<GMapMarker_Custom>().ToList();
+            return Field<GMapOverlay>(f, "regionOverlay").Markers.Cast<GMapMarker_Custom>().ToList();
         }
 
         /// <summary>The names of the chosen regions, as their list shows them.</summary>
         static IEnumerable<string> Chosen(RegionSend f)
         {
-            return F<ListBox>(f, "lstRegions").Items.Cast<string>().Select(i => i.Substring(0, i.LastIndexOf(" (")));
+            return Field<ListBox>(f, "lstRegions").Items.Cast<string>().Select(i => i.Substring(0, i.LastIndexOf(" (")));
         }
 
         static void Wait(Form f, string worker)
         {
-            System.ComponentModel.BackgroundWorker w = F<System.ComponentModel.BackgroundWorker>(f, worker);
+            System.ComponentModel.BackgroundWorker w = Field<System.ComponentModel.BackgroundWorker>(f, worker);
             PumpUntil(() => !w.IsBusy && f.Enabled);
             Pump(100);
         }
@@ -83,12 +73,6 @@ namespace ZenmeNo.Tests
             return seen;
         }
 
-        static void ClickCell(RadGridView grid, int row, int column)
-        {
-            DataGridView view = (DataGridView)Field(grid, "view");
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
         static int Row(RadGridView grid, string bulkID)
         {
             return Enumerable.Range(0, grid.Rows.Count).First(i => grid.Rows[i].Cells["colID"].Value.ToString() == bulkID);
@@ -97,7 +81,7 @@ namespace ZenmeNo.Tests
         /// <summary>Acts on the bulk list once it has loaded from the service.</summary>
         static void WhenListed(Action<frmBulkList, RadGridView> act)
         {
-            When(x => x is frmBulkList && x.Enabled && F<RadGridView>(x, "gridRegionList").Rows.Count > 0, x => act((frmBulkList)x, F<RadGridView>(x, "gridRegionList")));
+            When(x => x is frmBulkList && x.Enabled && Field<RadGridView>(x, "gridRegionList").Rows.Count > 0, x => act((frmBulkList)x, Field<RadGridView>(x, "gridRegionList")));
         }
 
         [Fact]
@@ -109,9 +93,9 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 List<string> payments = ClosePayment();
                 RegionSend f = OpenMap("تهران");
-                GMapControl map = F<GMapControl>(f, "gmap");
+                GMapControl map = Field<GMapControl>(f, "gmap");
                 Assert.Equal(new PointLatLng(35.6892, 51.3890), map.Position);
-                Assert.Equal(new[] { "تهران", "شمیرانات" }, F<RadComboBox>(f, "cmbCity").Items.Cast<RadComboBoxItem>().Select(i => i.Text));
+                Assert.Equal(new[] { "تهران", "شمیرانات" }, Field<RadComboBox>(f, "cmbCity").Items.Cast<RadComboBoxItem>().Select(i => i.Text));
 
                 ClickMap(f, 35.71, 51.395);
                 ClickMap(f, 35.67, 51.415);
@@ -122,14 +106,14 @@ namespace ZenmeNo.Tests
                 ClickMap(f, 35.69, 51.32);
                 Assert.Equal("نقطه انتخاب شده در هیچ منطقه پستی قرار ندارد", boxes.Last());
                 Assert.Equal(2, Markers(f).Count);
-                Assert.False(F<Control>(f, "btnDelete").Enabled);
-                Click(F<Control>(f, "btnSend"));
+                Assert.False(Field<Control>(f, "btnDelete").Enabled);
+                Click(Field<Control>(f, "btnSend"));
                 Assert.Equal("لطفا متن پیام را وارد نمایید", boxes.Last());
                 Assert.Equal(1, Service().getBulks().Length);
 
-                F<Control>(f, "txtMessage").Text = "تخفیف ویژه";
-                F<NumericUpDown>(f, "numAmount").Value = 500;
-                Click(F<Control>(f, "btnSend"));
+                Field<Control>(f, "txtMessage").Text = "تخفیف ویژه";
+                Field<NumericUpDown>(f, "numAmount").Value = 500;
+                Click(Field<Control>(f, "btnSend"));
                 Wait(f, "backgroundWorker1");
                 myservice.bulksType bulk = Service().getBulks().Single(b => b.messageBody == "تخفیف ویژه");
                 Assert.Equal("3000123456|2|1|1000|200000", bulk.senderNumber + "|" + bulk.status + "|" + bulk.encType + "|" + bulk.totalSmsCount + "|" + bulk.totalCost);
@@ -159,20 +143,20 @@ namespace ZenmeNo.Tests
                     listed.AddRange(Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i].Cells["colID"].Value + "|" + grid.Rows[i].Cells["colStatus"].Value));
                     ClickCell(grid, Row(grid, id), 6);
                 });
-                Click(F<Control>(f, "btnBulkList"));
+                Click(Field<Control>(f, "btnBulkList"));
                 Wait(f, "backgroundWorker1");
                 string seeded = m.getBulks().First(b => b.status == "6").bulksID;
                 Assert.Equal(new[] { id + "|تحت ویرایش", seeded + "|در انتظار مجوز" }, listed);
                 Assert.Equal(2, new DatabaseClass().GetBulks(-1).Tables[0].Rows.Count);
 
                 // The request opens on its state with its regions; editing it replaces its regions and prices it again.
-                Assert.Equal("پیام اول", F<Control>(f, "txtMessage").Text);
-                Assert.Equal("تهران", F<RadComboBox>(f, "cmbState").Text);
+                Assert.Equal("پیام اول", Field<Control>(f, "txtMessage").Text);
+                Assert.Equal("تهران", Field<RadComboBox>(f, "cmbState").Text);
                 Assert.Equal(new[] { "تهران - منطقه ۶" }, Chosen(f));
-                Assert.True(F<Control>(f, "btnSend").Enabled);
+                Assert.True(Field<Control>(f, "btnSend").Enabled);
                 ClickMap(f, 35.67, 51.415);
-                F<Control>(f, "txtMessage").Text = "پیام ویرایش شده";
-                Click(F<Control>(f, "btnSend"));
+                Field<Control>(f, "txtMessage").Text = "پیام ویرایش شده";
+                Click(Field<Control>(f, "btnSend"));
                 Wait(f, "backgroundWorker1");
                 myservice.bulksType bulk = m.getBulk(id);
                 Assert.Equal("پیام ویرایش شده|2|600|120000", bulk.messageBody + "|" + bulk.status + "|" + bulk.totalSmsCount + "|" + bulk.totalCost);
@@ -197,24 +181,24 @@ namespace ZenmeNo.Tests
                 m.UpdateBulk(id, "3000123456", "پیام پرداخت", DateTime.Now.ToString(), "2", "1", "1000", "200000");
                 RegionSend f = OpenMap("تهران");
                 WhenListed((l, grid) => ClickCell(grid, Row(grid, id), 6));
-                Click(F<Control>(f, "btnBulkList"));
+                Click(Field<Control>(f, "btnBulkList"));
                 Wait(f, "backgroundWorker1");
                 Assert.Equal(new[] { "bulk|22|200000|" + id }, payments);
-                Assert.False(F<Control>(f, "btnSend").Enabled);
-                Assert.Equal("فارس", F<RadComboBox>(f, "cmbState").Text);
+                Assert.False(Field<Control>(f, "btnSend").Enabled);
+                Assert.Equal("فارس", Field<RadComboBox>(f, "cmbState").Text);
 
-                Click(F<Control>(f, "btnDelete"));
+                Click(Field<Control>(f, "btnDelete"));
                 Wait(f, "backgroundWorker1");
                 Assert.DoesNotContain(m.getBulks(), b => b.bulksID == id);
                 Assert.Equal(0, new DatabaseClass().GetBulks(int.Parse(id)).Tables[0].Rows.Count);
                 Assert.Equal("درخواست حذف شد", boxes.Last());
 
-                F<Control>(f, "txtMessage").Text = "x";
-                WhenListed((l, grid) => Click(F<Control>(l, "btnNewBulk")));
-                Click(F<Control>(f, "btnBulkList"));
-                Assert.Equal("", F<Control>(f, "txtMessage").Text);
-                Assert.Equal("درخواست جدید", F<Control>(f, "lblBulk").Text);
-                Assert.True(F<Control>(f, "btnSend").Enabled);
+                Field<Control>(f, "txtMessage").Text = "x";
+                WhenListed((l, grid) => Click(Field<Control>(l, "btnNewBulk")));
+                Click(Field<Control>(f, "btnBulkList"));
+                Assert.Equal("", Field<Control>(f, "txtMessage").Text);
+                Assert.Equal("درخواست جدید", Field<Control>(f, "lblBulk").Text);
+                Assert.True(Field<Control>(f, "btnSend").Enabled);
                 f.Close();
             }, freshService: true);
         }
@@ -234,21 +218,21 @@ namespace ZenmeNo.Tests
                 // The list opens the upload for a request waiting for its permit.
                 frmBulkList list = new frmBulkList();
                 list.Show();
-                PumpUntil(() => list.Enabled && F<RadGridView>(list, "gridRegionList").Rows.Count > 0);
+                PumpUntil(() => list.Enabled && Field<RadGridView>(list, "gridRegionList").Rows.Count > 0);
                 string opened = null;
                 When<frmUploadLicenceForBulks>(u => { opened = u.bulkID; u.Close(); });
-                ClickCell(F<RadGridView>(list, "gridRegionList"), 0, 7);
+                ClickCell(Field<RadGridView>(list, "gridRegionList"), 0, 7);
                 Assert.Equal(id, opened);
 
                 frmUploadLicenceForBulks f = new frmUploadLicenceForBulks { bulkID = id };
                 f.Show();
-                OpenFileDialog dialog = F<OpenFileDialog>(f, "openFileDialog1");
+                OpenFileDialog dialog = Field<OpenFileDialog>(f, "openFileDialog1");
                 PickFile(dialog, big);
-                Click(F<Control>(f, "btnUploadLicense"));
+                Click(Field<Control>(f, "btnUploadLicense"));
                 Assert.Equal(new[] { "حجم عکس فایل مجوز نباید بیشتر از 2048 کیلوبایت ( 2 مگابایت ) باشد ." }, boxes);
                 Assert.Equal("6", Service().getBulk(id).status);
                 PickFile(dialog, permit);
-                Click(F<Control>(f, "btnUploadLicense"));
+                Click(Field<Control>(f, "btnUploadLicense"));
                 PumpUntil(() => f.IsDisposed);
                 Assert.Equal("مجوز با موفقیت آپلود شد", boxes.Last());
                 Assert.Equal("7", Service().getBulk(id).status);

@@ -26,21 +26,6 @@ namespace ZenmeNo.Tests
             s.EnablePrograme = true;
         }
 
-        static void Press(Control c)
-        {
-            bool done = false;
-            c.BeginInvoke(new Action(() => { Click(c); done = true; }));
-            PumpUntil(() => done);
-        }
-
-        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
-
-        static string Persian(DateTime d)
-        {
-            PersianCalendar pc = new PersianCalendar();
-            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
-        }
-
         static long Count(string sql)
         {
             using (SQLiteConnection c = new SQLiteConnection(Settings.Default.DBConnectionString))
@@ -73,7 +58,7 @@ namespace ZenmeNo.Tests
         {
             Setting.frmSetting f = new Setting.frmSetting();
             f.Show();
-            foreach (string t in ticks) Ctl<CheckBox>(f, t).Checked = true;
+            foreach (string t in ticks) Field<CheckBox>(f, t).Checked = true;
             return f;
         }
 
@@ -88,10 +73,10 @@ namespace ZenmeNo.Tests
                 for (int k = 0; k < 12; k++)
                     Send(ws, Enumerable.Range(0, 90).Select(i => "0912" + (1000000 + k * 100 + i)).ToArray(), "now()", false);
                 Setting.frmSetting f = OpenSetting("chkSend", "chkRecieve", "chkContatcs", "chkPool");
-                Ctl<RadioButton>(f, "radioButton1").Checked = true;
-                Ctl<Control>(f, "dpSendStart").Text = Persian(DateTime.Now);
-                Ctl<Control>(f, "dpSendEnd").Text = Persian(DateTime.Now);
-                Press(Ctl<Control>(f, "btnSaveSetting"));
+                Field<RadioButton>(f, "radioButton1").Checked = true;
+                Field<Control>(f, "dpSendStart").Text = Persian(DateTime.Now);
+                Field<Control>(f, "dpSendEnd").Text = Persian(DateTime.Now);
+                Press(Field<Control>(f, "btnSaveSetting"));
                 PumpUntil(() => boxes.Count == 1 && f.Enabled, 120000);
                 f.Close();
                 Assert.Equal("دریافت اطلاعات با موفقیت انجام شد", boxes[0]);
@@ -110,10 +95,10 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 Send(new ZenmenoWebserviceManager("demo", "demo123"), new[] { "09121234567" }, "now()", false);
                 Setting.frmSetting f = OpenSetting("chkSend");
-                Ctl<RadioButton>(f, "radioButton1").Checked = true;
-                Ctl<Control>(f, "dpSendStart").Text = "1393/12/01";
-                Ctl<Control>(f, "dpSendEnd").Text = "1393/12/29";
-                Press(Ctl<Control>(f, "btnSaveSetting"));
+                Field<RadioButton>(f, "radioButton1").Checked = true;
+                Field<Control>(f, "dpSendStart").Text = "1393/12/01";
+                Field<Control>(f, "dpSendEnd").Text = "1393/12/29";
+                Press(Field<Control>(f, "btnSaveSetting"));
                 PumpUntil(() => boxes.Count == 1 && f.Enabled);
                 f.Close();
                 Assert.Equal("دریافت اطلاعات با موفقیت انجام شد", boxes[0]);
@@ -129,7 +114,7 @@ namespace ZenmeNo.Tests
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
                 Setting.frmSetting f = OpenSetting();
-                Press(Ctl<Control>(f, "btnSaveSetting"));
+                Press(Field<Control>(f, "btnSaveSetting"));
                 PumpUntil(() => boxes.Count == 1);
                 bool enabled = f.Enabled;
                 f.Close();
@@ -147,7 +132,7 @@ namespace ZenmeNo.Tests
                 Settings.Default["ZenmeNo_myservice_ZenmenoSoap"] = "http://127.0.0.1:1/axis2/services/ZenmenoSoap.ZenmenoSoapHttpSoap11Endpoint/";
                 List<string> boxes = AnswerBoxes();
                 Setting.frmSetting f = OpenSetting("chkRecieve");
-                Press(Ctl<Control>(f, "btnSaveSetting"));
+                Press(Field<Control>(f, "btnSaveSetting"));
                 PumpUntil(() => boxes.Count >= 1 && f.Enabled);
                 Pump(300);
                 f.Close();
@@ -159,15 +144,15 @@ namespace ZenmeNo.Tests
         {
             Reports.frmMainReports f = new Reports.frmMainReports();
             f.Show();
-            Ctl<Control>(f, "txtStartDate").Text = start;
-            Ctl<Control>(f, "txtEndDate").Text = end;
+            Field<Control>(f, "txtStartDate").Text = start;
+            Field<Control>(f, "txtEndDate").Text = end;
             return f;
         }
 
         static void Run(Reports.frmMainReports f, string button)
         {
             bool started = false;
-            Press(Ctl<Control>(f, button));
+            Press(Field<Control>(f, button));
             PumpUntil(() => (started |= !f.Enabled) && f.Enabled);
         }
 
@@ -183,9 +168,9 @@ namespace ZenmeNo.Tests
                 string queued = Send(ws, new[] { "09351234567" }, DateTime.Now.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), true)[0];
                 Reports.frmMainReports f = OpenReports(Persian(DateTime.Now), Persian(DateTime.Now.AddDays(2)));
                 Run(f, "btnCheckDelivery");
-                List<string[]> local = Rows(Ctl<DataGridView>(f, "gridSent"));
+                List<string[]> local = Rows(Field<DataGridView>(f, "gridSent"));
                 Run(f, "btnSiteSent");
-                List<string[]> site = Rows(Ctl<DataGridView>(f, "gridSent"));
+                List<string[]> site = Rows(Field<DataGridView>(f, "gridSent"));
                 f.Close();
                 Assert.Empty(boxes);
                 Assert.Equal(new[] { "رسیده به گوشی", "نرسیده به گوشی", "در انتظار" }, ids.Concat(new[] { queued }).Select(id => local.Single(r => r[0] == id)[4]));
@@ -207,10 +192,10 @@ namespace ZenmeNo.Tests
                 Reports.frmMainReports f = OpenReports("1393/12/01", Persian(DateTime.Now));
                 Run(f, "btnRecieve");
                 Run(f, "btnRecieve");
-                List<string[]> local = Rows(Ctl<DataGridView>(f, "gridRecieve"));
-                Ctl<Control>(f, "txtEndDate").Text = "1393/12/11";
+                List<string[]> local = Rows(Field<DataGridView>(f, "gridRecieve"));
+                Field<Control>(f, "txtEndDate").Text = "1393/12/11";
                 Run(f, "btnSiteRecieve");
-                List<string[]> site = Rows(Ctl<DataGridView>(f, "gridRecieve"));
+                List<string[]> site = Rows(Field<DataGridView>(f, "gridRecieve"));
                 f.Close();
                 Assert.Empty(boxes);
                 Assert.Equal(3, Count("select count(*) from RecievedSMS"));
@@ -231,10 +216,10 @@ namespace ZenmeNo.Tests
                 Send(ws, new[] { "09121234567", "09121234568", "09121234569" }, "now()", false);
                 Reports.frmMainReports f = OpenReports(Persian(DateTime.Now), Persian(DateTime.Now));
                 Run(f, "btnShortReport");
-                string[] shortReport = { Ctl<Label>(f, "lblSendCount").Text, Ctl<Label>(f, "lblRecieveCount").Text, Ctl<Label>(f, "lblCost").Text };
-                Ctl<Control>(f, "txtStartDate").Text = "1393/12/11";
+                string[] shortReport = { Field<Label>(f, "lblSendCount").Text, Field<Label>(f, "lblRecieveCount").Text, Field<Label>(f, "lblCost").Text };
+                Field<Control>(f, "txtStartDate").Text = "1393/12/11";
                 Run(f, "btnMonthReport");
-                List<string[]> month = Rows(Ctl<DataGridView>(f, "gridMonth"));
+                List<string[]> month = Rows(Field<DataGridView>(f, "gridMonth"));
                 f.Close();
                 Assert.Empty(boxes);
                 Assert.Equal(new[] { "3", "0", "360" }, shortReport);
@@ -253,7 +238,7 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 Reports.frmMainReports f = OpenReports("1393/12/01", "1393/12/29");
                 Run(f, "btnTransfers");
-                List<string[]> rows = Rows(Ctl<DataGridView>(f, "gridTransfers"));
+                List<string[]> rows = Rows(Field<DataGridView>(f, "gridTransfers"));
                 f.Close();
                 Assert.Empty(boxes);
                 Assert.Equal(2, rows.Count);
@@ -270,10 +255,10 @@ namespace ZenmeNo.Tests
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
                 Reports.frmMainReports f = OpenReports("1393/13/01", "1393/12/29");
-                Press(Ctl<Control>(f, "btnTransfers"));
+                Press(Field<Control>(f, "btnTransfers"));
                 PumpUntil(() => boxes.Count == 1);
                 bool enabled = f.Enabled;
-                object shown = Ctl<DataGridView>(f, "gridTransfers").DataSource;
+                object shown = Field<DataGridView>(f, "gridTransfers").DataSource;
                 f.Close();
                 Assert.Equal("تاریخ وارد شده اشتباه است (مثال 1393/12/25)", boxes[0]);
                 Assert.True(enabled);
@@ -295,11 +280,11 @@ namespace ZenmeNo.Tests
                 {
                     frmHelp f = new frmHelp();
                     f.Show();
-                    ListBox pages = Ctl<ListBox>(f, "lstPages");
+                    ListBox pages = Field<ListBox>(f, "lstPages");
                     string[] titles = pages.Items.Cast<string>().ToArray();
-                    string first = Ctl<TextBox>(f, "txtPage").Text;
+                    string first = Field<TextBox>(f, "txtPage").Text;
                     pages.SelectedIndex = 1;
-                    string second = Ctl<TextBox>(f, "txtPage").Text;
+                    string second = Field<TextBox>(f, "txtPage").Text;
                     f.Close();
                     Assert.Equal(new[] { "شروع کار", "ارسال پیام" }, titles);
                     Assert.Equal("ورود" + Environment.NewLine + "نام کاربری & کلمه عبور را وارد کنید.", first);

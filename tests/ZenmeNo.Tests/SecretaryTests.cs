@@ -30,17 +30,6 @@ namespace ZenmeNo.Tests
             s.SenderNumber = numbers;
         }
 
-        static ZenmenoWebserviceManager Service()
-        {
-            return new ZenmenoWebserviceManager("demo", "demo123");
-        }
-
-        static void ClickCell(RadGridView grid, int row, int column)
-        {
-            DataGridView view = (DataGridView)Field(grid, "view");
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
         static void Wait(Form f)
         {
             BackgroundWorker w = (BackgroundWorker)Field(f, "backgroundWorker1");

@@ -23,16 +23,6 @@ namespace ZenmeNo.Tests
             s.EnablePrograme = true;
         }
 
-        /// <summary>Clicks from the form's message loop, as a user's click arrives.</summary>
-        static void Press(Control c)
-        {
-            bool done = false;
-            c.BeginInvoke(new Action(() => { Click(c); done = true; }));
-            PumpUntil(() => done);
-        }
-
-        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
-
         static bool CanLogIn(string password)
         {
             try { new ZenmenoWebserviceManager("demo", password); return true; }
@@ -48,14 +38,14 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtFullName").Text = "علی رضایی";
-                Ctl<RadTextBox>(f, "txtEmail").Text = "ali@example.com";
-                Ctl<RadTextBox>(f, "txtMobile").Text = "09121234567";
-                Press(Ctl<Control>(f, "btnUpdateAccount"));
+                Field<RadTextBox>(f, "txtFullName").Text = "علی رضایی";
+                Field<RadTextBox>(f, "txtEmail").Text = "ali@example.com";
+                Field<RadTextBox>(f, "txtMobile").Text = "09121234567";
+                Press(Field<Control>(f, "btnUpdateAccount"));
                 PumpUntil(() => boxes.Count == 1 && f.Enabled);
-                Ctl<RadTextBox>(f, "txtNewPassword").Text = "new456";
-                Ctl<RadTextBox>(f, "txtRepeatPassword").Text = "new456";
-                Press(Ctl<Control>(f, "btnChangePassword"));
+                Field<RadTextBox>(f, "txtNewPassword").Text = "new456";
+                Field<RadTextBox>(f, "txtRepeatPassword").Text = "new456";
+                Press(Field<Control>(f, "btnChangePassword"));
                 PumpUntil(() => boxes.Count == 2 && f.Enabled);
                 f.Close();
                 Assert.Equal(new[] { "اطلاعات حساب کاربری با موفقیت ثبت شد", "کلمه عبور با موفقیت تغییر کرد" }, boxes);
@@ -77,9 +67,9 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtNewPassword").Text = "new456";
-                Ctl<RadTextBox>(f, "txtRepeatPassword").Text = "new457";
-                Press(Ctl<Control>(f, "btnChangePassword"));
+                Field<RadTextBox>(f, "txtNewPassword").Text = "new456";
+                Field<RadTextBox>(f, "txtRepeatPassword").Text = "new457";
+                Press(Field<Control>(f, "btnChangePassword"));
                 PumpUntil(() => boxes.Count == 1);
                 f.Close();
                 Assert.Equal("کلمه عبور جدید و تکرار آن یکسان نیست", boxes[0]);
@@ -96,15 +86,15 @@ namespace ZenmeNo.Tests
                 AnswerBoxes();
                 UserSetting.frmUserSetting f = new UserSetting.frmUserSetting();
                 f.Show();
-                NumericUpDown sync = Ctl<NumericUpDown>(f, "numSyncTime");
+                NumericUpDown sync = Field<NumericUpDown>(f, "numSyncTime");
                 Assert.Equal(1, (int)sync.Value);
                 sync.Value = 15;
-                Press(Ctl<Control>(f, "btnSaveSyncTime"));
+                Press(Field<Control>(f, "btnSaveSyncTime"));
                 f.Close();
                 Assert.Equal(15, new DatabaseClass().getTimeSync());
                 UserSetting.frmUserSetting again = new UserSetting.frmUserSetting();
                 again.Show();
-                Assert.Equal(15, (int)Ctl<NumericUpDown>(again, "numSyncTime").Value);
+                Assert.Equal(15, (int)Field<NumericUpDown>(again, "numSyncTime").Value);
                 again.Close();
             });
         }
@@ -120,16 +110,16 @@ namespace ZenmeNo.Tests
                 int port = 3128;
                 Setting.frmSetting f = new Setting.frmSetting();
                 f.Show();
-                Ctl<CheckBox>(f, "chkProxy").Checked = true;
-                Ctl<RadTextBox>(f, "txtProxyAddress").Text = "127.0.0.1";
-                Ctl<RadTextBox>(f, "txtProxyPort").Text = port.ToString();
-                Ctl<RadTextBox>(f, "txtProxyUserName").Text = "puser";
-                Press(Ctl<Control>(f, "brnSaveSetting"));
+                Field<CheckBox>(f, "chkProxy").Checked = true;
+                Field<RadTextBox>(f, "txtProxyAddress").Text = "127.0.0.1";
+                Field<RadTextBox>(f, "txtProxyPort").Text = port.ToString();
+                Field<RadTextBox>(f, "txtProxyUserName").Text = "puser";
+                Press(Field<Control>(f, "brnSaveSetting"));
                 f.Close();
                 Setting.frmSetting again = new Setting.frmSetting();
                 again.Show();
-                string shownPort = Ctl<RadTextBox>(again, "txtProxyPort").Text, shownUser = Ctl<RadTextBox>(again, "txtProxyUserName").Text;
-                bool shownOn = Ctl<CheckBox>(again, "chkProxy").Checked;
+                string shownPort = Field<RadTextBox>(again, "txtProxyPort").Text, shownUser = Field<RadTextBox>(again, "txtProxyUserName").Text;
+                bool shownOn = Field<CheckBox>(again, "chkProxy").Checked;
                 again.Close();
                 object soap = Field(new ZenmenoWebserviceManager("demo", "demo123"), "niksmsservice");
                 WebProxy used = (WebProxy)soap.GetType().GetProperty("Proxy").GetValue(soap);
@@ -150,10 +140,10 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 Setting.frmSetting f = new Setting.frmSetting();
                 f.Show();
-                Ctl<CheckBox>(f, "chkProxy").Checked = true;
-                Ctl<RadTextBox>(f, "txtProxyAddress").Text = "127.0.0.1";
-                Ctl<RadTextBox>(f, "txtProxyPort").Text = "";
-                Press(Ctl<Control>(f, "brnSaveSetting"));
+                Field<CheckBox>(f, "chkProxy").Checked = true;
+                Field<RadTextBox>(f, "txtProxyAddress").Text = "127.0.0.1";
+                Field<RadTextBox>(f, "txtProxyPort").Text = "";
+                Press(Field<Control>(f, "brnSaveSetting"));
                 PumpUntil(() => boxes.Count == 1);
                 f.Close();
                 Assert.Equal("آدرس و پورت پروکسی را وارد نمایید", boxes[0]);
@@ -174,12 +164,12 @@ namespace ZenmeNo.Tests
                 string file = Path.Combine(DataDir, "backup-copy.db");
                 frmBackUpDB f = new frmBackUpDB();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtBackupPath").Text = file;
-                Press(Ctl<Control>(f, "btnBackup"));
+                Field<RadTextBox>(f, "txtBackupPath").Text = file;
+                Press(Field<Control>(f, "btnBackup"));
                 PumpUntil(() => boxes.Count == 1);
                 db.setSetting(42);
-                Ctl<RadTextBox>(f, "txtRestorePath").Text = file;
-                Press(Ctl<Control>(f, "btnRestore"));
+                Field<RadTextBox>(f, "txtRestorePath").Text = file;
+                Press(Field<Control>(f, "btnRestore"));
                 PumpUntil(() => boxes.Count == 3);
                 f.Close();
                 Assert.True(File.Exists(file));
@@ -196,8 +186,8 @@ namespace ZenmeNo.Tests
                 List<string> boxes = AnswerBoxes();
                 frmBackUpDB f = new frmBackUpDB();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtRestorePath").Text = Path.Combine(DataDir, "none.db");
-                Press(Ctl<Control>(f, "btnRestore"));
+                Field<RadTextBox>(f, "txtRestorePath").Text = Path.Combine(DataDir, "none.db");
+                Press(Field<Control>(f, "btnRestore"));
                 PumpUntil(() => boxes.Count == 1);
                 f.Close();
                 Assert.Equal("فایل نسخه پشتیبان موجود نمی باشد", boxes[0]);

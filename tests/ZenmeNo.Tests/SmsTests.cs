@@ -43,8 +43,6 @@ namespace ZenmeNo.Tests
             return int.Parse(new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password).getSmsAmount());
         }
 
-        static T Ctl<T>(object form, string name) { return (T)Field(form, name); }
-
         /// <summary>Generous wait for a send's worker under load; the Ui body as a whole has two minutes.</summary>
         const int SendWait = 90000;
 
@@ -57,15 +55,15 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.frmSingleSms f = new SMS.frmSingleSms();
                 f.Show();
-                Ctl<RadComboBox>(f, "cmbSender").SelectedIndex = 1;
-                RadTextBox msg = Ctl<RadTextBox>(f, "txtMessage");
+                Field<RadComboBox>(f, "cmbSender").SelectedIndex = 1;
+                RadTextBox msg = Field<RadTextBox>(f, "txtMessage");
                 msg.Text = "سلام " + new string('آ', 80);
-                Assert.Equal("2", Ctl<Label>(f, "lblSMSCount").Text);
+                Assert.Equal("2", Field<Label>(f, "lblSMSCount").Text);
                 Assert.Equal(RightToLeft.Yes, msg.RightToLeft);
-                Ctl<RadTextBox>(f, "txtReciever").Text = "09121112233";
+                Field<RadTextBox>(f, "txtReciever").Text = "09121112233";
                 Settings.Default.isCheckCreditRequire = false;
-                Click(Ctl<Control>(f, "btnSend"));
-                PumpUntil(() => boxes.Count > 0 && f.Enabled && !Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
+                Click(Field<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled && !Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
                 Assert.Equal(new[] { "پیام با موفقیت ارسال شد" }, boxes);
                 DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
                 Assert.Equal(1, sent.Rows.Count);
@@ -86,15 +84,15 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.frmSingleSms f = new SMS.frmSingleSms();
                 f.Show();
-                RadTextBox msg = Ctl<RadTextBox>(f, "txtMessage"), to = Ctl<RadTextBox>(f, "txtReciever");
-                Click(Ctl<Control>(f, "btnSend"));
+                RadTextBox msg = Field<RadTextBox>(f, "txtMessage"), to = Field<RadTextBox>(f, "txtReciever");
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count == 1);
                 msg.Text = "hi";
                 to.Text = "0912x";
-                Click(Ctl<Control>(f, "btnSend"));
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count == 2);
                 msg.Text = new string('a', 200);
-                Click(Ctl<Control>(f, "btnSend"));
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count == 3);
                 Assert.Equal(new[] { "تمام فیلد ها را پر نمایید", "فرمت شماره اشتباه وارد شده است", "اعتبار شما برای ارسال اس ام اس کافی نمی باشد" }, boxes);
                 Assert.Equal(0, new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue).Rows.Count);
@@ -115,9 +113,9 @@ namespace ZenmeNo.Tests
                 typeof(SMS.frmSingleSms).GetMethod("txtReciever_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { null, digit });
                 Assert.True(letter.Handled);
                 Assert.False(digit.Handled);
-                Ctl<RadTextBox>(f, "txtMessage").Text = "code 123";
-                Click(Ctl<Control>(f, "lblChangeLang"));
-                Assert.Equal("code ۱۲۳", Ctl<RadTextBox>(f, "txtMessage").Text);
+                Field<RadTextBox>(f, "txtMessage").Text = "code 123";
+                Click(Field<Control>(f, "lblChangeLang"));
+                Assert.Equal("code ۱۲۳", Field<RadTextBox>(f, "txtMessage").Text);
                 f.Close();
             });
         }
@@ -136,10 +134,10 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.GroupSend f = new SMS.GroupSend();
                 f.Show();
-                Assert.Equal(3, Ctl<RadTextBox>(f, "txtReciever").Lines.Length);
-                Ctl<RadTextBox>(f, "txtMessage").Text = new string('b', 200);
-                Assert.Equal("6", Ctl<Label>(f, "lblCost").Text);
-                Click(Ctl<Control>(f, "btnSend"));
+                Assert.Equal(3, Field<RadTextBox>(f, "txtReciever").Lines.Length);
+                Field<RadTextBox>(f, "txtMessage").Text = new string('b', 200);
+                Assert.Equal("6", Field<Label>(f, "lblCost").Text);
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count > 0 && f.Enabled);
                 Assert.Equal(new[] { "پیام ها با موفقیت ارسال شدند" }, boxes);
                 DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
@@ -160,19 +158,13 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.GroupSend f = new SMS.GroupSend();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtMessage").Text = new string('س', 1000);
-                Click(Ctl<Control>(f, "btnSend"));
+                Field<RadTextBox>(f, "txtMessage").Text = new string('س', 1000);
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count > 0 && f.Enabled);
                 Assert.Equal(new[] { "اعتبار شما برای ارسال اس ام اس کافی نمی باشد" }, boxes);
                 Assert.Equal(0, SentRows());
                 f.Close();
             });
-        }
-
-        static string Persian(DateTime d)
-        {
-            System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
-            return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
         [Fact]
@@ -184,18 +176,18 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.ScheduleSMS f = new SMS.ScheduleSMS();
                 f.Show();
-                DataGridView grid = Ctl<DataGridView>(f, "gridQueue");
-                Ctl<RadTextBox>(f, "txtMessage").Text = "فردا";
-                Ctl<RadTextBox>(f, "txtReciever").Text = "09121110001\r\n09121110002";
-                Ctl<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(1));
-                Ctl<RadTextBox>(f, "txtTime").Text = "10:30";
-                Click(Ctl<Control>(f, "btnSend"));
+                DataGridView grid = Field<DataGridView>(f, "gridQueue");
+                Field<RadTextBox>(f, "txtMessage").Text = "فردا";
+                Field<RadTextBox>(f, "txtReciever").Text = "09121110001\r\n09121110002";
+                Field<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(1));
+                Field<RadTextBox>(f, "txtTime").Text = "10:30";
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count > 0 && f.Enabled);
                 Assert.Equal("پیام در صف ارسال قرار گرفت", boxes[0]);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(1198, ServiceAmount());
                 grid.CurrentCell = grid.Rows[0].Cells[0];
-                Click(Ctl<Control>(f, "btnDelete"));
+                Click(Field<Control>(f, "btnDelete"));
                 PumpUntil(() => boxes.Count > 1 && f.Enabled);
                 Assert.Equal("پیام از صف ارسال حذف شد", boxes[1]);
                 Assert.Equal(0, grid.Rows.Count);
@@ -214,14 +206,14 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.ScheduleSMS f = new SMS.ScheduleSMS();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtMessage").Text = "x";
-                Ctl<RadTextBox>(f, "txtReciever").Text = "09121110001";
-                Ctl<RadTextBox>(f, "txtDate").Text = "1393/13/01";
-                Click(Ctl<Control>(f, "btnSend"));
+                Field<RadTextBox>(f, "txtMessage").Text = "x";
+                Field<RadTextBox>(f, "txtReciever").Text = "09121110001";
+                Field<RadTextBox>(f, "txtDate").Text = "1393/13/01";
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count == 1, SendWait);
-                Ctl<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(-1));
-                Click(Ctl<Control>(f, "btnSend"));
-                PumpUntil(() => boxes.Count == 2 && f.Enabled && !Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
+                Field<RadTextBox>(f, "txtDate").Text = Persian(DateTime.Now.AddDays(-1));
+                Click(Field<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count == 2 && f.Enabled && !Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
                 Assert.Equal(new[] { "تاریخ یا ساعت ارسال اشتباه وارد شده است", "زمان ارسال باید بعد از زمان فعلی باشد" }, boxes);
                 Assert.Equal(0, SentRows());
                 f.Close();
@@ -237,11 +229,11 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.frmSerialSMS f = new SMS.frmSerialSMS();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtMessage").Text = "serial";
-                Ctl<RadTextBox>(f, "txtFirstNum").Text = "09121110098";
-                Ctl<RadTextBox>(f, "txtCount").Text = "4";
-                Assert.Equal("4", Ctl<Label>(f, "lblCost").Text);
-                Click(Ctl<Control>(f, "btnSend"));
+                Field<RadTextBox>(f, "txtMessage").Text = "serial";
+                Field<RadTextBox>(f, "txtFirstNum").Text = "09121110098";
+                Field<RadTextBox>(f, "txtCount").Text = "4";
+                Assert.Equal("4", Field<Label>(f, "lblCost").Text);
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count > 0 && f.Enabled);
                 Assert.Equal(new[] { "پیام ها با موفقیت ارسال شدند" }, boxes);
                 DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
@@ -277,14 +269,14 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.SmsTemplate f = new SMS.SmsTemplate();
                 f.Show();
-                DataGridView grid = Ctl<DataGridView>(f, "gridTemplates");
-                RadTextBox name = Ctl<RadTextBox>(f, "txtName"), body = Ctl<RadTextBox>(f, "txtBody");
+                DataGridView grid = Field<DataGridView>(f, "gridTemplates");
+                RadTextBox name = Field<RadTextBox>(f, "txtName"), body = Field<RadTextBox>(f, "txtBody");
                 PumpUntil(() => f.Enabled && grid.Rows.Count == 1, SendWait);
                 Assert.Equal(new[] { first + ":تبریک:عید مبارک" }, LocalTemplates());
 
                 name.Text = "یادآوری";
                 body.Text = "جلسه فردا";
-                Click(Ctl<Control>(f, "btnAdd"));
+                Click(Field<Control>(f, "btnAdd"));
                 PumpUntil(() => boxes.Count == 1 && f.Enabled, SendWait);
                 Assert.Equal("الگو با موفقیت اضافه شد", boxes[0]);
                 Assert.Equal(2, grid.Rows.Count);
@@ -294,14 +286,14 @@ namespace ZenmeNo.Tests
                 SelectRow(grid, "TemplateName", "یادآوری");
                 Assert.Equal("جلسه فردا", body.Text);
                 body.Text = "جلسه پس فردا";
-                Click(Ctl<Control>(f, "btnEdit"));
+                Click(Field<Control>(f, "btnEdit"));
                 PumpUntil(() => boxes.Count == 2 && f.Enabled, SendWait);
                 Assert.Equal("الگو با موفقیت ویرایش شد", boxes[1]);
                 Assert.Equal(ServiceTemplates(), LocalTemplates());
                 Assert.Contains(LocalTemplates(), t => t.EndsWith(":یادآوری:جلسه پس فردا"));
 
                 SelectRow(grid, "TemplateName", "تبریک");
-                Click(Ctl<Control>(f, "btnDelete"));
+                Click(Field<Control>(f, "btnDelete"));
                 PumpUntil(() => boxes.Count == 3 && f.Enabled, SendWait);
                 Assert.Equal("الگو با موفقیت حذف شد", boxes[2]);
                 Assert.Equal(1, grid.Rows.Count);
@@ -321,14 +313,14 @@ namespace ZenmeNo.Tests
                 Boxes();
                 SMS.frmSingleSms f = new SMS.frmSingleSms();
                 f.Show();
-                When(t => t is SMS.SmsTemplate && t.Enabled && Ctl<DataGridView>(t, "gridTemplates").Rows.Count == 1, t =>
+                When(t => t is SMS.SmsTemplate && t.Enabled && Field<DataGridView>(t, "gridTemplates").Rows.Count == 1, t =>
                 {
-                    SelectRow(Ctl<DataGridView>(t, "gridTemplates"), "TemplateName", "خوش آمد");
-                    Click(Ctl<Control>(t, "btnSelect"));
+                    SelectRow(Field<DataGridView>(t, "gridTemplates"), "TemplateName", "خوش آمد");
+                    Click(Field<Control>(t, "btnSelect"));
                 });
-                Click(Ctl<Control>(f, "btnSelectTemplate"));
-                Assert.Equal("به جمع ما خوش آمدید", Ctl<RadTextBox>(f, "txtMessage").Text);
-                Assert.Equal("1", Ctl<Label>(f, "lblSMSCount").Text);
+                Click(Field<Control>(f, "btnSelectTemplate"));
+                Assert.Equal("به جمع ما خوش آمدید", Field<RadTextBox>(f, "txtMessage").Text);
+                Assert.Equal("1", Field<Label>(f, "lblSMSCount").Text);
                 f.Close();
             }, freshService: true);
         }
@@ -342,7 +334,7 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.frmPeerToPeerSms f = new SMS.frmPeerToPeerSms();
                 f.Show();
-                DataGridView grid = Ctl<DataGridView>(f, "gridMessages");
+                DataGridView grid = Field<DataGridView>(f, "gridMessages");
                 string[][] rows = { new[] { "09121110001", "سلام علی" }, new[] { "09121110002", new string('c', 200) } };
                 foreach (string[] r in rows)
                 {
@@ -350,9 +342,9 @@ namespace ZenmeNo.Tests
                     grid.Rows[i].Cells[0].Value = r[0];
                     grid.Rows[i].Cells[1].Value = r[1];
                 }
-                Assert.Equal("3", Ctl<Label>(f, "lblCost").Text);
-                Click(Ctl<Control>(f, "btnSend"));
-                PumpUntil(() => boxes.Count > 0 && f.Enabled && !Ctl<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
+                Assert.Equal("3", Field<Label>(f, "lblCost").Text);
+                Click(Field<Control>(f, "btnSend"));
+                PumpUntil(() => boxes.Count > 0 && f.Enabled && !Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy, SendWait);
                 Assert.Equal(new[] { "پیام ها با موفقیت ارسال شدند" }, boxes);
                 DataTable sent = new DatabaseClass().GetSentSMSInQuee(-1, DateTime.MinValue);
                 DataTable all = new DatabaseClass().GetSentSMSInQuee(Convert.ToInt32(sent.Rows[0]["smsID"]), DateTime.MinValue);
@@ -371,16 +363,16 @@ namespace ZenmeNo.Tests
                 List<string> boxes = Boxes();
                 SMS.frmTrialSend f = new SMS.frmTrialSend();
                 f.Show();
-                Ctl<RadTextBox>(f, "txtFirstName").Text = "علی";
-                Ctl<RadTextBox>(f, "txtLastName").Text = "رضایی";
-                Ctl<RadTextBox>(f, "txtEmail").Text = "ali.example.com";
-                Ctl<RadTextBox>(f, "txtMobile").Text = "09121110001";
-                Click(Ctl<Control>(f, "btnSend"));
+                Field<RadTextBox>(f, "txtFirstName").Text = "علی";
+                Field<RadTextBox>(f, "txtLastName").Text = "رضایی";
+                Field<RadTextBox>(f, "txtEmail").Text = "ali.example.com";
+                Field<RadTextBox>(f, "txtMobile").Text = "09121110001";
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count == 1, SendWait);
-                Ctl<RadTextBox>(f, "txtEmail").Text = "ali@example.com";
-                Click(Ctl<Control>(f, "btnSend"));
+                Field<RadTextBox>(f, "txtEmail").Text = "ali@example.com";
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count == 2 && f.Enabled, SendWait);
-                Click(Ctl<Control>(f, "btnSend"));
+                Click(Field<Control>(f, "btnSend"));
                 PumpUntil(() => boxes.Count == 3 && f.Enabled, SendWait);
                 Assert.Equal(new[] { "لطفا ایمیل خود را صحیح وارد نمایید", "پیام آزمایشی با موفقیت ارسال شد", "پیام آزمایشی برای این رایانه قبلا ارسال شده یا شماره اشتباه است" }, boxes);
                 f.Close();

@@ -13,24 +13,6 @@ namespace ZenmeNo.Tests
     /// <summary>Issue 5: the program starts the way its users start it, logs in against the service stand-in, and ends.</summary>
     public class StartTests
     {
-        /// <summary>Runs Program.Main on the UI thread; the schedule set up before acts on the windows as they open.</summary>
-        static void RunProgram()
-        {
-            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
-        }
-
-        /// <summary>Types the account into the login window when it shows and presses the login button.</summary>
-        static void LogInWhenShown(string user, string password, bool remember = false)
-        {
-            When<frmLogin>(f =>
-            {
-                ((Control)Field(f, "txtUserName")).Text = user;
-                ((Control)Field(f, "txtPassword")).Text = password;
-                ((Telerik.WinControls.UI.RadCheckBox)Field(f, "chkRemember")).Checked = remember;
-                Click((Control)Field(f, "btnLogin"));
-            });
-        }
-
         static string Scalar(string sql)
         {
             using (SQLiteConnection c = new SQLiteConnection(Properties.Settings.Default.DBConnectionString))
