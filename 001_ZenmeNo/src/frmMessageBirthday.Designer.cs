@@ -86,10 +86,10 @@ namespace ZenmeNo
             this.ResumeLayout(false);
         }
 
-        private Telerik.WinControls.UI.RadLabel lblTitle;
-        private Telerik.WinControls.UI.RadTextBox txtMessage;
-        private Telerik.WinControls.UI.RadButton btnSave;
+        protected Telerik.WinControls.UI.RadLabel lblTitle;
+        protected Telerik.WinControls.UI.RadTextBox txtMessage;
+        protected Telerik.WinControls.UI.RadButton btnSave;
         private Telerik.WinControls.UI.RadButton btnCancel;
-        private System.ComponentModel.BackgroundWorker backgroundWorker1;
+        protected System.ComponentModel.BackgroundWorker backgroundWorker1;
     }
 }

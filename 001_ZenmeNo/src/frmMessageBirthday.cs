@@ -36,7 +36,17 @@ namespace ZenmeNo
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             ZenmenoWebserviceManager niksmsservice = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
-            e.Result = save ? niksmsservice.setMessageBirthday((string)e.Argument) : niksmsservice.getMessageBirthday();
+            e.Result = save ? Store(niksmsservice, (string)e.Argument) : Fetch(niksmsservice);
+        }
+
+        private protected virtual string Fetch(ZenmenoWebserviceManager niksmsservice)
+        {
+            return niksmsservice.getMessageBirthday();
+        }
+
+        private protected virtual string Store(ZenmenoWebserviceManager niksmsservice, string text)
+        {
+            return niksmsservice.setMessageBirthday(text);
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -1,59 +1,25 @@
-using System;
-using System.ComponentModel;
-using System.Windows.Forms;
 using ZenmeNo.Classes;
-using ZenmeNo.Properties;
 
 namespace ZenmeNo
 {
-    public partial class frmMessageMarriage : Form
+    // The marriage greeting: the birthday greeting's window, reading and saving the other text.
+    public class frmMessageMarriage : frmMessageBirthday
     {
-        bool save;
-
         public frmMessageMarriage()
         {
-            InitializeComponent();
+            this.Name = "frmMessageMarriage";
+            this.Text = "متن پیام تبریک سالگرد ازدواج";
+            this.lblTitle.Text = "متن پیام تبریک سالگرد ازدواج:";
         }
 
-        private void frmMessageMarriage_Load(object sender, EventArgs e)
+        private protected override string Fetch(ZenmenoWebserviceManager niksmsservice)
         {
-            this.Enabled = false;
-            backgroundWorker1.RunWorkerAsync();
+            return niksmsservice.getMessageMarriage();
         }
 
-        private void btnSave_Click(object sender, EventArgs e)
+        private protected override string Store(ZenmenoWebserviceManager niksmsservice, string text)
         {
-            save = true;
-            this.Enabled = false;
-            backgroundWorker1.RunWorkerAsync(txtMessage.Text);
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
-        {
-            ZenmenoWebserviceManager niksmsservice = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
-            e.Result = save ? niksmsservice.setMessageMarriage((string)e.Argument) : niksmsservice.getMessageMarriage();
-        }
-
-        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            this.Enabled = true;
-            if (e.Error != null)
-                Man.MessageBox.Show(ErrorManagment.getMessageOfError(e.Error), "خطا", Man.MessageIcon.Error);
-            else if (!save)
-                txtMessage.Text = (string)e.Result;
-            else if ((string)e.Result == "1")
-            {
-                Man.MessageBox.Show("متن پیام با موفقیت ذخیره شد", "تبریک", Man.MessageIcon.Information);
-                this.Close();
-            }
-            else
-                Man.MessageBox.Show("ذخیره متن پیام انجام نشد", "خطا", Man.MessageIcon.Error);
-            save = false;
+            return niksmsservice.setMessageMarriage(text);
         }
     }
 }

@@ -255,8 +255,8 @@ namespace ZenmeNo.Tests
                     f.Show();
                     PumpUntil(() => f.Enabled && !((System.ComponentModel.BackgroundWorker)Field(f, "backgroundWorker1")).IsBusy);
                     Control text = (Control)Field(f, "txtMessage");
-                    Assert.Equal(f is frmMessageBirthday ? "تولدت مبارک" : "", text.Text);
-                    text.Text = f is frmMessageBirthday ? "سال نو مبارک" : "سالگرد مبارک";
+                    Assert.Equal(f is frmMessageMarriage ? "" : "تولدت مبارک", text.Text);
+                    text.Text = f is frmMessageMarriage ? "سالگرد مبارک" : "سال نو مبارک";
                     Click((Control)Field(f, "btnSave"));
                     PumpUntil(() => f.IsDisposed);
                 }
