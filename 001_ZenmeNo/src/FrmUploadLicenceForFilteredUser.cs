@@ -96,7 +96,7 @@ namespace ZenmeNo
                     Man.MessageBox.Show("مجوز با موفقیت آپلود شد", "تبریک", Man.MessageIcon.Information);
                     Man.MessageBox.Show("تا 15 دقیقه بعد از ارسال مجوز پنل شما فعال میشود", "تبریک", Man.MessageIcon.Information);
                     Application.Restart();
-                
+                    Environment.Exit(0);
                 }
             }
             else

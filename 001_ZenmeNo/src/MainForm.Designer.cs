@@ -101,7 +101,7 @@ namespace ZenmeNo
                 FormCollection fc = Application.OpenForms;
                 try
                 {
-                    foreach (Form form in fc)
+                    foreach (Form form in new System.Collections.ArrayList(fc))
                     {
                         if (form != null && (!form.IsDisposed) && form.Name != this.Name && form.Name != "FristForm")
                         {
@@ -109,7 +109,7 @@ namespace ZenmeNo
                             if (form.Name == "RegionSend")
                             {
                                 FormCollection FC2 = Application.OpenForms;
-                                foreach (Form ChildForm in FC2)
+                                foreach (Form ChildForm in new System.Collections.ArrayList(FC2))
                                 {
                                     if (ChildForm != null && (!ChildForm.IsDisposed) && ChildForm.Name != this.Name && ChildForm.Name != "FristForm")
                                     {
@@ -519,7 +519,7 @@ namespace ZenmeNo
                 FormCollection fc = Application.OpenForms;
                 try
                 {
-                    foreach (Form form in fc)
+                    foreach (Form form in new System.Collections.ArrayList(fc))
                     {
                         if (form != null && (!form.IsDisposed) && form.Name != this.Name && form.Name != "FristForm")
                         {

@@ -373,6 +373,8 @@ namespace ZenmeNo
                 {
                     Man.MessageBox.Show("پنل شما با موفقیت خریداری شد برای استفاده از امکانات نرم افزار لطفا دوباره وارد شوید", "تبریک", MessageIcon.Information);
                     Application.Restart();
+                    // Bought from the login window, this runs inside MainForm's constructor: only ending the process ends this program.
+                    Environment.Exit(0);
                 }
 
                 this.Close();

@@ -14,10 +14,12 @@ namespace Telerik.WinControls.UI
         void ISupportInitialize.EndInit() { }
     }
 
-    public class RadButton : Button, ISupportInitialize
+    public class RadButton : Button, ISupportInitialize, IButtonControl
     {
         public string ThemeName { get; set; }
         public RadElement RootElement { get; } = new RadElement();
+        /// <summary>As a form's accept or cancel button it clicks also while hidden (Button's PerformClick then does nothing).</summary>
+        void IButtonControl.PerformClick() { OnClick(EventArgs.Empty); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }

@@ -244,6 +244,7 @@ namespace Telerik.WinControls.UI
         private readonly Label groupPanel = new Label { Dock = DockStyle.Top, Height = 24, TextAlign = ContentAlignment.MiddleCenter };
         private object dataSource;
         private bool showGroupPanel = true;
+        private bool clicking;
         private IList list;
         private PropertyDescriptorCollection fields;
 
@@ -263,6 +264,11 @@ namespace Telerik.WinControls.UI
             view.ColumnHeaderMouseClick += OnHeaderClick;
             view.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, e);
             view.KeyDown += (s, e) => OnKeyDown(e);
+            // A click only selects, also on the current cell: a text cell's editing begins with a keystroke or F2, so that a
+            // key such as Delete on a selected row reaches the grid's KeyDown.
+            view.MouseDown += (s, e) => clicking = true;
+            view.MouseUp += (s, e) => clicking = false;
+            view.CellBeginEdit += (s, e) => e.Cancel |= clicking && view.CurrentCell is DataGridViewTextBoxCell;
             view.Click += (s, e) => OnClick(e);
             Controls.Add(view);
             Controls.Add(groupPanel);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -244,6 +245,21 @@ namespace ZenmeNo.Tests
             typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
         }
 
+        /// <summary>
+        /// Runs one test method in a process of its own as the given child (ZENMENO_CHILD), on the given data folder (and service data):
+        /// for the jobs that end the program's process. Application.Restart needs the runner's own domain, where the entry assembly is
+        /// known; the program's version is then the runner's.
+        /// </summary>
+        public static Process Child(string method, string role, string data, string serviceData = null, bool runnerDomain = false)
+        {
+            ProcessStartInfo child = new ProcessStartInfo("mono", "xunit.console.exe ZenmeNo.Tests.dll -noshadow " + (runnerDomain ? "-noappdomain " : "") + "-method " + method)
+            { UseShellExecute = false, WorkingDirectory = Dir };
+            child.EnvironmentVariables["ZENMENO_CHILD"] = role;
+            child.EnvironmentVariables["ZENMENO_DATADIR"] = data;
+            if (serviceData != null) child.EnvironmentVariables["ZENMENO_SERVICE_DATA"] = serviceData;
+            return Process.Start(child);
+        }
+
         /// <summary>Types the user and password into the login window when it shows, ticks remember me or not, and logs in.</summary>
         public static void LogInWhenShown(string user, string password, bool remember = false)
         {
@@ -266,6 +282,29 @@ namespace ZenmeNo.Tests
         {
             System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
+        }
+
+        /// <summary>Posts a window message to the control, as the system does for a user's key or mouse button: the message loop takes it.</summary>
+        static void Post(IntPtr window, int message, int wParam, int lParam)
+        {
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)wParam, (IntPtr)lParam });
+        }
+
+        /// <summary>A key pressed and let go on the form's active control, where its keyboard focus is.</summary>
+        public static void Key(Form form, Keys key)
+        {
+            IntPtr focus = form.ActiveControl != null ? form.ActiveControl.Handle : form.Handle;
+            Post(focus, 0x100, (int)key, 0);
+            Post(focus, 0x101, (int)key, 0);
+        }
+
+        /// <summary>The left mouse button pressed and let go at a point of the control.</summary>
+        public static void MouseClick(Control c, Point at)
+        {
+            Post(c.Handle, 0x201, 1, at.Y << 16 | at.X);
+            Post(c.Handle, 0x202, 0, at.Y << 16 | at.X);
         }
 
         /// <summary>Clicks a control as a user would: its Click event is raised through the control.</summary>

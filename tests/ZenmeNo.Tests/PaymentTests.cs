@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -345,6 +346,44 @@ namespace ZenmeNo.Tests
                 RunProgram();
             });
             Assert.True(main);
+        }
+
+        [Fact]
+        public void LicenceUpload_RestartsTheProgram_EndingThisProcess()
+        {
+            string role = Environment.GetEnvironmentVariable("ZENMENO_CHILD"), data = Environment.GetEnvironmentVariable("ZENMENO_DATADIR");
+            if (role == "restarted")
+            {
+                // The program the restart started: this test run again, which only marks that it ran.
+                File.WriteAllText(Path.Combine(data, "restarted"), "");
+                return;
+            }
+            if (role == "licence")
+            {
+                Ui(() =>
+                {
+                    AnswerBoxes();
+                    LogInWhenShown("blocked", "demo123");
+                    When<frmUploadLicenceForFilteredUser>(f =>
+                    {
+                        // What the restart starts is this test run again, with the environment of this process.
+                        Environment.SetEnvironmentVariable("ZENMENO_CHILD", "restarted");
+                        PickFile(Field<FileDialog>(f, "openFileDialog1"), Path.Combine(data, "licence.png"));
+                        Click(Field<Control>(f, "btnUploadLicense"));
+                    });
+                    RunProgram();
+                });
+                return;
+            }
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zenmeno-restart-" + Guid.NewGuid().ToString("N"))).FullName;
+            using (Bitmap b = new Bitmap(200, 100)) b.Save(Path.Combine(dir, "licence.png"), ImageFormat.Png);
+            // The child's test can only end by the program ending the process.
+            Process p = Child(typeof(PaymentTests).FullName + "." + nameof(LicenceUpload_RestartsTheProgram_EndingThisProcess), "licence", dir, runnerDomain: true);
+            bool ended = p.WaitForExit(90000);
+            if (!ended) p.Kill();
+            Assert.True(ended);
+            for (int i = 0; i < 300 && !File.Exists(Path.Combine(dir, "restarted")); i++) Thread.Sleep(200);
+            Assert.True(File.Exists(Path.Combine(dir, "restarted")));
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -137,9 +138,15 @@ namespace ZenmeNo.Tests
                 Assert.Equal("برای ویرایش", Field<RadTextBox>(f, "txtSubject").Text);
                 Assert.Equal("1,a", options.Rows[0].Cells[3].Value);
 
+                // The second option selected, then clicked again (on the current cell), and Delete pressed.
                 DataGridView view = Field<DataGridView>(options, "view");
-                view.CurrentCell = view.Rows[1].Cells[2];
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(options, new object[] { new KeyEventArgs(Keys.Delete) });
+                Rectangle cell = view.GetCellDisplayRectangle(2, 1, false);
+                for (int i = 0; i < 2; i++)
+                {
+                    MouseClick(view, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+                    Pump(300);
+                }
+                Key(f, Keys.Delete);
                 Idle(f, boxes, 2);
                 Assert.Equal("گزینه با موفقیت پاک شد", boxes[1]);
                 Assert.Equal("1,a", options.Rows[0].Cells[3].Value);

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls.UI;
 using Xunit;
 using static ZenmeNo.Tests.Harness;
 
@@ -248,13 +249,8 @@ namespace ZenmeNo.Tests
             string data = Path.Combine(Path.GetTempPath(), "zenmeno-update-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(data);
             File.WriteAllText(Path.Combine(data, "service.xml"), File.ReadAllText(Path.Combine(Dir, "data.xml")).Replace("version=\"\"", "version=\"9.9.9\""));
-            ProcessStartInfo child = new ProcessStartInfo("mono", "xunit.console.exe ZenmeNo.Tests.dll -noshadow -method " + typeof(StartTests).FullName + "." + nameof(Update_RecordsTheVersionStartsTheUpdaterAndEnds))
-            { UseShellExecute = false, WorkingDirectory = Dir };
-            child.EnvironmentVariables["ZENMENO_CHILD"] = "update";
-            child.EnvironmentVariables["ZENMENO_DATADIR"] = data;
-            child.EnvironmentVariables["ZENMENO_SERVICE_DATA"] = Path.Combine(data, "service.xml");
             // The child's test can only end by the program ending the process: a passing or failing test run exits otherwise.
-            Process p = Process.Start(child);
+            Process p = Child(typeof(StartTests).FullName + "." + nameof(Update_RecordsTheVersionStartsTheUpdaterAndEnds), "update", data, Path.Combine(data, "service.xml"));
             Assert.True(p.WaitForExit(120000));
             Assert.Equal(0, p.ExitCode);
             using (SQLiteConnection c = new SQLiteConnection("Data Source=" + Path.Combine(data, "ZenmeNo.db")))
@@ -269,6 +265,89 @@ namespace ZenmeNo.Tests
             });
             Assert.NotNull(updater);
             Process.GetProcessById(int.Parse(Path.GetFileName(updater))).Kill();
+        }
+
+        [Fact]
+        public void HandlerError_IsShownAndLogged_AndTheProgramGoesOn()
+        {
+            Ui(() =>
+            {
+                List<string> boxes = AnswerBoxes();
+                string error = Path.Combine(Dir, "error.txt");
+                bool goesOn = false;
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(f =>
+                {
+                    Control amount = Field<Control>(f, "lblFarsiAmount");
+                    amount.Click += (s, e) => { throw new InvalidOperationException("handler failed"); };
+                    MouseClick(amount, new System.Drawing.Point(5, 5));
+                    PumpUntil(() => File.Exists(error) && boxes.Count > 0);
+                    Pump(300);
+                    goesOn = f.Visible;
+                    f.Close();
+                });
+                RunProgram();
+                Assert.True(goesOn);
+                Assert.Contains(boxes, b => b.Contains("handler failed"));
+                Assert.Contains("Message ==> handler failed", File.ReadAllText(error));
+            });
+        }
+
+        [Fact]
+        public void LoginWindow_EnterLogsIn_EscEnds()
+        {
+            Ui(() =>
+            {
+                bool main = false, login = false;
+                When<frmLogin>(f =>
+                {
+                    Field<Control>(f, "txtUserName").Text = "demo";
+                    Field<Control>(f, "txtPassword").Text = "demo123";
+                    Key(f, Keys.Enter);
+                });
+                When<MainForm>(f => { main = true; f.Close(); });
+                RunProgram();
+                Assert.True(main);
+                When<frmLogin>(f => { login = true; Key(f, Keys.Escape); });
+                RunProgram();
+                Assert.True(login);
+            });
+        }
+
+        [Fact]
+        public void Screens_ANewOneClosesAllOthers_TheHomeButtonClosesThemAll()
+        {
+            Ui(() =>
+            {
+                AnswerBoxes();
+                List<string> afterHome = null, afterCompetition = null;
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(f =>
+                {
+                    // The poll screen, and its results beside it.
+                    Action pollAndResults = () =>
+                    {
+                        Click(Field<Control>(f, "btnNazarSanji"));
+                        SMS.frmPoll poll = f.MdiChildren.OfType<SMS.frmPoll>().Single();
+                        Field<RadTabStrip>(poll, "radTabStrip1").SelectedTab = Field<TabItem>(poll, "tabItem2");
+                        RadGridView list = Field<RadGridView>(poll, "gridPools");
+                        PumpUntil(() => list.Rows.Count > 0 && !Field<System.ComponentModel.BackgroundWorker>(poll, "backgroundWorker1").IsBusy);
+                        ClickCell(list, 0, 4);
+                        PumpUntil(() => f.MdiChildren.OfType<SMS.frmPollChart>().Any(c => c.Enabled));
+                    };
+                    Func<List<string>> screens = () => Application.OpenForms.Cast<Form>().Where(x => x.MdiParent == f && x.Name != "FristForm").Select(x => x.Name).ToList();
+                    pollAndResults();
+                    Click(Field<Control>(f, "btnMainPage"));
+                    afterHome = screens();
+                    pollAndResults();
+                    Click(Field<Control>(f, "btnMatch"));
+                    afterCompetition = screens();
+                    f.Close();
+                });
+                RunProgram();
+                Assert.Empty(afterHome);
+                Assert.Equal(new[] { "frmPoll" }, afterCompetition);
+            });
         }
 
         [Fact]

@@ -71,7 +71,7 @@ namespace ZenmeNo.SMS
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(20, 70);
+            this.label4.Location = new System.Drawing.Point(20, 66);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(200, 22);
             this.label4.TabIndex = 3;
@@ -80,7 +80,7 @@ namespace ZenmeNo.SMS
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(20, 128);
+            this.label5.Location = new System.Drawing.Point(20, 118);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(200, 22);
             this.label5.TabIndex = 4;
@@ -100,7 +100,7 @@ namespace ZenmeNo.SMS
             // 
             this.txtMessage.Location = new System.Drawing.Point(520, 40);
             this.txtMessage.Name = "txtMessage";
-            this.txtMessage.Size = new System.Drawing.Size(320, 250);
+            this.txtMessage.Size = new System.Drawing.Size(320, 158);
             this.txtMessage.TabIndex = 6;
             this.txtMessage.AcceptsReturn = true;
             this.txtMessage.Multiline = true;
@@ -111,7 +111,7 @@ namespace ZenmeNo.SMS
             // 
             this.txtReciever.Location = new System.Drawing.Point(240, 40);
             this.txtReciever.Name = "txtReciever";
-            this.txtReciever.Size = new System.Drawing.Size(260, 250);
+            this.txtReciever.Size = new System.Drawing.Size(260, 158);
             this.txtReciever.TabIndex = 7;
             this.txtReciever.AcceptsReturn = true;
             this.txtReciever.Multiline = true;
@@ -120,7 +120,7 @@ namespace ZenmeNo.SMS
             // 
             // txtDate
             // 
-            this.txtDate.Location = new System.Drawing.Point(20, 98);
+            this.txtDate.Location = new System.Drawing.Point(20, 92);
             this.txtDate.Name = "txtDate";
             this.txtDate.Size = new System.Drawing.Size(200, 21);
             this.txtDate.TabIndex = 8;
@@ -128,7 +128,7 @@ namespace ZenmeNo.SMS
             // 
             // txtTime
             // 
-            this.txtTime.Location = new System.Drawing.Point(20, 156);
+            this.txtTime.Location = new System.Drawing.Point(20, 144);
             this.txtTime.Name = "txtTime";
             this.txtTime.Size = new System.Drawing.Size(200, 21);
             this.txtTime.TabIndex = 9;
@@ -136,7 +136,7 @@ namespace ZenmeNo.SMS
             // 
             // btnSend
             // 
-            this.btnSend.Location = new System.Drawing.Point(20, 262);
+            this.btnSend.Location = new System.Drawing.Point(20, 170);
             this.btnSend.Name = "btnSend";
             this.btnSend.Size = new System.Drawing.Size(200, 28);
             this.btnSend.TabIndex = 10;
@@ -146,16 +146,16 @@ namespace ZenmeNo.SMS
             // 
             // radProgressBar1
             // 
-            this.radProgressBar1.Location = new System.Drawing.Point(20, 300);
+            this.radProgressBar1.Location = new System.Drawing.Point(20, 206);
             this.radProgressBar1.Name = "radProgressBar1";
-            this.radProgressBar1.Size = new System.Drawing.Size(820, 30);
+            this.radProgressBar1.Size = new System.Drawing.Size(820, 24);
             this.radProgressBar1.TabIndex = 11;
             this.radProgressBar1.Text = "0%";
             this.radProgressBar1.Visible = false;
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(560, 340);
+            this.label6.Location = new System.Drawing.Point(560, 236);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(280, 22);
             this.label6.TabIndex = 12;
@@ -164,9 +164,9 @@ namespace ZenmeNo.SMS
             // 
             // gridQueue
             // 
-            this.gridQueue.Location = new System.Drawing.Point(20, 366);
+            this.gridQueue.Location = new System.Drawing.Point(20, 262);
             this.gridQueue.Name = "gridQueue";
-            this.gridQueue.Size = new System.Drawing.Size(820, 150);
+            this.gridQueue.Size = new System.Drawing.Size(820, 100);
             this.gridQueue.TabIndex = 13;
             this.gridQueue.AllowUserToAddRows = false;
             this.gridQueue.ReadOnly = true;
@@ -174,7 +174,7 @@ namespace ZenmeNo.SMS
             // 
             // btnDelete
             // 
-            this.btnDelete.Location = new System.Drawing.Point(20, 524);
+            this.btnDelete.Location = new System.Drawing.Point(20, 368);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(200, 28);
             this.btnDelete.TabIndex = 14;
@@ -191,7 +191,7 @@ namespace ZenmeNo.SMS
             // 
             // ScheduleSMS
             // 
-            this.ClientSize = new System.Drawing.Size(864, 560);
+            this.ClientSize = new System.Drawing.Size(864, 400);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label3);
