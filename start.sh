@@ -26,3 +26,5 @@ SERVICE=$!
 trap 'kill $SERVICE 2>/dev/null' EXIT
 sleep 1
 cd $out && MONO_IOMAP=all mono ZenmeNo.exe
+# A restart (after a licence upload or a bought panel) starts the program again: the service stays while it runs.
+while pgrep -f "$PWD/ZenmeNo.exe" >/dev/null; do sleep 1; done

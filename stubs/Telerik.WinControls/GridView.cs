@@ -264,9 +264,9 @@ namespace Telerik.WinControls.UI
             view.ColumnHeaderMouseClick += OnHeaderClick;
             view.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, e);
             view.KeyDown += (s, e) => OnKeyDown(e);
-            // A click only selects, also on the current cell: a text cell's editing begins with a keystroke or F2, so that a
-            // key such as Delete on a selected row reaches the grid's KeyDown.
-            view.MouseDown += (s, e) => clicking = true;
+            // A click selects and takes the keyboard focus, also on the current cell: a text cell's editing begins with a
+            // keystroke or F2, so that a key such as Delete on a selected row reaches the grid's KeyDown.
+            view.MouseDown += (s, e) => { clicking = true; view.Focus(); };
             view.MouseUp += (s, e) => clicking = false;
             view.CellBeginEdit += (s, e) => e.Cancel |= clicking && view.CurrentCell is DataGridViewTextBoxCell;
             view.Click += (s, e) => OnClick(e);

@@ -292,10 +292,12 @@ namespace ZenmeNo.Tests
                 .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)wParam, (IntPtr)lParam });
         }
 
-        /// <summary>A key pressed and let go on the form's active control, where its keyboard focus is.</summary>
+        /// <summary>A key pressed and let go where the keyboard focus is, or on the form when its controls don't have it.</summary>
         public static void Key(Form form, Keys key)
         {
-            IntPtr focus = form.ActiveControl != null ? form.ActiveControl.Handle : form.Handle;
+            IntPtr focus = (IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            Control focused = Control.FromHandle(focus);
+            if (focused == null || focused.FindForm() != form) focus = form.Handle;
             Post(focus, 0x100, (int)key, 0);
             Post(focus, 0x101, (int)key, 0);
         }
