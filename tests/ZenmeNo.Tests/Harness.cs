@@ -284,7 +284,7 @@ namespace ZenmeNo.Tests
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
-        /// <summary>Posts a window message to the control, as the system does for a user's key or mouse button: the message loop takes it.</summary>
+        /// <summary>Posts a message to a window, as the system does for a user's key or mouse button: the message loop takes it.</summary>
         static void Post(IntPtr window, int message, int wParam, int lParam)
         {
             Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
