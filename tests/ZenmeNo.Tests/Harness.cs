@@ -198,14 +198,16 @@ namespace ZenmeNo.Tests
             List<string> texts = new List<string>();
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             timers.Add(t);
-            HashSet<Form> seen = new HashSet<Form>();
+            // A box still open half a second after its answer (one another thread showed, answered before its loop ran) is answered again.
+            Dictionary<Form, DateTime> answered = new Dictionary<Form, DateTime>();
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "frmMessage" && x.Visible).ToList())
                 {
-                    if (!seen.Add(f)) continue;
-                    Label label = (Label)Field(f, "label1");
-                    lock (texts) texts.Add(label.Text);
+                    DateTime at;
+                    if (answered.TryGetValue(f, out at) && DateTime.Now - at < TimeSpan.FromMilliseconds(500)) continue;
+                    if (!answered.ContainsKey(f)) lock (texts) texts.Add(((Label)Field(f, "label1")).Text);
+                    answered[f] = DateTime.Now;
                     Button b = (Button)Field(f, "btn" + button);
                     if (f.InvokeRequired) f.BeginInvoke(new Action(b.PerformClick)); else b.PerformClick();
                 }
