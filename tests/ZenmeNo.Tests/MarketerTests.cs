@@ -74,7 +74,7 @@ namespace ZenmeNo.Tests
                 PumpUntil(() => boxes.Count == 3 && !Field<BackgroundWorker>(f, "backgroundWorker1").IsBusy);
                 Pump(100);
                 marketerId = Properties.Settings.Default.marketerID;
-                served = new ZenmenoWebserviceManager("demo", "demo123").IsMarketer();
+                served = Service().IsMarketer();
             }, freshService: true);
             Assert.Contains("کامل", boxes[0]);
             Assert.Contains("کد ملی", boxes[1]);

@@ -133,7 +133,7 @@ namespace ZenmeNo.Tests
                 Assert.Equal(Gateway + "regType=4&payType=2&epay_bk=PB&payerTell=&manualName=&cost=1040000", PayOnline(f, "btnPasargad"));
                 Assert.False(f.isFinished);
                 Assert.False(f.IsDisposed);
-                Assert.Equal("500000", new ZenmenoWebserviceManager("demo", "demo123").getCredit());
+                Assert.Equal("500000", Service().getCredit());
                 // Back from the bank choice returns to the plans.
                 Click(Field<Control>(f, "btnBackSelectBank"));
                 Assert.False(Field<Control>(f, "panelSelectBank").Visible);
@@ -228,7 +228,7 @@ namespace ZenmeNo.Tests
                 FillManualPay(m, boxes, "ملت", "520000", "123456", "1394/01/15", "09121234567");
                 Assert.Contains("ثبت شد", boxes.Last());
                 Assert.True(m.IsDisposed);
-                ZenmeNo.myservice.transferType t = new ZenmenoWebserviceManager("demo", "demo123").GetTransfers("0", "", "").Single(x => x.amount == "520000");
+                ZenmeNo.myservice.transferType t = Service().GetTransfers("0", "", "").Single(x => x.amount == "520000");
                 Assert.Equal("2015-04-04 00:00:00", t.date);
                 Assert.StartsWith("ملت|123456|3|09121234567|demo|", t.description);
                 f.Close();

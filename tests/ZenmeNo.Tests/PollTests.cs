@@ -32,11 +32,6 @@ namespace ZenmeNo.Tests
             s.SenderNumber = numbers;
         }
 
-        static ZenmenoWebserviceManager Ws()
-        {
-            return new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
-        }
-
         static SMS.frmPoll Open(bool competition = false)
         {
             SMS.frmPoll f = new SMS.frmPoll { isCompetition = competition };
@@ -64,13 +59,6 @@ namespace ZenmeNo.Tests
             PumpUntil(() => Field<RadGridView>(f, "grdOptions").Rows.Count == rows + 1);
         }
 
-        /// <summary>A user's click on a grid cell (command cells raise CommandCellClick).</summary>
-        static void CellClick(RadGridView grid, int column, int row)
-        {
-            DataGridView view = Field<DataGridView>(grid, "view");
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
         static int RowOf(RadGridView grid, string name)
         {
             for (int i = 0; i < grid.Rows.Count; i++)
@@ -80,7 +68,7 @@ namespace ZenmeNo.Tests
 
         static List<PoolType> ServicePools(string type)
         {
-            return Ws().SelectPoolsByType(type).Where(p => p != null).ToList();
+            return Service().SelectPoolsByType(type).Where(p => p != null).ToList();
         }
 
         /// <summary>Fills and saves a new poll or competition; returns when the list tab has been synced.</summary>
@@ -109,7 +97,7 @@ namespace ZenmeNo.Tests
                 PoolType p = ServicePools("1").Single(x => x.poolName == "نظرسنجی تست");
                 Assert.Equal(new[] { "983000123456", "1", "1", "ممنون", "1" }, new[] { p.poolNumber, p.timeLimit, p.response, p.responseText, p.status });
                 Assert.True(double.Parse(p.expireTime) - double.Parse(p.startTime) > 6 * 86400);
-                PoolVotesType[] votes = Ws().SelectPoolVote(p.poolID);
+                PoolVotesType[] votes = Service().SelectPoolVote(p.poolID);
                 Assert.Equal(new[] { "خوب|1|خوب|", "بد|2|بد|bad" }, votes.Select(v => v.voteName + "|" + v.keyword1 + "|" + v.keyword2 + "|" + v.keyword3));
 
                 RadGridView list = Field<RadGridView>(f, "gridPools");
@@ -133,7 +121,7 @@ namespace ZenmeNo.Tests
                 RadGridView list = Field<RadGridView>(f, "gridPools"), options = Field<RadGridView>(f, "grdOptions");
                 string id = ServicePools("1").Single(x => x.poolName == "برای ویرایش").poolID;
 
-                CellClick(list, 5, RowOf(list, "برای ویرایش"));
+                ClickCell(list, RowOf(list, "برای ویرایش"), 5);
                 Idle(f, boxes, 1);
                 Assert.Equal("برای ویرایش", Field<RadTextBox>(f, "txtSubject").Text);
                 Assert.Equal("1,a", options.Rows[0].Cells[3].Value);
@@ -157,9 +145,9 @@ namespace ZenmeNo.Tests
                 Idle(f, boxes, 3);
                 Assert.Equal("نظر سنجی با موفقیت اضافه شد", boxes[2]);
 
-                PoolType p = Ws().SelectPool(id);
+                PoolType p = Service().SelectPool(id);
                 Assert.Equal(new[] { "ویرایش شده", "1", "0", "0" }, new[] { p.poolName, p.status, p.accVotes, p.uaccVotes });
-                Assert.Equal(new[] { "اول|1|a", "سوم|3|c" }, Ws().SelectPoolVote(id).Select(v => v.voteName + "|" + v.keyword1 + "|" + v.keyword2));
+                Assert.Equal(new[] { "اول|1|a", "سوم|3|c" }, Service().SelectPoolVote(id).Select(v => v.voteName + "|" + v.keyword1 + "|" + v.keyword2));
                 DataTable local = new DatabaseClass().GetPoolVotes(-1, id).Tables[0];
                 Assert.Equal(new[] { "اول|a|0", "سوم|c|0" }, local.Rows.Cast<DataRow>().Select(r => r["voteName"] + "|" + r["keyword2"] + "|" + r["counter"]));
                 Assert.True(RowOf(list, "ویرایش شده") >= 0);
@@ -179,15 +167,15 @@ namespace ZenmeNo.Tests
                 RadGridView list = Field<RadGridView>(f, "gridPools");
                 string id = ServicePools("1").Single(x => x.poolName == "بایگانی").poolID;
 
-                CellClick(list, 6, RowOf(list, "بایگانی"));
+                ClickCell(list, RowOf(list, "بایگانی"), 6);
                 Idle(f, boxes, 2);
                 Assert.Equal("حذف با موفقیت انجام شد", boxes[1]);
                 Assert.Equal(-1, RowOf(list, "بایگانی"));
                 Assert.DoesNotContain(ServicePools("1"), x => x.poolID == id);
                 Assert.False(new DatabaseClass().CheckExistPool(id));
 
-                Assert.Equal("1", Ws().deletePool("501"));
-                CellClick(list, 6, RowOf(list, "نظرسنجی خدمات"));
+                Assert.Equal("1", Service().deletePool("501"));
+                ClickCell(list, RowOf(list, "نظرسنجی خدمات"), 6);
                 Idle(f, boxes, 3);
                 Assert.Equal("خطا در حذف نظر سنجی", boxes[2]);
                 f.Close();
@@ -286,7 +274,7 @@ namespace ZenmeNo.Tests
             RadGridView list = Field<RadGridView>(f, "gridPools");
             Field<RadTabStrip>(f, "radTabStrip1").SelectedTab = Field<TabItem>(f, "tabItem2");
             Idle(f, boxes, 0);
-            CellClick(list, 4, RowOf(list, name));
+            ClickCell(list, RowOf(list, name), 4);
             SMS.frmPollChart chart = Application.OpenForms.OfType<SMS.frmPollChart>().Last();
             Idle(chart, boxes, 0);
             return chart;
@@ -317,7 +305,7 @@ namespace ZenmeNo.Tests
                 string[] drawn = Cells(winners, 0);
                 Assert.Equal(2, drawn.Distinct().Count());
                 Assert.Subset(new HashSet<string> { "09351234567", "09121111111", "09121111112" }, new HashSet<string>(drawn));
-                Assert.Equal(2, Ws().SelectSms2PoolWithAward("501", "0").Length);
+                Assert.Equal(2, Service().SelectSms2PoolWithAward("501", "0").Length);
 
                 chart = OpenChart(true, "مسابقه پایتخت", boxes);
                 winners = Field<DataGridView>(chart, "gridWinners");

@@ -69,7 +69,7 @@ namespace ZenmeNo.Tests
             {
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
-                ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager("demo", "demo123");
+                ZenmenoWebserviceManager ws = Service();
                 for (int k = 0; k < 12; k++)
                     Send(ws, Enumerable.Range(0, 90).Select(i => "0912" + (1000000 + k * 100 + i)).ToArray(), "now()", false);
                 Setting.frmSetting f = OpenSetting("chkSend", "chkRecieve", "chkContatcs", "chkPool");
@@ -93,7 +93,7 @@ namespace ZenmeNo.Tests
             {
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
-                Send(new ZenmenoWebserviceManager("demo", "demo123"), new[] { "09121234567" }, "now()", false);
+                Send(Service(), new[] { "09121234567" }, "now()", false);
                 Setting.frmSetting f = OpenSetting("chkSend");
                 Field<RadioButton>(f, "radioButton1").Checked = true;
                 Field<Control>(f, "dpSendStart").Text = "1393/12/01";
@@ -163,7 +163,7 @@ namespace ZenmeNo.Tests
             {
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
-                ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager("demo", "demo123");
+                ZenmenoWebserviceManager ws = Service();
                 string[] ids = Send(ws, new[] { "09121234567", "02188776655" }, "now()", true);
                 string queued = Send(ws, new[] { "09351234567" }, DateTime.Now.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), true)[0];
                 Reports.frmMainReports f = OpenReports(Persian(DateTime.Now), Persian(DateTime.Now.AddDays(2)));
@@ -212,7 +212,7 @@ namespace ZenmeNo.Tests
             {
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
-                ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager("demo", "demo123");
+                ZenmenoWebserviceManager ws = Service();
                 Send(ws, new[] { "09121234567", "09121234568", "09121234569" }, "now()", false);
                 Reports.frmMainReports f = OpenReports(Persian(DateTime.Now), Persian(DateTime.Now));
                 Run(f, "btnShortReport");

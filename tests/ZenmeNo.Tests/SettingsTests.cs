@@ -121,7 +121,7 @@ namespace ZenmeNo.Tests
                 string shownPort = Field<RadTextBox>(again, "txtProxyPort").Text, shownUser = Field<RadTextBox>(again, "txtProxyUserName").Text;
                 bool shownOn = Field<CheckBox>(again, "chkProxy").Checked;
                 again.Close();
-                object soap = Field(new ZenmenoWebserviceManager("demo", "demo123"), "niksmsservice");
+                object soap = Field(Service(), "niksmsservice");
                 WebProxy used = (WebProxy)soap.GetType().GetProperty("Proxy").GetValue(soap);
                 Assert.Equal(port.ToString(), shownPort);
                 Assert.Equal("puser", shownUser);
