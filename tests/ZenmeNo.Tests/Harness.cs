@@ -198,16 +198,18 @@ namespace ZenmeNo.Tests
             List<string> texts = new List<string>();
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             timers.Add(t);
-            // A box still open half a second after its answer (one another thread showed, answered before its loop ran) is answered again.
-            Dictionary<Form, DateTime> answered = new Dictionary<Form, DateTime>();
+            // A box is answered half a second after it shows: its fade-in (Man's Shown handler, pumping messages) can lose a click
+            // that comes during it, and the box then stays open.
+            Dictionary<Form, DateTime> shown = new Dictionary<Form, DateTime>();
+            HashSet<Form> answered = new HashSet<Form>();
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "frmMessage" && x.Visible).ToList())
                 {
-                    DateTime at;
-                    if (answered.TryGetValue(f, out at) && DateTime.Now - at < TimeSpan.FromMilliseconds(500)) continue;
-                    if (!answered.ContainsKey(f)) lock (texts) texts.Add(((Label)Field(f, "label1")).Text);
-                    answered[f] = DateTime.Now;
+                    if (!shown.ContainsKey(f)) shown[f] = DateTime.Now;
+                    if (answered.Contains(f) || DateTime.Now - shown[f] < TimeSpan.FromMilliseconds(500)) continue;
+                    answered.Add(f);
+                    lock (texts) texts.Add(((Label)Field(f, "label1")).Text);
                     Button b = (Button)Field(f, "btn" + button);
                     if (f.InvokeRequired) f.BeginInvoke(new Action(b.PerformClick)); else b.PerformClick();
                 }
