@@ -198,18 +198,18 @@ namespace ZenmeNo.Tests
             List<string> texts = new List<string>();
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             timers.Add(t);
-            // A box is answered half a second after it shows: its fade-in (Man's Shown handler, pumping messages) can lose a click
-            // that comes during it, and the box then stays open.
-            Dictionary<Form, DateTime> shown = new Dictionary<Form, DateTime>();
+            // A box is answered half a second after it shows, and again every half second while it stays open: a click can be lost
+            // (one during Man's fade-in, whose Shown handler pumps messages, or one another thread's box took before its loop ran).
+            Dictionary<Form, DateTime> due = new Dictionary<Form, DateTime>();
             HashSet<Form> answered = new HashSet<Form>();
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "frmMessage" && x.Visible).ToList())
                 {
-                    if (!shown.ContainsKey(f)) shown[f] = DateTime.Now;
-                    if (answered.Contains(f) || DateTime.Now - shown[f] < TimeSpan.FromMilliseconds(500)) continue;
-                    answered.Add(f);
-                    lock (texts) texts.Add(((Label)Field(f, "label1")).Text);
+                    if (!due.ContainsKey(f)) due[f] = DateTime.Now.AddMilliseconds(500);
+                    if (DateTime.Now < due[f]) continue;
+                    due[f] = DateTime.Now.AddMilliseconds(500);
+                    if (answered.Add(f)) lock (texts) texts.Add(((Label)Field(f, "label1")).Text);
                     Button b = (Button)Field(f, "btn" + button);
                     if (f.InvokeRequired) f.BeginInvoke(new Action(b.PerformClick)); else b.PerformClick();
                 }
