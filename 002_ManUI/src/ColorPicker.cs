@@ -39,11 +39,12 @@ namespace Man.UI
 			}
 			set
 			{
-				// Null or the same collection is ignored; names are added in collection order so
-				// base indexes match the colors.
+				// Null or the same collection is ignored; the old names are cleared and the new ones
+				// added in collection order so base indexes match the colors.
 				if(m_ColorCollection!=value && value!=null)
 				{
 					this.m_ColorCollection = value;
+					base.Items.Clear();
 					foreach(Color color in value)
 					{
 						base.Items.Add(color.Name);
@@ -96,12 +97,12 @@ namespace Man.UI
 			}
 
 			// draw the color
-			g.FillRectangle(new SolidBrush(color),l,e.Bounds.Top + RECTCOLOR_TOP, RECTCOLOR_WIDTH, ItemHeight - 4);
+			using (SolidBrush brush = new SolidBrush(color)) g.FillRectangle(brush,l,e.Bounds.Top + RECTCOLOR_TOP, RECTCOLOR_WIDTH, ItemHeight - 4);
 			// Height ItemHeight - 4 at top offset 2 leaves a 2 pixel gap below.
 			g.DrawRectangle(Pens.Black,l,e.Bounds.Top + RECTCOLOR_TOP, RECTCOLOR_WIDTH, ItemHeight - 4);
 
 			// draw text
-			g.DrawString(color.Name,e.Font,new SolidBrush(ForeColor),new Rectangle(RECTTEXT_LEFT,e.Bounds.Top,e.Bounds.Width-RECTTEXT_LEFT, ItemHeight));
+			using (SolidBrush brush = new SolidBrush(ForeColor)) g.DrawString(color.Name,e.Font,brush,new Rectangle(RECTTEXT_LEFT,e.Bounds.Top,e.Bounds.Width-RECTTEXT_LEFT, ItemHeight));
 			base.OnDrawItem (e);
 		}
 

@@ -10,11 +10,6 @@ namespace Man.UI
     public class DateBox : UserControl
     {
         private IContainer components;
-        /// <summary>
-        /// Only its Value is read, as the source of the current moment. It is never added to
-        /// Controls.
-        /// </summary>
-        private DateTimePicker dateNow = new DateTimePicker();
         private int dayNum = 1;
         private PersianCalendar farsiDate = new PersianCalendar();
         private int monthNum = 1;
@@ -34,9 +29,9 @@ namespace Man.UI
         private void DateBox_Load(object sender, EventArgs e)
         {
             this.endLoad = false;
-            this.yearNum = this.farsiDate.GetYear(this.dateNow.Value);
-            this.monthNum = this.farsiDate.GetMonth(this.dateNow.Value);
-            this.dayNum = this.farsiDate.GetDayOfMonth(this.dateNow.Value);
+            this.yearNum = this.farsiDate.GetYear(DateTime.Now);
+            this.monthNum = this.farsiDate.GetMonth(DateTime.Now);
+            this.dayNum = this.farsiDate.GetDayOfMonth(DateTime.Now);
             // This write raises TextChanged, which returns at once because endLoad is still false.
             this.setText(this.yearNum, this.monthNum, this.dayNum);
             this.endLoad = true;
@@ -100,7 +95,7 @@ namespace Man.UI
             // current year.
             if ((year < 100) && (year >= 10))
             {
-                text = Convert.ToString((int)(this.farsiDate.GetYear(this.dateNow.Value) / 100)) + year.ToString();
+                text = Convert.ToString((int)(this.farsiDate.GetYear(DateTime.Now) / 100)) + year.ToString();
             }
             else if ((year >= 0x3e8) && (year <= 0x5dc))
             {
@@ -108,7 +103,7 @@ namespace Man.UI
             }
             else
             {
-                int currentYear = this.farsiDate.GetYear(this.dateNow.Value);
+                int currentYear = this.farsiDate.GetYear(DateTime.Now);
                 text = currentYear.ToString();
             }
             text = text + "/";
@@ -151,9 +146,9 @@ namespace Man.UI
 
         public void setToToday()
         {
-            this.yearNum = this.farsiDate.GetYear(this.dateNow.Value);
-            this.monthNum = this.farsiDate.GetMonth(this.dateNow.Value);
-            this.dayNum = this.farsiDate.GetDayOfMonth(this.dateNow.Value);
+            this.yearNum = this.farsiDate.GetYear(DateTime.Now);
+            this.monthNum = this.farsiDate.GetMonth(DateTime.Now);
+            this.dayNum = this.farsiDate.GetDayOfMonth(DateTime.Now);
             this.setText(this.yearNum, this.monthNum, this.dayNum);
         }
 
@@ -228,7 +223,7 @@ namespace Man.UI
                 }
                 else
                 {
-                    year = this.farsiDate.GetYear(this.dateNow.Value);
+                    year = this.farsiDate.GetYear(DateTime.Now);
                 }
                 if ((secondIndex - index) != 1)
                 {
@@ -236,7 +231,7 @@ namespace Man.UI
                 }
                 else
                 {
-                    month = this.farsiDate.GetMonth(this.dateNow.Value);
+                    month = this.farsiDate.GetMonth(DateTime.Now);
                 }
                 if ((this.textBox.Text.Length - secondIndex) != 1)
                 {
@@ -244,7 +239,7 @@ namespace Man.UI
                 }
                 else
                 {
-                    day = this.farsiDate.GetDayOfMonth(this.dateNow.Value);
+                    day = this.farsiDate.GetDayOfMonth(DateTime.Now);
                 }
                 this.setText(year, month, day);
                 // After normalising, the day moves the selection to the month and the month moves
@@ -355,7 +350,7 @@ namespace Man.UI
             }
             else
             {
-                year = this.farsiDate.GetYear(this.dateNow.Value);
+                year = this.farsiDate.GetYear(DateTime.Now);
             }
             if ((secondIndex - index) != 1)
             {
@@ -363,7 +358,7 @@ namespace Man.UI
             }
             else
             {
-                month = this.farsiDate.GetMonth(this.dateNow.Value);
+                month = this.farsiDate.GetMonth(DateTime.Now);
             }
             if ((this.textBox.Text.Length - secondIndex) != 1)
             {
@@ -371,7 +366,7 @@ namespace Man.UI
             }
             else
             {
-                day = this.farsiDate.GetDayOfMonth(this.dateNow.Value);
+                day = this.farsiDate.GetDayOfMonth(DateTime.Now);
             }
             this.setText(year, month, day);
         }
@@ -385,9 +380,9 @@ namespace Man.UI
                 int selectionStart = this.textBox.SelectionStart;
                 int index = this.textBox.Text.IndexOf("/", 0);
                 int secondIndex = this.textBox.Text.IndexOf("/", index + 1);
-                // A slash was deleted, so the whole date resets to today and the caret goes to the
-                // end.
-                if (secondIndex == -1)
+                // A slash was deleted, or a part holds something other than digits (pasted), so the
+                // whole date resets to today and the caret goes to the end.
+                if (secondIndex == -1 || !System.Text.RegularExpressions.Regex.IsMatch(this.textBox.Text, "^[0-9]*/[0-9]*/[0-9]*$"))
                 {
                     this.DateBox_Load(sender, e);
                     this.textBox.SelectionStart = 10;

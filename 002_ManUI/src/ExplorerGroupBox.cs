@@ -486,8 +486,8 @@ namespace Man.UI
             try
             {
                 brushBackground = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), BackGroundBeginColor, BackGroundEndColor, BackGroundGradientMode);
-                peArgs.Graphics.FillPath(brushBackground, BackGroundPath);
-                peArgs.Graphics.DrawPath(new Pen(BackGroundBorderColor, BorderWidth), BackGroundPath);
+                using (GraphicsPath path = BackGroundPath) peArgs.Graphics.FillPath(brushBackground, path);
+                using (GraphicsPath path = BackGroundPath) using (Pen pen = new Pen(BackGroundBorderColor, BorderWidth)) peArgs.Graphics.DrawPath(pen, path);
             }
             finally
             {
@@ -518,8 +518,8 @@ namespace Man.UI
                 // The gradient spans only the caption band, so its end colour lands at the
                 // caption's edge and not at the panel's bottom.
                 brushCaption = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.CaptionHeight), CaptionBeginColor, CaptionEndColor, CaptionGradientMode);
-                peArgs.Graphics.FillPath(brushCaption, CaptionPath);
-                peArgs.Graphics.DrawPath(new Pen(CaptionBorderColor, BorderWidth), CaptionPath);
+                using (GraphicsPath path = CaptionPath) peArgs.Graphics.FillPath(brushCaption, path);
+                using (GraphicsPath path = CaptionPath) using (Pen pen = new Pen(CaptionBorderColor, BorderWidth)) peArgs.Graphics.DrawPath(pen, path);
 
                 Rectangle textRect;
                 if ((Icon != null) && (this.ShowIcon == true))
@@ -536,7 +536,7 @@ namespace Man.UI
                     else
                     {
                         myIcoRect = new Rectangle(new Point(3, 3), IconSize);
-                        textRect = new Rectangle(BorderWidth + 2, 3, this.Width - (6 + BorderWidth), CaptionHeight - 6);
+                        textRect = new Rectangle(IconSize.Width + 3, 3, this.Width - (IconSize.Width + BorderWidth + 6), CaptionHeight - 6);
 
                     }
                     peArgs.Graphics.DrawImage(Icon, myIcoRect);
@@ -549,7 +549,7 @@ namespace Man.UI
                 if (this.RightToLeft == RightToLeft.Yes)
                     sFormat.Alignment = StringAlignment.Far;
                     
-                peArgs.Graphics.DrawString(Text, this.Font, new SolidBrush(this.ForeColor), textRect, sFormat);
+                using (SolidBrush brush = new SolidBrush(this.ForeColor)) peArgs.Graphics.DrawString(Text, this.Font, brush, textRect, sFormat);
             }
             finally
             {
@@ -636,9 +636,9 @@ namespace Man.UI
 
                 foreach (Control ctrl in this.Parent.Controls)
                 {
-                    // This matches siblings by exact type, while Open matches with "is". Panels of
-                    // a derived type are therefore not moved here.
-                    if (ctrl.GetType() == this.GetType())
+                    // Matches siblings with "is", as Open does, so every panel it moved down moves
+                    // back up.
+                    if (ctrl is ExplorerGroupBox)
                     {
                         ExplorerGroupBox mybrTemp = (ExplorerGroupBox)ctrl;
                         if (mybrTemp.Top > this.Top)

@@ -54,12 +54,12 @@ namespace Man.UI
             if (bMouseEnter == true)
             {
                 var clrHighLightBackColor = Color.FromArgb(iHighLightAlphaColor, HighLightBackColor);
-                e.Graphics.FillRectangle(new SolidBrush(clrHighLightBackColor), rFrame);
-                e.Graphics.DrawRectangle(new Pen(new SolidBrush(HighLightBorderColor), 1), rFrame);
+                using (SolidBrush brush = new SolidBrush(clrHighLightBackColor)) e.Graphics.FillRectangle(brush, rFrame);
+                using (Pen pen = new Pen(HighLightBorderColor, 1)) e.Graphics.DrawRectangle(pen, rFrame);
             }
             else
             {
-                e.Graphics.DrawRectangle(new Pen(new SolidBrush(BorderColor), 1), rFrame);
+                using (Pen pen = new Pen(BorderColor, 1)) e.Graphics.DrawRectangle(pen, rFrame);
             }
 
             var sf = new StringFormat();
@@ -112,19 +112,20 @@ namespace Man.UI
             {
                 if (bMouseEnter == true)
                 {
-                    e.Graphics.DrawString(Text, Font, new SolidBrush(HighLightForeColor), rTextFrame, sf);
+                    using (SolidBrush brush = new SolidBrush(HighLightForeColor)) e.Graphics.DrawString(Text, Font, brush, rTextFrame, sf);
                 }
 
                 else
                 {
-                    e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), rTextFrame, sf);
+                    using (SolidBrush brush = new SolidBrush(ForeColor)) e.Graphics.DrawString(Text, Font, brush, rTextFrame, sf);
                 }
             }
             else
             {
                 // A disabled button ignores hover and always uses InactiveBorder for its text.
-                e.Graphics.DrawString(Text, Font, new SolidBrush(Color.FromKnownColor(KnownColor.InactiveBorder)), rTextFrame, sf);
+                using (SolidBrush brush = new SolidBrush(Color.FromKnownColor(KnownColor.InactiveBorder))) e.Graphics.DrawString(Text, Font, brush, rTextFrame, sf);
             }
+            sf.Dispose();
         }
 
         #region Event Work

@@ -164,10 +164,10 @@ namespace Man.UI
                 // rectangle, and GDI+ rejects an empty one, so painting needs a non-zero size and
                 // a positive CaptionHeight.
                 targetBrush = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height), BackGroundBeginColor, BackGroundEndColor, BackGroundGradientMode);
-                peArgs.Graphics.FillPath(targetBrush, this.BackGroundPath);
+                using (GraphicsPath path = this.BackGroundPath) peArgs.Graphics.FillPath(targetBrush, path);
                 // The pen is centred on a path that sits 1 px inside the control, so border widths
                 // above 2 are partly cut off at the control edge.
-                peArgs.Graphics.DrawPath(new Pen(this.BackGroundBorderColor, this.BorderWidth), this.BackGroundPath);
+                using (GraphicsPath path = this.BackGroundPath) using (Pen pen = new Pen(this.BackGroundBorderColor, this.BorderWidth)) peArgs.Graphics.DrawPath(pen, path);
             }
             finally
             {
@@ -202,19 +202,19 @@ namespace Man.UI
                 targetBrush = new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.CaptionHeight),
                                                          this.CaptionBeginColor, this.CaptionEndColor, this.CaptionGradientMode);
 
-                peArgs.Graphics.FillPath(targetBrush, this.CaptionPath);
-                peArgs.Graphics.DrawPath(new Pen(this.CaptionBorderColor, this.BorderWidth), this.CaptionPath);
+                using (GraphicsPath path = this.CaptionPath) peArgs.Graphics.FillPath(targetBrush, path);
+                using (GraphicsPath path = this.CaptionPath) using (Pen pen = new Pen(this.CaptionBorderColor, this.BorderWidth)) peArgs.Graphics.DrawPath(pen, path);
 
                 Rectangle rect;
                 if (this.Icon != null && this.ShowIcon)
                 {
                     Rectangle iconRect;
-                    // In right-to-left layout the icon goes at the left. The text box keeps nearly
-                    // the full width because the text is aligned to the far, right-hand end.
+                    // In right-to-left layout the icon goes at the left, and the text box, whose
+                    // text is aligned to the far, right-hand end, ends before it.
                     if (this.RightToLeft == System.Windows.Forms.RightToLeft.Yes)
                     {
                         iconRect = new Rectangle(new Point(3, 3), this.IconSize);
-                        rect = new Rectangle(this.BorderWidth + 2, 3, this.Width - (6 + this.BorderWidth), this.CaptionHeight - 6);
+                        rect = new Rectangle(this.IconSize.Width + 3, 3, this.Width - (this.IconSize.Width + this.BorderWidth + 6), this.CaptionHeight - 6);
                     }
                     else
                     {
@@ -242,7 +242,7 @@ namespace Man.UI
                     // right-aligned whether or not an icon is shown.
                     sringformat.Alignment = StringAlignment.Far;
                 }
-                peArgs.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), new RectangleF(rect.X,rect.Y,rect.Width,rect.Height), sringformat);
+                using (SolidBrush brush = new SolidBrush(this.ForeColor)) peArgs.Graphics.DrawString(this.Text, this.Font, brush, new RectangleF(rect.X,rect.Y,rect.Width,rect.Height), sringformat);
             }
             finally
             {

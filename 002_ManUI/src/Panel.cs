@@ -60,8 +60,8 @@ namespace Man.UI
 				linearGradientBrush = new LinearGradientBrush( new System.Drawing.Rectangle(0, 0, this.Width, this.Height), this.BackGroundBeginColor, this.BackGroundEndColor, this.BackGroundGradientMode);			
 			
 				// Fill Panel with the Gradient Brush
-				peArgs.Graphics.FillPath(linearGradientBrush, this.BackGroundPath); 
-                peArgs.Graphics.DrawPath( new Pen(this.BackGroundBorderColor , this.BorderWidth), this.BackGroundPath);
+				using (GraphicsPath path = this.BackGroundPath) peArgs.Graphics.FillPath(linearGradientBrush, path); 
+                using (GraphicsPath path = this.BackGroundPath) using (Pen pen = new Pen(this.BackGroundBorderColor , this.BorderWidth)) peArgs.Graphics.DrawPath(pen, path);
 			}
 			finally 
 			{

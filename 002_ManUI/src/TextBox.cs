@@ -202,8 +202,9 @@ namespace Man.UI
             set
             {
                 // Strips units and separators added by earlier formatting, so a string this setter
-                // already produced can be assigned again and parse to the same number.
-                if (value != null)
+                // already produced can be assigned again and parse to the same number. Text mode
+                // keeps plain text as it is.
+                if (value != null && mode != TextBoxMode.Text)
                 {
                     if (value.IndexOf(strCrncySymbol) > 0)
                     {
@@ -256,7 +257,7 @@ namespace Man.UI
                         {
                             // Only the first three characters are parsed, so "12345" is stored as
                             // 123 plus the percent symbol.
-                            if (value.Length > 3)
+                            if (value != null && value.Length > 3)
                             {
                                 value = value.Substring(0, 3);
                             }
@@ -274,7 +275,7 @@ namespace Man.UI
                         {
                             // Only the first five characters are parsed, so "1234567" is stored as
                             // 12345 plus the kilometre symbol.
-                            if (value.Length > 5)
+                            if (value != null && value.Length > 5)
                             {
                                 value = value.Substring(0, 5);
                             }
@@ -342,8 +343,8 @@ namespace Man.UI
         protected override void OnLeave(EventArgs e)
         {
             // Same stripping and formatting as the Text setter, applied to the displayed text so
-            // the unit and separators come back after editing.
-            if (base.Text != null)
+            // the unit and separators come back after editing. Text mode keeps the typed text.
+            if (base.Text != null && mode != TextBoxMode.Text)
             {
                 if (base.Text.IndexOf(strCrncySymbol) > 0)
                 {
@@ -437,9 +438,11 @@ namespace Man.UI
                 IntPtr hdc = GetDCEx(m.HWnd, (IntPtr)1, 1 | 32);
                 if (hdc != IntPtr.Zero)
                 {
-                    Graphics g = Graphics.FromHdc(hdc);
-                    Rectangle rect = new Rectangle(0, 0, Width, Height);
-                    ControlPaint.DrawBorder(g, rect, this.BorderColor, this.BorderType);
+                    using (Graphics g = Graphics.FromHdc(hdc))
+                    {
+                        Rectangle rect = new Rectangle(0, 0, Width, Height);
+                        ControlPaint.DrawBorder(g, rect, this.BorderColor, this.BorderType);
+                    }
                     m.Result = (IntPtr)1;
                     // Every device context obtained from GetDCEx must be given back here, or the
                     // window leaks one on each paint.

@@ -281,10 +281,12 @@ namespace Man.UI.DatePicker
 
                 // The dialog receives the date unpadded, for example "1402/7/5". Output replaces
                 // the text only when the dialog returns OK.
-                PersianCalender pc = new PersianCalender(yy + "/" + mm + "/" + dd);
-                pc.Location = new Point(fm.Left + this.Left + 8, fm.Top + this.Bottom + this.Height + 12);
-                if(pc.ShowDialog(this)==DialogResult.OK)
-                    Date.Text = pc.Output;
+                using (PersianCalender pc = new PersianCalender(yy + "/" + mm + "/" + dd))
+                {
+                    pc.Location = new Point(fm.Left + this.Left + 8, fm.Top + this.Bottom + this.Height + 12);
+                    if(pc.ShowDialog(this)==DialogResult.OK)
+                        Date.Text = pc.Output;
+                }
             }
         }
 

@@ -32,6 +32,14 @@ namespace ZenmeNo.Tests.Libraries
                 Bitmap shot = new Bitmap(picker.Width, picker.Height);
                 picker.DrawToBitmap(shot, new Rectangle(Point.Empty, picker.Size));
                 Assert.Equal(Color.Green.ToArgb(), shot.GetPixel(10, picker.Height / 2).ToArgb());
+
+                CustomColorCollection others = new CustomColorCollection();
+                others.Add(Color.Black);
+                others.Add(Color.White);
+                picker.Items = others;
+                picker.SelectedText = "white";
+                Assert.Equal(new[] { "Black", "White" }, ((ComboBox)picker).Items.Cast<string>());
+                Assert.Equal("White", picker.SelectedText);
                 picker.FindForm().Close();
             });
         }

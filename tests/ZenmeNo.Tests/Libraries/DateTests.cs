@@ -40,6 +40,12 @@ namespace ZenmeNo.Tests.Libraries
                 Ui.Pump();
                 Assert.Equal("1404/12/29", box.TextDate);
                 Assert.Equal(29, box.Day);
+
+                box.textBox.Focus();
+                box.textBox.Select(0, 4);
+                box.textBox.Paste("abcd");
+                Ui.Pump();
+                Assert.Equal(Harness.Persian(System.DateTime.Now), box.TextDate);
                 box.FindForm().Close();
             });
         }
@@ -86,6 +92,14 @@ namespace ZenmeNo.Tests.Libraries
                 });
                 Ui.Find<Button>(picker, "btnDrop").PerformClick();
                 Assert.Equal("14031215", picker.Date.Text);
+
+                foreach (string day in new[] { "14031229", "14041229" })
+                {
+                    TypeInto(picker, day);
+                    picker.Date.SelectionStart = 8;
+                    Ui.Click(Ui.Find<Label>(picker, "lblUp"), 5, 3);
+                    Assert.Equal(day == "14031229" ? "14031230" : "14041229", picker.Date.Text);
+                }
                 picker.FindForm().Close();
             });
         }

@@ -65,5 +65,27 @@ namespace ZenmeNo.Tests.Libraries
                 button.FindForm().Close();
             });
         }
+
+        [Fact]
+        public void ExplorerCaptionTextStartsBesideItsIconLeftToRight()
+        {
+            Ui.Run(() =>
+            {
+                Bitmap icon = new Bitmap(32, 32);
+                using (Graphics g = Graphics.FromImage(icon))
+                    g.Clear(Color.Green);
+                Man.UI.ExplorerGroupBox explorer = new Man.UI.ExplorerGroupBox();
+                explorer.Bounds = new Rectangle(0, 0, 200, 100);
+                explorer.Icon = icon;
+                Ui.Show(explorer);
+
+                Bitmap plain = Draw(explorer);
+                explorer.Text = "گروه گروه";
+                Bitmap captioned = Draw(explorer);
+                Assert.True(Differences(plain, captioned, new Rectangle(0, 0, 200, 27)) > 0);
+                Assert.Equal(0, Differences(plain, captioned, new Rectangle(3, 3, 32, 24)));
+                explorer.FindForm().Close();
+            });
+        }
     }
 }

@@ -40,5 +40,27 @@ namespace ZenmeNo.Tests.Libraries
                 persian.FindForm().Close();
             });
         }
+
+        [Fact]
+        public void TextModeKeepsCommasAndUnitWordsWhenSetAndOnLeaving()
+        {
+            Ui.Run(() =>
+            {
+                Man.UI.TextBox text = new Man.UI.TextBox();
+                Man.UI.TextBox other = new Man.UI.TextBox();
+                other.Top = 30;
+                Ui.Show(text, other);
+
+                text.Text = "قیمت 10 ريال, 5 درصد";
+                Assert.Equal("قیمت 10 ريال, 5 درصد", text.Text);
+                text.Text = "";
+                text.Focus();
+                Ui.Type(text, "one, two");
+                other.Focus();
+                Ui.Pump();
+                Assert.Equal("one, two", text.Text);
+                text.FindForm().Close();
+            });
+        }
     }
 }

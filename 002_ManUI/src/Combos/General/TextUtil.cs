@@ -140,9 +140,10 @@ namespace Man.UI.Combos.General
 			rc.bottom = rc.top + rect.Height;
 
 
-			// Text too wide for rect is cut at a word and ends with an ellipsis, on one line.
+			// Text too wide for rect is cut at a word and ends with an ellipsis, on one line. The
+			// string is not modified: its marshalled buffer has no room for the ellipsis.
 			WindowsAPI.DrawText(dc, text, text.Length, ref rc, (int)
-				(DrawTextFormatFlags.DT_SINGLELINE | DrawTextFormatFlags.DT_MODIFYSTRING
+				(DrawTextFormatFlags.DT_SINGLELINE
 				| DrawTextFormatFlags.DT_WORD_ELLIPSIS));
 
 			WindowsAPI.SelectObject(dc, old);

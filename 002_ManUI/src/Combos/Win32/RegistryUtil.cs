@@ -44,6 +44,7 @@ namespace Man.UI.Combos.Win32
 				{
 					rk[i + 1] = rk[i].CreateSubKey(SubKeys[i]); //creates the subkey and opens it
 				}
+				if(i > 0) rk[i].Close(); //the parent subkey is no longer needed
 			}
 
 			//rk[SubKeys.Length] is the final key
@@ -63,6 +64,10 @@ namespace Man.UI.Combos.Win32
 			catch(System.UnauthorizedAccessException)
 			{
 				throw new Exception("Unauthorized Access");
+			}
+			finally
+			{
+				if(rk[SubKeys.Length] != null) rk[SubKeys.Length].Close();
 			}
 			#endregion
 		}
@@ -87,6 +92,7 @@ namespace Man.UI.Combos.Win32
 			for(int i = 0; i < SubKeys.Length; i ++)
 			{
 				rk[i + 1] = rk[i].OpenSubKey(SubKeys[i]); //open a subkey
+				if(i > 0) rk[i].Close(); //the parent subkey is no longer needed
 
 				// Keys are opened read-only, so any missing level returns DefaultValue and nothing
 				// is created.
@@ -98,6 +104,7 @@ namespace Man.UI.Combos.Win32
 					// DefaultValue also comes back when the key exists but KeyName does not. A
 					// stored value that is not a string makes this cast throw.
 					KeyValue = (string)rk[i+1].GetValue(KeyName, DefaultValue); //reads the key
+					rk[i+1].Close();
 				}
 			}
 
