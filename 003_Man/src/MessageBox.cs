@@ -271,8 +271,11 @@ namespace Man
             sound.Play();
             // ShowDialog blocks until the form closes. Result is set only by a button click, so
             // any other way of closing leaves it at DialogResult.None.
-            frm.ShowDialog();
-            return frm.Result;
+            using (frm)
+            {
+                frm.ShowDialog();
+                return frm.Result;
+            }
         }
         #endregion
 

@@ -206,13 +206,14 @@ namespace Man
             if (OpenfadeEffect)
             {
                 // Fades up in steps of 0.1, sleeping fadeSpeed ms per step. At 25 ms, reaching 1
-                // takes about 250 ms.
+                // takes about 250 ms. The steps stop short of the target, which is set last.
                 for (double i = 0; i < opacity; i += 0.1)
                 {
                     Opacity = i;
                     Thread.Sleep(fadeSpeed);
                     System.Windows.Forms.Application.DoEvents();
                 }
+                Opacity = opacity;
             }
         }
 
