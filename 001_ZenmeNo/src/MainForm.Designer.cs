@@ -491,7 +491,7 @@ namespace ZenmeNo
                 }
                 catch
                 {
-                    Properties.Settings.Default.isCheckCreditRequire = true;
+                    Properties.Settings.Default.isCheckCreditRequire = false;
                     Properties.Settings.Default.isInternetConnected = false;
                 }
             }
