@@ -66,7 +66,7 @@ namespace ZenmeNo
         {
             if (Properties.Settings.Default.EnablePrograme == true)
             {
-                if (Properties.Settings.Default.OffLineMode)
+                if (Properties.Settings.Default.OffLineMode == false)
                 {
                     Properties.Settings.Default.isCheckCreditRequire = true;
                 }
