@@ -225,7 +225,7 @@ namespace ZenmeNo
 
         private void btnRegionSend_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/sendByZone.php?username=" + Properties.Settings.Default.Username + "&pass=" + HashString(Properties.Settings.Default.password));
+            System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/sendByZone.php?username=" + Uri.EscapeDataString(Properties.Settings.Default.Username) + "&pass=" + HashString(Properties.Settings.Default.password));
         }
 
         private void btnFaceBook_Click(object sender, EventArgs e)
@@ -482,10 +482,14 @@ namespace ZenmeNo
                 webservicemanager = new Classes.ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
                 try
                 {
-                    lblFarsiAmount.Text = webservicemanager.getSmsAmount();
-                    lblEnglishSmsAmount.Text = Convert.ToInt32(Convert.ToInt32(lblFarsiAmount.Text) / 2).ToString();
+                    string amount = webservicemanager.getSmsAmount();
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        lblFarsiAmount.Text = amount;
+                        lblEnglishSmsAmount.Text = Convert.ToInt32(Convert.ToInt32(amount) / 2).ToString();
+                    }));
 
-                    Properties.Settings.Default.smsAmount = Convert.ToInt32(lblFarsiAmount.Text);
+                    Properties.Settings.Default.smsAmount = Convert.ToInt32(amount);
                     Properties.Settings.Default.isCheckCreditRequire = false;
                     Properties.Settings.Default.isInternetConnected = true;
                 }

@@ -238,6 +238,40 @@ namespace ZenmeNo.Tests
         }
 
         [Fact]
+        public void CreditRefresh_ShowsTheCreditLeftAfterASend_AndStaysOnline()
+        {
+            Ui(() =>
+            {
+                AnswerBoxes();
+                string farsi = null, latin = null, left = null;
+                LogInWhenShown("demo", "demo123");
+                When<MainForm>(f =>
+                {
+                    System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1");
+                    Func<bool> idle = () => !worker.IsBusy && !Properties.Settings.Default.isCheckCreditRequire;
+                    PumpUntil(idle);
+                    Service().smsQueue("سلام", new[] { "09121234567" }, "3000123456", "now()", "", "3");
+                    left = Service().getSmsAmount();
+                    // The runtime checks that no other thread touches the labels, as .NET does under a debugger.
+                    Control.CheckForIllegalCrossThreadCalls = true;
+                    try
+                    {
+                        Click(Field<Control>(f, "btnUsers"));
+                        PumpUntil(idle);
+                    }
+                    finally { Control.CheckForIllegalCrossThreadCalls = false; }
+                    farsi = Field<Control>(f, "lblFarsiAmount").Text;
+                    latin = Field<Control>(f, "lblEnglishSmsAmount").Text;
+                    f.Close();
+                });
+                RunProgram();
+                Assert.Equal("1199", left);
+                Assert.Equal(new[] { "1199", "599" }, new[] { farsi, latin });
+                Assert.True(Properties.Settings.Default.isInternetConnected);
+            });
+        }
+
+        [Fact]
         public void Update_RecordsTheVersionStartsTheUpdaterAndEnds()
         {
             if (Environment.GetEnvironmentVariable("ZENMENO_CHILD") == "update")
