@@ -50,8 +50,8 @@ namespace ZenmeNo.Marketer
             set { _payerID = value; }
         }
         /// <summary>
-        /// Runs off the UI thread. e.Result stays null in offline mode or when the first entry is
-        /// null.
+        /// Runs off the UI thread. e.Result stays null in offline mode or when the service returns
+        /// no list.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -65,7 +65,7 @@ namespace ZenmeNo.Marketer
                     backgroundWorker1.ReportProgress(62);
                    
                     settleType[] res = webservice.getSettleMarketerReport(PayerID);
-                    if (res[0] != null)
+                    if (res != null)
                     {
                         e.Result = res;
                         backgroundWorker1.ReportProgress(80);
