@@ -31,7 +31,11 @@ namespace ZenmeNo
                 Image img = Image.FromFile(openFileDialog1.FileName);
                 // The bytes sent are always JPEG-encoded, whatever the picked file's format.
                 img.Save(ms, ImageFormat.Jpeg);
+                // The image of an earlier pick holds its file open until it is disposed.
+                Image shown = picLicense.Image;
                 picLicense.Image = img;
+                if (shown != null)
+                    shown.Dispose();
 
                 string[] splited = openFileDialog1.FileName.Split('.');
                 // Text after the last dot of the file name.

@@ -379,6 +379,7 @@ namespace ZenmeNo
 
                 this.Close();
             }
+            f.Dispose();
         }
 
         /// <summary>

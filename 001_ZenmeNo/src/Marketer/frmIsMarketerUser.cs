@@ -106,7 +106,7 @@ namespace ZenmeNo.Marketer
                     
                 }
             }
-            catch (Exception ee) { MessageBox.Show(ErrorManagment.getMessageOfError(ee), "خطا", MessageIcon.Information); }
+            catch (Exception ee) { e.Result = ee; }
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -142,6 +142,14 @@ namespace ZenmeNo.Marketer
                 // starts the worker depends on this completion handler to turn the form back on.
                 Properties.Settings.Default.EnablePrograme = true;
                 this.Enabled = true;
+
+                // A failed call hands its exception over from DoWork; it is shown here, on the UI
+                // thread, and no action runs on it.
+                if (e.Result is Exception)
+                {
+                    MessageBox.Show(ErrorManagment.getMessageOfError((Exception)e.Result), "خطا", MessageIcon.Information);
+                    return;
+                }
 
                 if (action.Equals("getReportBase"))
                 {
@@ -216,9 +224,10 @@ namespace ZenmeNo.Marketer
                 if (action.Equals("getProduct"))
                 {
                     cmbTypeRequest.Items.Clear();
+                    cmbTypeRequest.Tag = "";
                     productsType[] rep = (productsType[])e.Result;
 
-                    foreach (productsType rp in rep)
+                    foreach (productsType rp in rep ?? new productsType[0])
                     {
                         if (!string.IsNullOrEmpty(rp.id))
                         {
@@ -231,9 +240,8 @@ namespace ZenmeNo.Marketer
                             cmbTypeRequest.Tag =cmbTypeRequest.Tag + rp.id + "|" + rp.cost + ",";
                         }
                     }
-                    // The first product is preselected only when the first returned entry has an
-                    // id.
-                    if ( !string.IsNullOrEmpty(rep[0].id))
+                    // The first product listed is preselected.
+                    if (cmbTypeRequest.Items.Count > 0)
                     {
                         cmbTypeRequest.SelectedIndex = 0;
                         picProducts.Image = (Image)Properties.Resources.OK_2;
