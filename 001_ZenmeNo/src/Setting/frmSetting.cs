@@ -152,18 +152,18 @@ namespace ZenmeNo.Setting
                         {
                             // "-1" for both bounds asks for everything. The date branch sends the
                             // pickers' values as yyyy-MM-dd strings.
-                            message = webserviceManager.updateVisited("bulks", "-1", "-1");
+                            message += webserviceManager.updateVisited("bulks", "-1", "-1");
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("bulks",dpBulkStart.SelectedDateTime.ToString("yyyy-MM-dd"),dpBulkEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("bulks",dpBulkStart.SelectedDateTime.ToString("yyyy-MM-dd"),dpBulkEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
                         }
                     }
                     if (chkSend.Checked == true)
                     {
                         if (rdoSendAll.Checked == true)
                         {
-                            message = webserviceManager.updateVisited("send", "-1", "-1");
+                            message += webserviceManager.updateVisited("send", "-1", "-1");
 
                             SmsType[] smsSend;
                             string[] ids;
@@ -217,7 +217,7 @@ namespace ZenmeNo.Setting
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("send", dpSendStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpSendEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("send", dpSendStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpSendEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
 
                              SmsType[] smsSend;
                             string[] ids;
@@ -256,7 +256,7 @@ namespace ZenmeNo.Setting
                     {
                         if (rdoRecieveAll.Checked == true)
                         {
-                            message = webserviceManager.updateVisited("recieve", "-1", "-1");
+                            message += webserviceManager.updateVisited("recieve", "-1", "-1");
                             // 10 is shown before the first receive batch arrives, then the
                             // per-batch percent replaces it.
                             backgroundWorker1.ReportProgress(10);
@@ -289,7 +289,7 @@ namespace ZenmeNo.Setting
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("recieve", dpRecStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpRecEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("recieve", dpRecStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpRecEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
                             backgroundWorker1.ReportProgress(10);
                             bool continue_recieve = true;
                             while (continue_recieve)
@@ -325,37 +325,37 @@ namespace ZenmeNo.Setting
                     {
                         if (rdoPhoneBookAll.Checked == true)
                         {
-                            message = webserviceManager.updateVisited("contacts", "-1", "-1");
+                            message += webserviceManager.updateVisited("contacts", "-1", "-1");
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("contacts", dpPhoneBookStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpPhoneBookEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("contacts", dpPhoneBookStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpPhoneBookEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
                         }
                         
                     }
                     backgroundWorker1.ReportProgress(75);
                     if (chkSecretary.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("secretary", "-1", "-1");
+                        message += webserviceManager.updateVisited("secretary", "-1", "-1");
                     }
                     backgroundWorker1.ReportProgress(80);
                     if (chkTemplate.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("sms_patterns", "-1", "-1");
+                        message += webserviceManager.updateVisited("sms_patterns", "-1", "-1");
                     }
                     backgroundWorker1.ReportProgress(90);
                     if(chkPool.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("pool", "-1", "-1");
+                        message += webserviceManager.updateVisited("pool", "-1", "-1");
                     }
                     if (chkCompetition.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("competition", "-1", "-1");
+                        message += webserviceManager.updateVisited("competition", "-1", "-1");
                     }
                     backgroundWorker1.ReportProgress(100);
-                    // message holds the result of the last updateVisited call made, and "-1" there
-                    // ends the work with an error, shown by RunWorkerCompleted.
-                    if (message == "-1")
+                    // message gathers the results of the updateVisited calls made, and a "-1" among
+                    // them ends the work with an error, shown by RunWorkerCompleted.
+                    if (message.Contains("-1"))
                     {
                         throw new Exception("خطا در دریافت دوباره اطلاعات");
                     }
