@@ -15,11 +15,12 @@ namespace ZenmeNo.RegionMap
         {
             IconPath = Unit_Name;
             gpen = dpen;
-            // The image is loaded only to size the marker. OnRender never draws it and draws just
-            // the polygon outline with gpen.
+            // The image is loaded only to size the marker and is released at once. OnRender never
+            // draws it and draws just the polygon outline with gpen.
             myImage = Image.FromFile(IconPath);
             pints = pnts;
             this.Size = new System.Drawing.Size(myImage.Width, myImage.Height);
+            myImage.Dispose();
         }
         public override void OnRender(Graphics g)
         { 

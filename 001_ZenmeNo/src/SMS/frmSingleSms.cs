@@ -140,6 +140,7 @@ namespace ZenmeNo.SMS
             {
                 txtMessage.Text = s.strDesc;
             }
+            s.Dispose();
         }
 
         private void txtMessage_TextChanged(object sender, EventArgs e)

@@ -214,7 +214,7 @@ namespace ZenmeNo.Setting
             this.txtProxyPort.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.txtProxyPort.Location = new System.Drawing.Point(360, 122);
             this.txtProxyPort.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txtProxyPort.MaxLength = 4;
+            this.txtProxyPort.MaxLength = 5;
             this.txtProxyPort.Name = "txtProxyPort";
             this.txtProxyPort.RootElement.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.txtProxyPort.Size = new System.Drawing.Size(118, 29);

@@ -86,8 +86,8 @@ namespace ZenmeNo.Setting
             DateTime? dty;
             dtx = MainClass.ConvertToMiladi(year + "/" + month + "/01" + " 00:00:00");
             dty = MainClass.ConvertToMiladi(year +"/" + month + "/" + day + " "+ "23:59:00");
-            // ConvertToMiladi returns null on failure, and the pickers are set only when both ends
-            // converted.
+            // ConvertToMiladi gives DateTime.Now (not null) on failure. The pickers show the current
+            // month's range, or today when an end has no value.
             if (dtx.HasValue && dty.HasValue)
             {
                 DateTime get_dtx = dtx.Value, get_dty = dty.Value;
@@ -101,7 +101,8 @@ namespace ZenmeNo.Setting
                 this.dpPhoneBookEnd.SelectedDateTime = get_dty;
                
             }
-            
+            else
+            {
 
 
 
@@ -117,6 +118,7 @@ namespace ZenmeNo.Setting
 
            this.dpSendEnd.SelectedDateTime =DateTime.Now;
            this.dpSendStart.SelectedDateTime =DateTime.Now;
+            }
 
         }
       
@@ -124,8 +126,8 @@ namespace ZenmeNo.Setting
         private void txtProxyPort_KeyPress(object sender, KeyPressEventArgs e)
         {
             #region "Textbox Number"
-            // Only digits and control keys such as Backspace reach the box. With MaxLength 4 the
-            // port parses as 0 to 9999.
+            // Only digits and control keys such as Backspace reach the box. With MaxLength 5 the
+            // port parses as 0 to 99999.
             if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
                 e.Handled = true;
             #endregion
