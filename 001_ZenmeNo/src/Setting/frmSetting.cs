@@ -195,7 +195,7 @@ namespace ZenmeNo.Setting
                                         {
                                             // j is raised before the insert, so an item whose date
                                             // parse or SendSMS throws still counts toward
-                                            // progress. The empty catch drops that item and the
+                                            // progress. The catch marks the run failed and the
                                             // loop goes on.
                                             j++;
                                             ids[j - 1] = sms.nikId;
@@ -205,7 +205,7 @@ namespace ZenmeNo.Setting
                                             int cnt = sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
                                                 DateTime.Parse(sms.dateAdded.Replace('-', '/')).TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, int.Parse(sms.status), true, int.Parse(sms.smsId)); //مارک شود که ارسال شده
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -245,7 +245,7 @@ namespace ZenmeNo.Setting
                                             int cnt = sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
                                                 DateTime.Parse(sms.dateAdded.Replace('-', '/')).TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, int.Parse(sms.status), true, int.Parse(sms.smsId)); //مارک شود که ارسال شده
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -279,7 +279,7 @@ namespace ZenmeNo.Setting
                                             i++;
                                             int countrec = sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -310,7 +310,7 @@ namespace ZenmeNo.Setting
                                             i++;
                                             int countrec = sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -355,8 +355,9 @@ namespace ZenmeNo.Setting
                         message += webserviceManager.updateVisited("competition", "-1", "-1");
                     }
                     backgroundWorker1.ReportProgress(100);
-                    // message gathers the results of the updateVisited calls made, and a "-1" among
-                    // them ends the work with an error, shown by RunWorkerCompleted.
+                    // message gathers the results of the updateVisited calls made and a "-1" for each
+                    // message that could not be stored; a "-1" among them ends the work with an
+                    // error, shown by RunWorkerCompleted.
                     if (message.Contains("-1"))
                     {
                         throw new Exception("خطا در دریافت دوباره اطلاعات");
