@@ -86,8 +86,8 @@ namespace ZenmeNo.Setting
             DateTime? dty;
             dtx = MainClass.ConvertToMiladi(year + "/" + month + "/01" + " 00:00:00");
             dty = MainClass.ConvertToMiladi(year +"/" + month + "/" + day + " "+ "23:59:00");
-            // ConvertToMiladi returns null on failure, and the pickers are set only when both ends
-            // converted.
+            // ConvertToMiladi gives DateTime.Now (not null) on failure. The pickers show the current
+            // month's range, or today when an end has no value.
             if (dtx.HasValue && dty.HasValue)
             {
                 DateTime get_dtx = dtx.Value, get_dty = dty.Value;
@@ -101,7 +101,8 @@ namespace ZenmeNo.Setting
                 this.dpPhoneBookEnd.SelectedDateTime = get_dty;
                
             }
-            
+            else
+            {
 
 
 
@@ -117,6 +118,7 @@ namespace ZenmeNo.Setting
 
            this.dpSendEnd.SelectedDateTime =DateTime.Now;
            this.dpSendStart.SelectedDateTime =DateTime.Now;
+            }
 
         }
       
@@ -124,8 +126,8 @@ namespace ZenmeNo.Setting
         private void txtProxyPort_KeyPress(object sender, KeyPressEventArgs e)
         {
             #region "Textbox Number"
-            // Only digits and control keys such as Backspace reach the box. With MaxLength 4 the
-            // port parses as 0 to 9999.
+            // Only digits and control keys such as Backspace reach the box. With MaxLength 5 the
+            // port parses as 0 to 99999.
             if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
                 e.Handled = true;
             #endregion
@@ -152,18 +154,18 @@ namespace ZenmeNo.Setting
                         {
                             // "-1" for both bounds asks for everything. The date branch sends the
                             // pickers' values as yyyy-MM-dd strings.
-                            message = webserviceManager.updateVisited("bulks", "-1", "-1");
+                            message += webserviceManager.updateVisited("bulks", "-1", "-1");
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("bulks",dpBulkStart.SelectedDateTime.ToString("yyyy-MM-dd"),dpBulkEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("bulks",dpBulkStart.SelectedDateTime.ToString("yyyy-MM-dd"),dpBulkEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
                         }
                     }
                     if (chkSend.Checked == true)
                     {
                         if (rdoSendAll.Checked == true)
                         {
-                            message = webserviceManager.updateVisited("send", "-1", "-1");
+                            message += webserviceManager.updateVisited("send", "-1", "-1");
 
                             SmsType[] smsSend;
                             string[] ids;
@@ -193,7 +195,7 @@ namespace ZenmeNo.Setting
                                         {
                                             // j is raised before the insert, so an item whose date
                                             // parse or SendSMS throws still counts toward
-                                            // progress. The empty catch drops that item and the
+                                            // progress. The catch marks the run failed and the
                                             // loop goes on.
                                             j++;
                                             ids[j - 1] = sms.nikId;
@@ -203,7 +205,7 @@ namespace ZenmeNo.Setting
                                             int cnt = sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
                                                 DateTime.Parse(sms.dateAdded.Replace('-', '/')).TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, int.Parse(sms.status), true, int.Parse(sms.smsId)); //مارک شود که ارسال شده
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -217,7 +219,7 @@ namespace ZenmeNo.Setting
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("send", dpSendStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpSendEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("send", dpSendStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpSendEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
 
                              SmsType[] smsSend;
                             string[] ids;
@@ -243,7 +245,7 @@ namespace ZenmeNo.Setting
                                             int cnt = sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
                                                 DateTime.Parse(sms.dateAdded.Replace('-', '/')).TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, int.Parse(sms.status), true, int.Parse(sms.smsId)); //مارک شود که ارسال شده
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -256,7 +258,7 @@ namespace ZenmeNo.Setting
                     {
                         if (rdoRecieveAll.Checked == true)
                         {
-                            message = webserviceManager.updateVisited("recieve", "-1", "-1");
+                            message += webserviceManager.updateVisited("recieve", "-1", "-1");
                             // 10 is shown before the first receive batch arrives, then the
                             // per-batch percent replaces it.
                             backgroundWorker1.ReportProgress(10);
@@ -277,7 +279,7 @@ namespace ZenmeNo.Setting
                                             i++;
                                             int countrec = sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -289,7 +291,7 @@ namespace ZenmeNo.Setting
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("recieve", dpRecStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpRecEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("recieve", dpRecStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpRecEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
                             backgroundWorker1.ReportProgress(10);
                             bool continue_recieve = true;
                             while (continue_recieve)
@@ -308,7 +310,7 @@ namespace ZenmeNo.Setting
                                             i++;
                                             int countrec = sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
                                         }
-                                        catch { }
+                                        catch { message += "-1"; }
                                     }
                                 }
 
@@ -325,37 +327,38 @@ namespace ZenmeNo.Setting
                     {
                         if (rdoPhoneBookAll.Checked == true)
                         {
-                            message = webserviceManager.updateVisited("contacts", "-1", "-1");
+                            message += webserviceManager.updateVisited("contacts", "-1", "-1");
                         }
                         else
                         {
-                            message = webserviceManager.updateVisited("contacts", dpPhoneBookStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpPhoneBookEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
+                            message += webserviceManager.updateVisited("contacts", dpPhoneBookStart.SelectedDateTime.ToString("yyyy-MM-dd"), dpPhoneBookEnd.SelectedDateTime.ToString("yyyy-MM-dd"));
                         }
                         
                     }
                     backgroundWorker1.ReportProgress(75);
                     if (chkSecretary.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("secretary", "-1", "-1");
+                        message += webserviceManager.updateVisited("secretary", "-1", "-1");
                     }
                     backgroundWorker1.ReportProgress(80);
                     if (chkTemplate.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("sms_patterns", "-1", "-1");
+                        message += webserviceManager.updateVisited("sms_patterns", "-1", "-1");
                     }
                     backgroundWorker1.ReportProgress(90);
                     if(chkPool.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("pool", "-1", "-1");
+                        message += webserviceManager.updateVisited("pool", "-1", "-1");
                     }
                     if (chkCompetition.Checked == true)
                     {
-                        message = webserviceManager.updateVisited("competition", "-1", "-1");
+                        message += webserviceManager.updateVisited("competition", "-1", "-1");
                     }
                     backgroundWorker1.ReportProgress(100);
-                    // message holds the result of the last updateVisited call made, and "-1" there
-                    // ends the work with an error, shown by RunWorkerCompleted.
-                    if (message == "-1")
+                    // message gathers the results of the updateVisited calls made and a "-1" for each
+                    // message that could not be stored; a "-1" among them ends the work with an
+                    // error, shown by RunWorkerCompleted.
+                    if (message.Contains("-1"))
                     {
                         throw new Exception("خطا در دریافت دوباره اطلاعات");
                     }
