@@ -23,6 +23,8 @@ namespace ZenmeNo
             InsertFirstPic();
             if (crashed)
             {
+                // The splash is still up when the login window, which closes it, was never built.
+                try { pr.Kill(); } catch (InvalidOperationException) { }
                 Environment.Exit(1);
             }
         }

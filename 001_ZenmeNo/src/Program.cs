@@ -32,6 +32,8 @@ namespace ZenmeNo
             }
             catch (Exception ex)
             {
+                // The splash is still up when the login window, which closes it, was never built.
+                try { pr.Kill(); } catch (InvalidOperationException) { }
                 HandleError(ex);
             }
         }

@@ -333,7 +333,7 @@ namespace ZenmeNo
                     else if (ex.Message.Equals("The service cannot be found for the endpoint reference (EPR) http://sms.example:8080/axis2/services/ZenmenoSoap.ZenmenoSoapHttpSoap11Endpoint/"))
                     {
                         Man.MessageBox.Show("سرور در حال بروز رسانی می باشد لطفا چند دقیقه دیگر دوباره تلاش کنید", "خطا", Man.MessageIcon.Warning);
-
+                        Credit = -1;
                     }
                     else if (ex.Message.Equals("نام کاربری یا کلمه عبور صحیح وارد نشده است"))
                     {

@@ -4,6 +4,10 @@ using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -132,6 +136,36 @@ namespace ZenmeNo.Tests
             Assert.Equal("", filled[1]);
         }
 
+        /// <summary>Issue 20: the remembered and the saved password are not kept as typed; a database that kept them so is still read.</summary>
+        [Fact]
+        public void Passwords_AreNotStoredAsTyped_AndOnesStoredSoBeforeStillServe()
+        {
+            string stored = null, filled = null, migrated = null;
+            Ui(() =>
+            {
+                LogInWhenShown("demo", "demo123", true);
+                When<MainForm>(f => f.Close());
+                RunProgram();
+                stored = Scalar("select password from Remember") + "/" + Scalar("select Password from Users");
+            });
+            Ui(() =>
+            {
+                Scalar("update Remember set password = 'demo123'");
+                Scalar("update Users set Password = 'demo123'");
+                When<frmLogin>(f =>
+                {
+                    filled = Field<Control>(f, "txtUserName").Text + "/" + Field<Control>(f, "txtPassword").Text;
+                    Click(Field<Control>(f, "btnLogin"));
+                });
+                When<MainForm>(f => f.Close());
+                RunProgram();
+                migrated = Scalar("select count(*) from Users where Password <> 'demo123'") + "/" + Scalar("select count(*) from Users");
+            }, keepData: true);
+            Assert.DoesNotContain("demo123", stored);
+            Assert.Equal("demo/demo123", filled);
+            Assert.Equal("1/1", migrated);
+        }
+
         /// <summary>Logs in as the user and returns how the payment window the program opens is shown, and its settle cause.</summary>
         static string PaymentAfterLogin(string user)
         {
@@ -198,6 +232,65 @@ namespace ZenmeNo.Tests
                 Assert.False(mainShown);
                 Assert.Equal("0", Scalar("select count(*) from Users"));
             });
+        }
+
+        /// <summary>Issue 20: the service answers the login's check, then is not found (its server being updated): the login is refused.</summary>
+        [Fact]
+        public void Login_IsRefusedWhenTheServiceIsNotFoundAfterTheCheck()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+            free.Stop();
+            HttpListener updating = new HttpListener();
+            updating.Prefixes.Add(url);
+            updating.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext c = updating.GetContext();
+                        bool check = c.Request.Headers["SOAPAction"].Contains("checkUser");
+                        byte[] reply = Encoding.UTF8.GetBytes("<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body>" + (check
+                            ? "<ns:checkUserResponse xmlns:ns=\"http://ws.zenmeno.com\"><ns:return>1001</ns:return></ns:checkUserResponse>"
+                            : "<soapenv:Fault><faultcode>soapenv:Client</faultcode><faultstring>The service cannot be found for the endpoint reference (EPR) http://sms.example:8080/axis2/services/ZenmenoSoap.ZenmenoSoapHttpSoap11Endpoint/</faultstring></soapenv:Fault>")
+                            + "</soapenv:Body></soapenv:Envelope>");
+                        c.Response.StatusCode = check ? 200 : 500;
+                        c.Response.ContentType = "text/xml; charset=utf-8";
+                        c.Response.OutputStream.Write(reply, 0, reply.Length);
+                        c.Response.Close();
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                Ui(() =>
+                {
+                    List<string> boxes = AnswerBoxes();
+                    Properties.Settings.Default["ZenmeNo_myservice_ZenmenoSoap"] = url + "axis2/services/ZenmenoSoap.ZenmenoSoapHttpSoap11Endpoint/";
+                    bool mainShown = false;
+                    When<frmLogin>(f =>
+                    {
+                        Field<Control>(f, "txtUserName").Text = "demo";
+                        Field<Control>(f, "txtPassword").Text = "demo123";
+                        Click(Field<Control>(f, "btnLogin"));
+                        PumpUntil(() => !Field<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy && Field<Control>(f, "btnLogin").Enabled, 20000);
+                        Pump(300);
+                        f.Close();
+                    });
+                    When<MainForm>(f => { mainShown = true; f.Close(); });
+                    RunProgram();
+                    Assert.Equal("سرور در حال بروز رسانی می باشد لطفا چند دقیقه دیگر دوباره تلاش کنید", boxes.First());
+                    Assert.False(mainShown);
+                });
+            }
+            finally
+            {
+                updating.Close();
+            }
         }
 
         [Fact]

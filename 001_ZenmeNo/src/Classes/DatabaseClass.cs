@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Data;
+using System.Security.Cryptography;
+using System.Text;
 using FarsiLibrary.Utils;
 using ZenmeNo.Properties;
 
@@ -253,7 +255,7 @@ namespace ZenmeNo.Classes
 
         /// <summary>
         /// The update has no WHERE clause, so every row in Remember gets these values. isRemember
-        /// is stored as 1 or 0.
+        /// is stored as 1 or 0; the password is protected for the current user.
         /// </summary>
         public void setRememberInformation(bool isRemember, string userName, string password)
         {
@@ -266,7 +268,7 @@ namespace ZenmeNo.Classes
             com = new SQLiteCommand("update Remember set isRemember = " + Remember + " ,username=@username,password=@password", con);
             com.Parameters.Clear();
             com.Parameters.Add("@username", DbType.String).Value = userName;
-            com.Parameters.Add("@password", DbType.String).Value = password;
+            com.Parameters.Add("@password", DbType.String).Value = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
             con.Open();
             com.ExecuteNonQuery();
             con.Close();
@@ -290,6 +292,13 @@ namespace ZenmeNo.Classes
                 reslt[0] = res.GetValue(0).ToString();
                 reslt[1] = res.GetValue(1).ToString();
                 reslt[2] = res.GetValue(2).ToString();
+                // A password remembered before passwords were protected is read as it was stored.
+                try
+                {
+                    reslt[1] = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(reslt[1]), null, DataProtectionScope.CurrentUser));
+                }
+                catch (FormatException) { }
+                catch (CryptographicException) { }
                 con.Close();
                 return reslt;
             }
@@ -1042,7 +1051,8 @@ namespace ZenmeNo.Classes
         /// <summary>
         /// Looks a user up by name and password together. A match updates that row, so only Credit
         /// and LastLoginDate actually change. A known name with a different password inserts a
-        /// second row. All exceptions are swallowed.
+        /// second row. The password is kept as a salted hash; a row stored before that holds the
+        /// plain password, is found by it and gets the hash. All exceptions are swallowed.
         /// </summary>
         public void SaveUser(string UserN, string pass, int Credit, DateTime dtDate)
         {
@@ -1052,9 +1062,11 @@ namespace ZenmeNo.Classes
                 string result = "";
                 if (con.State == System.Data.ConnectionState.Open)
                     con.Close();
-                com = new SQLiteCommand("SELECT UserID From Users WHERE UserName=@UserName AND Password=@Password", con);
+                string hash = Convert.ToBase64String(new Rfc2898DeriveBytes(pass, SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(UserN)), 10000).GetBytes(32));
+                com = new SQLiteCommand("SELECT UserID From Users WHERE UserName=@UserName AND Password IN (@Password,@Plain)", con);
                 com.Parameters.Add("@UserName", DbType.String).Value = UserN;
-                com.Parameters.Add("@Password", DbType.String).Value = pass;
+                com.Parameters.Add("@Password", DbType.String).Value = hash;
+                com.Parameters.Add("@Plain", DbType.String).Value = pass;
                 if (con.State != System.Data.ConnectionState.Open)
                     con.Open();
                 SQLiteDataReader reader = com.ExecuteReader();
@@ -1074,7 +1086,7 @@ namespace ZenmeNo.Classes
                     com = new SQLiteCommand("INSERT INTO Users(UserName,Password,Credit,LastLoginDate) VALUES(@UserName,@Password,@Credit,@LastLoginDate)", con);
                 }
                 com.Parameters.Add("@UserName", DbType.String).Value = UserN;
-                com.Parameters.Add("@Password", DbType.String).Value = pass;
+                com.Parameters.Add("@Password", DbType.String).Value = hash;
                 com.Parameters.Add("@Credit", DbType.Int32).Value = Credit;
                 // In a custom format '/' becomes the current culture's date separator, so the
                 // stored text follows the machine's culture.
