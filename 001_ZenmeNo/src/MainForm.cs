@@ -14,6 +14,7 @@ namespace ZenmeNo
             {
                 frmLogin f = new frmLogin(pr);
                 f.ShowDialog();
+                f.Dispose();
             }
             catch
             {
@@ -41,7 +42,10 @@ namespace ZenmeNo
         {
             PictureBox mnuBut = (PictureBox)sender;
             mnuBut.SizeMode = PictureBoxSizeMode.Normal;
+            Image highlight = mnuBut.Image;
             mnuBut.Image = null;
+            if (highlight != null)
+                highlight.Dispose();
         }
         #endregion
 

@@ -192,7 +192,7 @@ namespace ZenmeNo
         {
             string strRegex = @"^([a-zA-Z0-9_\-\.]+)@((\[[0-9]{1,3}" +
             @"\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))" +
-            @"([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$";
+            @"([a-zA-Z]{2,}|[0-9]{1,3})(\]?)$";
             Regex re = new Regex(strRegex);
             if (re.IsMatch(inputEmail))
                 return true;
@@ -225,8 +225,7 @@ namespace ZenmeNo
             }
             catch (Exception ex)
             {
-                e.Result = false;
-                Man.MessageBox.Show(ErrorManagment.getMessageOfError(ex), "خطا", MessageIcon.Warning);
+                e.Result = ErrorManagment.getMessageOfError(ex);
             }
             // Reached on both the success and the exception path, so the bar always ends at 100.
             this.backgroundWorker1.ReportProgress(100);
@@ -238,8 +237,12 @@ namespace ZenmeNo
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // DoWork sets Result to a bool on both its normal and its exception path.
-            if (bool.Parse(e.Result.ToString()))
+            // DoWork sets Result to a bool on its normal path and to the error's message on its exception path.
+            if (e.Result is string)
+            {
+                Man.MessageBox.Show((string)e.Result, "خطا", MessageIcon.Warning);
+            }
+            else if (bool.Parse(e.Result.ToString()))
             {
                 Man.MessageBox.Show("عملیات با موفقیت انجام شد و رمز عبور جدید به ایمیل شما ارسال شد", "تبریک", MessageIcon.Information);
                 base.Close();

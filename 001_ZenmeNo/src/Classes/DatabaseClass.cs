@@ -174,11 +174,13 @@ namespace ZenmeNo.Classes
                 proxySetting[3] = dr.GetString(1);
                 dr.Read();
                 proxySetting[4] = dr.GetString(1);
+                dr.Dispose();
                 con.Close();
                 return proxySetting;
             }
             else
             {
+                dr.Dispose();
                 con.Close();
                 return new string[] { "-1" };
             }
@@ -244,9 +246,10 @@ namespace ZenmeNo.Classes
             SQLiteDataReader res = com.ExecuteReader();
             if (res.Read())
             {
-                int first = Convert.ToInt32(res[0].ToString());
+                string first = res[0].ToString();
+                res.Dispose();
                 con.Close();
-                return first;
+                return Convert.ToInt32(first);
             }
             res.Dispose();
             con.Close();
@@ -299,6 +302,7 @@ namespace ZenmeNo.Classes
                 }
                 catch (FormatException) { }
                 catch (CryptographicException) { }
+                res.Dispose();
                 con.Close();
                 return reslt;
             }
