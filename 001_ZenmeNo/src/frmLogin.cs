@@ -213,8 +213,8 @@ namespace ZenmeNo
                                 StreamReader sr = new StreamReader(Application.StartupPath + "\\error.txt");
                                 string allError = sr.ReadToEnd();
                                 sr.Close();
-                                ASCIIEncoding ascii = new ASCIIEncoding();
-                                Byte[] allFileArray = ascii.GetBytes(allError);
+                                UTF8Encoding utf8 = new UTF8Encoding();
+                                Byte[] allFileArray = utf8.GetBytes(allError);
                                 zenmenoManager.uploadError(allFileArray);
                                 File.Delete(Application.StartupPath + "\\error.txt");
                             }

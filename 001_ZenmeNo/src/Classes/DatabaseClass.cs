@@ -1931,6 +1931,7 @@ namespace ZenmeNo.Classes
             if (res.Read())
             {
                 string first = res[0].ToString();
+                res.Dispose();
                 con.Close();
                 return first;
             }
