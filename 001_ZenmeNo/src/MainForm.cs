@@ -14,6 +14,7 @@ namespace ZenmeNo
             {
                 frmLogin f = new frmLogin(pr);
                 f.ShowDialog();
+                f.Dispose();
             }
             catch
             {
@@ -23,6 +24,8 @@ namespace ZenmeNo
             InsertFirstPic();
             if (crashed)
             {
+                // The splash is still up when the login window, which closes it, was never built.
+                try { pr.Kill(); } catch (InvalidOperationException) { }
                 Environment.Exit(1);
             }
         }
@@ -39,7 +42,10 @@ namespace ZenmeNo
         {
             PictureBox mnuBut = (PictureBox)sender;
             mnuBut.SizeMode = PictureBoxSizeMode.Normal;
+            Image highlight = mnuBut.Image;
             mnuBut.Image = null;
+            if (highlight != null)
+                highlight.Dispose();
         }
         #endregion
 
