@@ -62,6 +62,8 @@ namespace ZenmeNo.Tests
             ((Control)Field(f, "txtName")).Text = name;
             ((Control)Field(f, "txtDesc")).Text = desc;
             Click((Control)Field(f, "btnLogin"));
+            // A save that starts keeps the form disabled until it ends, so it is not clicked again meanwhile.
+            Assert.Equal(name == "", f.Enabled);
             Wait(f, "backgroundWorkerAction");
             return f;
         }
@@ -110,6 +112,7 @@ namespace ZenmeNo.Tests
                 Click((Control)Field(f, "btnSearch"));
 
                 ClickCell(grid, 1, 9);
+                Assert.False(f.Enabled);
                 Wait(f, "backgroundWorkerAction");
                 Assert.Contains("حذف از سرور با موفقیت انجام شد", boxes);
                 Assert.Equal(new[] { "رفقا", "خانواده" }, Names(grid, 2));
@@ -339,6 +342,12 @@ namespace ZenmeNo.Tests
                 Click((Control)Field(f, "radButton1"));
                 Assert.StartsWith("محتویات صحیحی برای اضافه شدن پیدا نشد", boxes.Last());
                 Assert.Equal(4, Service().getPersons(group).Length);
+
+                // A comma in a name or a note stays in it, and the rows keep their own names and notes.
+                PickFile((FileDialog)Field(f, "openFileDialog1"), Sample("contactsComma.xls"));
+                Click((Control)Field(f, "radButton1"));
+                Wait(f, "backgroundWorker1");
+                Assert.Equal(new[] { "Rezaei, Ali|friend, neighbour", "Sara|" }, Service().getPersons(group).Skip(4).Select(p => p.personName + "|" + p.personDetail));
                 f.Close();
             }, freshService: true);
         }

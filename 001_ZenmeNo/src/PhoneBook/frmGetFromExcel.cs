@@ -101,13 +101,14 @@ namespace ZenmeNo.PhoneBook
                         }
                         if (flagIsValidNumber)
                         {
-                            // All five "...Base" strings get exactly one comma-terminated entry
-                            // per accepted row, so after splitting, index i in numbers, names,
+                            // All five "...Base" strings get exactly one terminated entry per
+                            // accepted row (a comma, or '\u001f' after a name or note, which may
+                            // hold commas), so after splitting, index i in numbers, names,
                             // descriptions, birthdays, marriages and conSms refers to the same
                             // spreadsheet row.
                             this.numbersBase += reader.GetValue(1) + ",";
-                            this.namesBase += reader.GetValue(0) + ",";
-                            this.descriptionsBase += reader.GetValue(2) + ",";
+                            this.namesBase += reader.GetValue(0) + "\u001f";
+                            this.descriptionsBase += reader.GetValue(2) + "\u001f";
 
                             #region Check Birthday
                             string birthday = reader.GetValue(3).ToString();
@@ -224,15 +225,18 @@ namespace ZenmeNo.PhoneBook
                             #endregion
                         }
                     }
+                    reader.Close();
+                    cmd.Dispose();
+                    conn.Close();
                     // numbersBase stays null unless at least one row passed the number check. This
                     // makes each Substring below safe, because every "...Base" string then ends in
-                    // a comma to trim. For example, "a,b," becomes "a,b" and splits into two
+                    // a separator to trim. For example, "a,b," becomes "a,b" and splits into two
                     // entries.
                     if (this.numbersBase != null)
                     {
                         this.numbers = this.numbersBase.Substring(0, this.numbersBase.Length - 1).Split(',');
-                        this.names = this.namesBase.Substring(0, this.namesBase.Length - 1).Split(',');
-                        this.descriptions = this.descriptionsBase.Substring(0, this.descriptionsBase.Length - 1).Split(',');
+                        this.names = this.namesBase.Substring(0, this.namesBase.Length - 1).Split('\u001f');
+                        this.descriptions = this.descriptionsBase.Substring(0, this.descriptionsBase.Length - 1).Split('\u001f');
                         this.birthdays = this.birthdaysBase.Substring(0, this.birthdaysBase.Length - 1).Split(',');
                         this.marriages = this.marriagesBase.Substring(0, this.marriagesBase.Length - 1).Split(',');
                         this.conSms = new string[this.numbers.Length];

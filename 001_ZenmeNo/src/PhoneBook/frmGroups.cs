@@ -126,6 +126,8 @@ namespace ZenmeNo.PhoneBook
                         actionType = 1;
                         idContact = gridGroups.Rows[mI.RowIndex].Cells[1].Value.ToString();
                         radProgressBar1.Show();
+                        Settings.Default.EnablePrograme = false;
+                        this.Enabled = false;
                         backgroundWorkerAction.RunWorkerAsync();
                     }
                 }
@@ -183,6 +185,8 @@ namespace ZenmeNo.PhoneBook
                     {
                         actionType = 2;
                         radProgressBar1.Show();
+                        Settings.Default.EnablePrograme = false;
+                        this.Enabled = false;
                         // DoWork reads this argument as [0] name, [1] description.
                         var str = new[] { txtName.Text, txtDesc.Text };
 
