@@ -411,8 +411,7 @@ namespace ZenmeNo.PhoneBook
             catch (Exception ex)
             {
                 Settings.Default.EnablePrograme = true;
-                this.Enabled = true;
-                Man.MessageBox.Show(ErrorManagment.getMessageOfError(ex), "خطا", Man.MessageIcon.Error);
+                e.Result = ex;
             }
             // This runs after either catch as well, so the bar always ends at 100.
             backgroundWorker1.ReportProgress(100);
@@ -420,6 +419,8 @@ namespace ZenmeNo.PhoneBook
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Result != null)
+                Man.MessageBox.Show(ErrorManagment.getMessageOfError((Exception)e.Result), "خطا", Man.MessageIcon.Error);
             if (action == 1)
             {
                 DataSet ds = dbClass.GetGroup(-1);
