@@ -274,7 +274,7 @@ namespace ZenmeNo.PhoneBook
                             return;
                         }
                         // EnablePrograme and Enabled are both turned back on in
-                        // RunWorkerCompleted. The generic catch in DoWork also turns them back on.
+                        // RunWorkerCompleted. The generic catch in DoWork also turns the first back on.
                         Settings.Default.EnablePrograme = false;
                         this.Enabled = false;
                         this.backgroundWorker1.RunWorkerAsync();
@@ -564,11 +564,11 @@ namespace ZenmeNo.PhoneBook
             catch (Exception ez)
             {
                 Settings.Default.EnablePrograme = true;
-                this.Enabled = true;
-                // One specific service error text is swallowed silently. Any other error is shown.
+                // One specific service error text is swallowed silently. Any other error is shown
+                // by RunWorkerCompleted, on the form's thread.
                 if (!ez.Message.Equals("پارمترهای ورودی را درست وارد نمایید"))
                 {
-                    MessageBox.Show(ErrorManagment.getMessageOfError(ez), "خطا", MessageIcon.Error);
+                    e.Result = ez;
                 }
             }
             // This always runs, whether the action succeeded or failed, so the bar ends at 100.
@@ -576,6 +576,8 @@ namespace ZenmeNo.PhoneBook
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Result != null)
+                MessageBox.Show(ErrorManagment.getMessageOfError((Exception)e.Result), "خطا", MessageIcon.Error);
             // Action 3 (the load-time sync) is left out, so opening the form offline shows no
             // error. The imported and edited fields are cleared only after a run while connected.
             // Otherwise they stay as they were.
