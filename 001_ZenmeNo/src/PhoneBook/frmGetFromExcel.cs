@@ -101,13 +101,14 @@ namespace ZenmeNo.PhoneBook
                         }
                         if (flagIsValidNumber)
                         {
-                            // All five "...Base" strings get exactly one comma-terminated entry
-                            // per accepted row, so after splitting, index i in numbers, names,
+                            // All five "...Base" strings get exactly one terminated entry per
+                            // accepted row (a comma, or '\u001f' after a name or note, which may
+                            // hold commas), so after splitting, index i in numbers, names,
                             // descriptions, birthdays, marriages and conSms refers to the same
                             // spreadsheet row.
                             this.numbersBase += reader.GetValue(1) + ",";
-                            this.namesBase += reader.GetValue(0) + ",";
-                            this.descriptionsBase += reader.GetValue(2) + ",";
+                            this.namesBase += reader.GetValue(0) + "\u001f";
+                            this.descriptionsBase += reader.GetValue(2) + "\u001f";
 
                             #region Check Birthday
                             string birthday = reader.GetValue(3).ToString();
@@ -224,15 +225,18 @@ namespace ZenmeNo.PhoneBook
                             #endregion
                         }
                     }
+                    reader.Close();
+                    cmd.Dispose();
+                    conn.Close();
                     // numbersBase stays null unless at least one row passed the number check. This
                     // makes each Substring below safe, because every "...Base" string then ends in
-                    // a comma to trim. For example, "a,b," becomes "a,b" and splits into two
+                    // a separator to trim. For example, "a,b," becomes "a,b" and splits into two
                     // entries.
                     if (this.numbersBase != null)
                     {
                         this.numbers = this.numbersBase.Substring(0, this.numbersBase.Length - 1).Split(',');
-                        this.names = this.namesBase.Substring(0, this.namesBase.Length - 1).Split(',');
-                        this.descriptions = this.descriptionsBase.Substring(0, this.descriptionsBase.Length - 1).Split(',');
+                        this.names = this.namesBase.Substring(0, this.namesBase.Length - 1).Split('\u001f');
+                        this.descriptions = this.descriptionsBase.Substring(0, this.descriptionsBase.Length - 1).Split('\u001f');
                         this.birthdays = this.birthdaysBase.Substring(0, this.birthdaysBase.Length - 1).Split(',');
                         this.marriages = this.marriagesBase.Substring(0, this.marriagesBase.Length - 1).Split(',');
                         this.conSms = new string[this.numbers.Length];
@@ -270,7 +274,7 @@ namespace ZenmeNo.PhoneBook
                             return;
                         }
                         // EnablePrograme and Enabled are both turned back on in
-                        // RunWorkerCompleted. The generic catch in DoWork also turns them back on.
+                        // RunWorkerCompleted. The generic catch in DoWork also turns the first back on.
                         Settings.Default.EnablePrograme = false;
                         this.Enabled = false;
                         this.backgroundWorker1.RunWorkerAsync();
@@ -560,11 +564,11 @@ namespace ZenmeNo.PhoneBook
             catch (Exception ez)
             {
                 Settings.Default.EnablePrograme = true;
-                this.Enabled = true;
-                // One specific service error text is swallowed silently. Any other error is shown.
+                // One specific service error text is swallowed silently. Any other error is shown
+                // by RunWorkerCompleted, on the form's thread.
                 if (!ez.Message.Equals("پارمترهای ورودی را درست وارد نمایید"))
                 {
-                    MessageBox.Show(ErrorManagment.getMessageOfError(ez), "خطا", MessageIcon.Error);
+                    e.Result = ez;
                 }
             }
             // This always runs, whether the action succeeded or failed, so the bar ends at 100.
@@ -572,6 +576,8 @@ namespace ZenmeNo.PhoneBook
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Result != null)
+                MessageBox.Show(ErrorManagment.getMessageOfError((Exception)e.Result), "خطا", MessageIcon.Error);
             // Action 3 (the load-time sync) is left out, so opening the form offline shows no
             // error. The imported and edited fields are cleared only after a run while connected.
             // Otherwise they stay as they were.
