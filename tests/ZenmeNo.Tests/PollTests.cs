@@ -183,6 +183,34 @@ namespace ZenmeNo.Tests
         }
 
         [Fact]
+        public void Poll_SaveWithARefusedOption_OrWithoutTheService_IsReportedAsAnError()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPoll f = Open();
+                Create(f, boxes, "گزینه رد شده", new[] { "اول", "1" }, new[] { "دوم", "2" });
+                RadGridView list = Field<RadGridView>(f, "gridPools");
+                string id = ServicePools("1").Single(x => x.poolName == "گزینه رد شده").poolID;
+
+                // Another client removes the first option while it is edited here: its update is refused.
+                ClickCell(list, RowOf(list, "گزینه رد شده"), 5);
+                Idle(f, boxes, 1);
+                Assert.True(Service().DeletePoolVotes(Service().SelectPoolVote(id)[0].poolVoteID));
+                Click(Field<Control>(f, "btnAddPoll"));
+                Idle(f, boxes, 2);
+                Assert.Equal("خطا در اضافه کردن نظر سنجی", boxes[1]);
+
+                Settings.Default["ZenmeNo_myservice_ZenmenoSoap"] = "http://127.0.0.1:1/";
+                Click(Field<Control>(f, "btnAddPoll"));
+                Idle(f, boxes, 4);
+                Assert.Equal(new[] { "مشکل در ارتباط با تابان پیام", "خطا در اضافه کردن نظر سنجی" }, boxes.Skip(2));
+                f.Close();
+            }, freshService: true);
+        }
+
+        [Fact]
         public void Poll_InputChecks_GiveTheirMessages_AndMultiAnswerSwitchesTheRepeatText()
         {
             Ui(() =>

@@ -522,6 +522,10 @@ namespace ZenmeNo.SMS
                                         }
 
                                     }
+                                    else
+                                    {
+                                        e.Cancel = true;
+                                    }
                                 }
                                 else
                                 {
@@ -551,6 +555,10 @@ namespace ZenmeNo.SMS
                                             }
 
                                         }
+                                        else
+                                        {
+                                            e.Cancel = true;
+                                        }
                                     }
                                     else
                                     {
@@ -576,6 +584,10 @@ namespace ZenmeNo.SMS
                                                 e.Cancel = true;
                                             }
 
+                                        }
+                                        else
+                                        {
+                                            e.Cancel = true;
                                         }
                                     }
                                 }
@@ -810,8 +822,9 @@ namespace ZenmeNo.SMS
                 }
                 catch (Exception ex)
                 {
-                    // Exceptions caught here do not reach e.Error and do not set Cancel. The
-                    // completion handler therefore sees the job as finished normally.
+                    // Exceptions caught here do not reach e.Error, so Cancel marks the job as
+                    // failed for the completion handler.
+                    e.Cancel = true;
                     Man.MessageBox.Show(ErrorManagment.getMessageOfError(ex), "خطا", MessageIcon.Warning);
                 }
             }
