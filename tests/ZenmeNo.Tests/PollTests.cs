@@ -211,6 +211,26 @@ namespace ZenmeNo.Tests
         }
 
         [Fact]
+        public void Poll_ListTabAndSaveAgain_WhileASaveRuns_LeaveTheSaveAlone()
+        {
+            Ui(() =>
+            {
+                LoggedIn();
+                List<string> boxes = AnswerBoxes();
+                SMS.frmPoll f = Open();
+                Field<RadTextBox>(f, "txtSubject").Text = "در حال ثبت";
+                Click(Field<Control>(f, "btnAddPoll"));
+                Click(Field<Control>(f, "btnAddPoll"));
+                Field<RadTabStrip>(f, "radTabStrip1").SelectedTab = Field<TabItem>(f, "tabItem2");
+                Idle(f, boxes, 1);
+                Assert.Equal(new[] { "نظر سنجی با موفقیت اضافه شد" }, boxes);
+                Assert.Single(ServicePools("1"), x => x.poolName == "در حال ثبت");
+                Assert.True(RowOf(Field<RadGridView>(f, "gridPools"), "در حال ثبت") >= 0);
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void Poll_InputChecks_GiveTheirMessages_AndMultiAnswerSwitchesTheRepeatText()
         {
             Ui(() =>

@@ -249,8 +249,9 @@ namespace ZenmeNo.SMS
 
             }
 
-            // Without a connection, nothing is sent and no message is shown.
-            if (Settings.Default.isInternetConnected)
+            // Without a connection, or while the worker still runs a job, nothing is sent and no
+            // message is shown.
+            if (Settings.Default.isInternetConnected && !backgroundWorker1.IsBusy)
             {
                 // Job picks the branch in both DoWork and RunWorkerCompleted. It must be set
                 // before RunWorkerAsync and left unchanged while the worker runs.
@@ -274,8 +275,6 @@ namespace ZenmeNo.SMS
 
                 radProgressBar1.Show();
 
-                // RunWorkerAsync throws InvalidOperationException if the worker is still busy with
-                // another job.
                 backgroundWorker1.RunWorkerAsync();
             }
         }
@@ -1017,9 +1016,9 @@ namespace ZenmeNo.SMS
         private void grdOptions_KeyDown(object sender, KeyEventArgs e)
         {
             // Pressing Delete removes the selected option on the service at once, without asking.
-            // Nothing happens while offline.
+            // Nothing happens while offline or while the worker still runs a job.
             if (e.KeyCode == Keys.Delete && grdOptions.SelectedRows.Count > 0)
-                if (Settings.Default.isInternetConnected)
+                if (Settings.Default.isInternetConnected && !backgroundWorker1.IsBusy)
                 {
                     // set target action
                     Job = "DeleteVote";
@@ -1039,7 +1038,8 @@ namespace ZenmeNo.SMS
             GridCommandCellElement s = (GridCommandCellElement)sender;
             // Column indexes follow the designer order and count the two hidden columns: 4 is the
             // results button, 5 is edit, and 6 is the archive button, which deletes the pool.
-            // RowIndex -1 is the header row.
+            // RowIndex -1 is the header row. Edit and archive do nothing while the worker still
+            // runs a job.
             if (s.ColumnIndex == 4 && s.RowIndex > -1)
             {
                 // show chart
@@ -1051,7 +1051,7 @@ namespace ZenmeNo.SMS
                 showChart.MdiParent = MdiParent;
                 showChart.Show();
             }
-            else if (s.ColumnIndex == 5 && s.RowIndex > -1)
+            else if (s.ColumnIndex == 5 && s.RowIndex > -1 && !backgroundWorker1.IsBusy)
             {
                 // pool selected to edit
                 this.isEditMode = true;
@@ -1162,7 +1162,7 @@ namespace ZenmeNo.SMS
             else if (s.ColumnIndex == 6 && s.RowIndex > -1)
             {
                 // pool selected to delete
-                if (Settings.Default.isInternetConnected)
+                if (Settings.Default.isInternetConnected && !backgroundWorker1.IsBusy)
                 {
                     this._poolID = gridPools.Rows[s.RowIndex].Cells[0].Value.ToString(); ;
 
@@ -1178,11 +1178,12 @@ namespace ZenmeNo.SMS
             ((FillPrimitive)tabItem1.GetChildAt(0)).BackColor = Color.FromArgb(255, 245, 5);
             ((FillPrimitive)tabItem2.GetChildAt(0)).BackColor = Color.FromArgb(255, 245, 5);
             // Every switch to the list tab pulls the pools from the service into the local
-            // database. While offline, the grid keeps whatever it last showed.
+            // database. While offline, or while the worker still runs a job, the grid keeps
+            // whatever it last showed.
             if (radTabStrip1.SelectedTab == tabItem2)
             {
                 ((FillPrimitive)tabItem2.GetChildAt(0)).BackColor = Color.FromArgb(100, 245, 5);
-                if (Settings.Default.isInternetConnected)
+                if (Settings.Default.isInternetConnected && !backgroundWorker1.IsBusy)
                 {
                     Settings.Default.EnablePrograme = false;
                     this.Enabled = false;
