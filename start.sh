@@ -20,7 +20,7 @@ if [ "${1:-}" = example ]; then
   exec mono examples/ManExample/bin/Debug/net48/ManExample.exe
 fi
 dotnet build ZenmeNo.sln -nologo -v q || exit 1
-out=001_ZenmeNo/bin/Debug/net48
+out=ZenmeNo/bin/Debug/net48
 mono stubs/ZenmenoService/bin/Debug/net48/ZenmenoService.exe 8080 &
 SERVICE=$!
 trap 'kill $SERVICE 2>/dev/null' EXIT
