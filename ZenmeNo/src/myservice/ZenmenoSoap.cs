@@ -270,5 +270,57 @@ namespace ZenmeNo.myservice {
         public event getMessageDeliveryCompletedEventHandler getMessageDeliveryCompleted;
 
         public event delPatternCompletedEventHandler delPatternCompleted;
+
+        public event GetUserIdCompletedEventHandler GetUserIdCompleted;
+
+        public event InsertToBulkDetailsCompletedEventHandler InsertToBulkDetailsCompleted;
+
+        public event InsertToBulksCompletedEventHandler InsertToBulksCompleted;
+
+        public event IsMarketerCompletedEventHandler IsMarketerCompleted;
+
+        public event addPatternCompletedEventHandler addPatternCompleted;
+
+        public event decCreditCompletedEventHandler decCreditCompleted;
+
+        public event deletePoolCompletedEventHandler deletePoolCompleted;
+
+        public event deletePoolVotesCompletedEventHandler deletePoolVotesCompleted;
+
+        public event getAllSendMessagesAnyCompletedEventHandler getAllSendMessagesAnyCompleted;
+
+        public event getMarriageMessageCompletedEventHandler getMarriageMessageCompleted;
+
+        public event getPersonsCompletedEventHandler getPersonsCompleted;
+
+        public event selectBulksDetailsCompletedEventHandler selectBulksDetailsCompleted;
+
+        public event setBirthdayMessageCompletedEventHandler setBirthdayMessageCompleted;
+
+        public event smsQueueCompletedEventHandler smsQueueCompleted;
+
+        public event smsQueuePeerToPeerCompletedEventHandler smsQueuePeerToPeerCompleted;
+
+        public event updateBulksCompletedEventHandler updateBulksCompleted;
+
+        public event updateContactCompletedEventHandler updateContactCompleted;
+
+        public event updatePoolVotesCompletedEventHandler updatePoolVotesCompleted;
+
+        public event uploadErrorCompletedEventHandler uploadErrorCompleted;
+
+        private bool IsLocalFileSystemWebService(string url)
+        {
+            if (((url == null) || (url == string.Empty)))
+            {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0)))
+            {
+                return true;
+            }
+            return false;
+        }
     }
 }

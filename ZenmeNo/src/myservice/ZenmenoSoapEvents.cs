@@ -130,6 +130,8 @@ namespace ZenmeNo.myservice {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     public delegate void getSecretaryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void DeleteBulkCompletedEventHandler(object sender, DeleteBulkCompletedEventArgs e);
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     public delegate void getPoolsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     public delegate void InsertPoolCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
