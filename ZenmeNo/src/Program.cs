@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using ZenmeNo.Hybrid;
 namespace ZenmeNo
 {
     static class Program

@@ -75,9 +75,3 @@ namespace Telerik.WinControls.Themes
     public class TelerikTheme : Component { }
     public class MiscellaneousTheme : Component { }
 }
-
-// Named only in using directives of the program.
-namespace Telerik.WinControls.Layouts { internal static class Anchor { } }
-namespace Telerik.WinControls.Rendering { internal static class Anchor { } }
-namespace Telerik.WinControls.RenderGraph { internal static class Anchor { } }
-namespace Telerik.WinControls.UI.Gallery { internal static class Anchor { } }

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ZenmeNo.LUser;
-using ZenmeNo.Marketer.Classes;
 using ZenmeNo.Classes;
 using System.Globalization;
 using FarsiLibrary.Utils;

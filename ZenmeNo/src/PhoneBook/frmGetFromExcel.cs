@@ -8,10 +8,7 @@ using ZenmeNo.myservice;
 using ZenmeNo.Properties;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Gallery;
 using Telerik.WinControls.Primitives;
-using Telerik.WinControls.RenderGraph;
-using Telerik.WinControls.Rendering;
 using System.Data.OleDb;
 using MessageBox = Man.MessageBox;
 

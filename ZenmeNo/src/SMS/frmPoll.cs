@@ -10,15 +10,11 @@ using ZenmeNo.Classes;
 using ZenmeNo.myservice;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Layouts;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI.Localization;
 using System.Globalization;
-using Man.MessageProviders.EventArg;
-using Man.MessageProviders;
 using ZenmeNo.Properties;
-using ZenmeNo.poll;
 using Man;
 
 
