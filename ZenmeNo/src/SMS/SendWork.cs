@@ -39,11 +39,11 @@ namespace ZenmeNo.SMS
         /// <summary>Stores the messages of a send in SentSMS, message i to recipient(i) with body(i), under the send's id.</summary>
         public static void Store(ZenmenoWebserviceManager ws, string[] ids, string sender, Func<int, string> recipient, Func<int, string> body, DateTime sendTime, bool sent)
         {
-            int n = Int32.Parse(ws.getSmsID(ids[0]));
+            int smsID = Int32.Parse(ws.getSmsID(ids[0]));
             DatabaseClass db = new DatabaseClass();
             for (int i = 0; i < ids.Length; i++)
             {
-                db.SendSMS(ids[i], sender, recipient(i), body(i), sendTime, sendTime.TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, 0, sent, n);
+                db.SendSMS(ids[i], sender, recipient(i), body(i), sendTime, sendTime.TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, 0, sent, smsID);
             }
         }
     }

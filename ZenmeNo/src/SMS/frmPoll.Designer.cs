@@ -346,7 +346,7 @@ namespace ZenmeNo.SMS
             this.rbYesLimitTime.Size = new System.Drawing.Size(180, 17);
             this.rbYesLimitTime.TabIndex = 9;
             this.rbYesLimitTime.Text = "در بازه زمانی داده شده فعال باشد";
-            this.rbYesLimitTime.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.rbNoLimitTime_ToggleStateChanged);
+            this.rbYesLimitTime.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.rbYesLimitTime_ToggleStateChanged);
             // 
             // rbNoLimitTime
             // 
@@ -360,7 +360,7 @@ namespace ZenmeNo.SMS
             this.rbNoLimitTime.TabIndex = 8;
             this.rbNoLimitTime.Text = "ندارد";
             this.rbNoLimitTime.ToggleState = Telerik.WinControls.Enumerations.ToggleState.On;
-            this.rbNoLimitTime.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.rbYesLimitTime_ToggleStateChanged);
+            this.rbNoLimitTime.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.rbNoLimitTime_ToggleStateChanged);
             // 
             // radPanelBar1
             // 

@@ -114,11 +114,10 @@ namespace ZenmeNo.SMS
         }
 
         /// <summary>
-        /// The designer attaches this handler to rbNoLimitTime. It therefore runs when the "no
-        /// limit" choice toggles, and it disables the date and time panel once that choice is
-        /// checked.
+        /// Runs when the "no limit" choice toggles, and disables the date and time panel once that
+        /// choice is checked.
         /// </summary>
-        private void rbYesLimitTime_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        private void rbNoLimitTime_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             if (this.rbNoLimitTime.IsChecked)
             {
@@ -127,11 +126,10 @@ namespace ZenmeNo.SMS
         }
 
         /// <summary>
-        /// The designer attaches this handler to rbYesLimitTime, not rbNoLimitTime. It therefore
-        /// runs when the "limited" choice toggles, and it enables the date and time panel once that
+        /// Runs when the "limited" choice toggles, and enables the date and time panel once that
         /// choice is checked.
         /// </summary>
-        private void rbNoLimitTime_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        private void rbYesLimitTime_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             if (rbYesLimitTime.IsChecked)
             {
@@ -162,8 +160,7 @@ namespace ZenmeNo.SMS
             _poolID = "";
 
             // FarsiLibrary's controls take their culture from this setting.
-            CultureInfo ci = new CultureInfo("fa-IR");
-            FALocalizeManager.CustomCulture = ci;
+            FALocalizeManager.CustomCulture = new CultureInfo("fa-IR");
 
            
             cmbStartDate.SelectedDateTime = DateTime.Now;
@@ -300,8 +297,8 @@ namespace ZenmeNo.SMS
                         String startTime = "0";
                         String expireTime = "0";
                         String timeLimit = "2";
-                        String falseSmsText = "";
-                        String falseSmsTextConfirm = "";
+                        String falseSms = "";
+                        String falseText = "";
                         // Every yes/no setting below is sent to the service and the local database
                         // as "1" for yes and "2" for no. With no time limit, both times stay "0".
                         if (rbNoLimitTime.IsChecked)
@@ -341,13 +338,13 @@ namespace ZenmeNo.SMS
 
                         if (rbYesFalseSms.IsChecked)
                         {
-                            falseSmsText = "1";
-                            falseSmsTextConfirm = this.txtFalseText.Text;
+                            falseSms = "1";
+                            falseText = this.txtFalseText.Text;
                         }
                         else
                         {
-                            falseSmsText = "2";
-                            falseSmsTextConfirm = "";
+                            falseSms = "2";
+                            falseText = "";
                         }
                         // Polls are always type "1". A competition is type "3" with more than one
                         // option and "2" with exactly one. With no options it keeps "1". The list
@@ -388,8 +385,8 @@ namespace ZenmeNo.SMS
                             startTime, expireTime,
                             timeLimit, singleSms,
                             response, repeatSms,
-                            responseText, falseSmsText,
-                            falseSmsTextConfirm, repeatText, "1",
+                            responseText, falseSms,
+                            falseText, repeatText, "1",
                             "0", "0", poolType);
 
                             backgroundWorker1.ReportProgress(50);
@@ -404,7 +401,7 @@ namespace ZenmeNo.SMS
                                 result = db.AddPool(poolID.ToString(), Settings.Default.UserID.ToString(), strnum, this.txtSubject.Text,
                                                                 startTime, expireTime, timeLimit, singleSms,
                                                                  response, repeatSms, responseText, repeatText,
-                                                                 falseSmsText, falseSmsTextConfirm, "1", "0", "0",poolType);
+                                                                 falseSms, falseText, "1", "0", "0",poolType);
                                 // By this point the pool already exists on the service. A failed
                                 // local insert only marks the job cancelled; it does not remove
                                 // the pool there.
@@ -425,8 +422,8 @@ namespace ZenmeNo.SMS
                             DataRow pool = dbClass.GetPools(Convert.ToInt32(this._poolID), _isCompetition).Tables[0].Rows[0];
                             bool ok = ws.UpdatePool(this._poolID, strnum,
                                     this.txtSubject.Text, startTime, expireTime, timeLimit, singleSms,
-                                     response, repeatSms, responseText, falseSmsText,
-                                     falseSmsTextConfirm, repeatText, pool["status"].ToString(), pool["accVotes"].ToString(), pool["uaccVotes"].ToString(), poolType);
+                                     response, repeatSms, responseText, falseSms,
+                                     falseText, repeatText, pool["status"].ToString(), pool["accVotes"].ToString(), pool["uaccVotes"].ToString(), poolType);
 
                             backgroundWorker1.ReportProgress(50);
                             if (ok)
@@ -435,7 +432,7 @@ namespace ZenmeNo.SMS
                                 int result = db.UpdatePool(this._poolID, Settings.Default.UserID.ToString(), strnum,
                                     this.txtSubject.Text, startTime, expireTime, timeLimit, singleSms,
                                      response, repeatSms, responseText, repeatText,
-                                     falseSmsText, falseSmsTextConfirm, pool["status"].ToString(), pool["accVotes"].ToString(), pool["uaccVotes"].ToString(), poolType);
+                                     falseSms, falseText, pool["status"].ToString(), pool["accVotes"].ToString(), pool["uaccVotes"].ToString(), poolType);
                                 if (result <= 0)
                                 {
                                     e.Cancel = true;
@@ -762,7 +759,7 @@ namespace ZenmeNo.SMS
                         backgroundWorker1.ReportProgress(10);
 
                         ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
-                        PoolVotesType[] votes = ws.SelectPoolVote(_poolID); ;
+                        PoolVotesType[] votes = ws.SelectPoolVote(_poolID);
                         backgroundWorker1.ReportProgress(50);
                         // The local options of this pool are wiped before the service copy is
                         // written, so an empty response leaves the pool with no local options.
@@ -791,7 +788,7 @@ namespace ZenmeNo.SMS
                         backgroundWorker1.ReportProgress(10);
 
                         ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
-                        String result = ws.deletePool(_poolID); ;
+                        String result = ws.deletePool(_poolID);
                         backgroundWorker1.ReportProgress(50);
                         try
                         {
@@ -856,9 +853,8 @@ namespace ZenmeNo.SMS
                             // clear the old data
                             this.txtSubject.Text = "";
 
-                            DataTable dt = null;
                             // Detaches the bound table before the rows are cleared.
-                            this.grdOptions.DataSource = dt;
+                            this.grdOptions.DataSource = null;
                             grdOptions.Rows.Clear();
                             try
                             {
@@ -893,8 +889,7 @@ namespace ZenmeNo.SMS
                         
                     }
                     // reset pool data
-                    DataTable dt1 = null;
-                    grdOptions.DataSource = dt1;
+                    grdOptions.DataSource = null;
                     _poolID = "";
                     this.tmpPoolVotes = new List<object>();
                 }
@@ -1031,27 +1026,27 @@ namespace ZenmeNo.SMS
 
         private void gridPools_CommandCellClick(object sender, System.EventArgs e)
         {
-            GridCommandCellElement s = (GridCommandCellElement)sender;
+            GridCommandCellElement cell = (GridCommandCellElement)sender;
             // Column indexes follow the designer order and count the two hidden columns: 4 is the
             // results button, 5 is edit, and 6 is the archive button, which deletes the pool.
             // RowIndex -1 is the header row. Edit and archive do nothing while the worker still
             // runs a job.
-            if (s.ColumnIndex == 4 && s.RowIndex > -1)
+            if (cell.ColumnIndex == 4 && cell.RowIndex > -1)
             {
                 // show chart
                 frmPollChart showChart = new frmPollChart();
                 // Cell 0 holds the pool ID and cell 1 the pool type.
-                showChart.poolID = gridPools.Rows[s.RowIndex].Cells[0].Value.ToString();
-                showChart.poolType = gridPools.Rows[s.RowIndex].Cells[1].Value.ToString();
+                showChart.poolID = gridPools.Rows[cell.RowIndex].Cells[0].Value.ToString();
+                showChart.poolType = gridPools.Rows[cell.RowIndex].Cells[1].Value.ToString();
                 showChart.Location = new System.Drawing.Point(10, 230);
                 showChart.MdiParent = MdiParent;
                 showChart.Show();
             }
-            else if (s.ColumnIndex == 5 && s.RowIndex > -1 && !backgroundWorker1.IsBusy)
+            else if (cell.ColumnIndex == 5 && cell.RowIndex > -1 && !backgroundWorker1.IsBusy)
             {
                 // pool selected to edit
                 this.isEditMode = true;
-                this._poolID = gridPools.Rows[s.RowIndex].Cells[0].Value.ToString();
+                this._poolID = gridPools.Rows[cell.RowIndex].Cells[0].Value.ToString();
 
                 // Loads just this pool; the list reloads pass -1 instead of an ID.
                 DataSet ds = dbClass.GetPools(Convert.ToInt32(this._poolID), _isCompetition);
@@ -1155,12 +1150,12 @@ namespace ZenmeNo.SMS
                     }
                 }
             }
-            else if (s.ColumnIndex == 6 && s.RowIndex > -1)
+            else if (cell.ColumnIndex == 6 && cell.RowIndex > -1)
             {
                 // pool selected to delete
                 if (Settings.Default.isInternetConnected && !backgroundWorker1.IsBusy)
                 {
-                    this._poolID = gridPools.Rows[s.RowIndex].Cells[0].Value.ToString(); ;
+                    this._poolID = gridPools.Rows[cell.RowIndex].Cells[0].Value.ToString();
 
                     // send delete command to server
                     Job = "DeletePool";

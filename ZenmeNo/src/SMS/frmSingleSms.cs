@@ -185,18 +185,18 @@ namespace ZenmeNo.SMS
             }
 
 
-            int length=0;
+            int parts=0;
             if (messagebody.Length <= maxChunkSize)
             {
-                length = 1;
+                parts = 1;
             }
             else
             {
                 // Example: 200 Latin characters give (199 / 154) + 1 = 2 parts, and 100 wide
                 // characters give (99 / 67) + 1 = 2 parts. An empty message counts as 1 part.
-                length = Convert.ToInt32((messagebody.Length - 1) / (maxChunkSize - messageHeaderSize)) + 1;
+                parts = (messagebody.Length - 1) / (maxChunkSize - messageHeaderSize) + 1;
             }
-            return length;
+            return parts;
             
         }
 
@@ -265,14 +265,14 @@ namespace ZenmeNo.SMS
                 backgroundWorker1.ReportProgress(15);
                 servicemanager = new ZenmenoWebserviceManager(Settings.Default.Username, Settings.Default.password);
                 backgroundWorker1.ReportProgress(25);
-                string[] smsid = servicemanager.smsQueue(msg,new string[]{reciver}, senderNum, "now()", "", "3");
+                string[] nikIDs = servicemanager.smsQueue(msg,new string[]{reciver}, senderNum, "now()", "", "3");
                 backgroundWorker1.ReportProgress(45);
                 DatabaseClass db = new DatabaseClass();
                 backgroundWorker1.ReportProgress(65);
                 // getSmsID must return text that parses as an int, or the general catch reports
                 // the error and the message is not recorded locally.
-                int n = Int32.Parse(servicemanager.getSmsID(smsid[0]));
-                db.SendSMS(smsid[0], senderNum, reciver, msg, DateTime.Now, DateTime.Now.TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, 0, true, n);
+                int smsID = Int32.Parse(servicemanager.getSmsID(nikIDs[0]));
+                db.SendSMS(nikIDs[0], senderNum, reciver, msg, DateTime.Now, DateTime.Now.TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, 0, true, smsID);
                 backgroundWorker1.ReportProgress(85);
             }
             catch (WebException)
