@@ -61,7 +61,7 @@ namespace ZenmeNo.Tests
             Click((Control)Field(f, "btnAddGroup"));
             ((Control)Field(f, "txtName")).Text = name;
             ((Control)Field(f, "txtDesc")).Text = desc;
-            Click((Control)Field(f, "btnLogin"));
+            Click((Control)Field(f, "btnSave"));
             // A save that starts keeps the form disabled until it ends, so it is not clicked again meanwhile.
             Assert.Equal(name == "", f.Enabled);
             Wait(f, "backgroundWorkerAction");
@@ -95,7 +95,7 @@ namespace ZenmeNo.Tests
 
                 ClickCell(grid, 0, 8);
                 ((Control)Field(f, "txtName")).Text = "رفقا";
-                Click((Control)Field(f, "btnLogin"));
+                Click((Control)Field(f, "btnSave"));
                 Wait(f, "backgroundWorkerAction");
                 Assert.Contains("گروه با موفقیت به روزرسانی شد", boxes);
                 Assert.Equal("رفقا", Service().getContacts()[0].contact_name);

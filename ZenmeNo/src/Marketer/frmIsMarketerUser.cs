@@ -69,38 +69,38 @@ namespace ZenmeNo.Marketer
                         // These are fixed milestones, not measured progress. 14 before connecting,
                         // 62 before the call, 80 after it returns.
                         backgroundWorker1.ReportProgress(14);
-                        ZenmenoWebserviceManager w = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
+                        ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
                         backgroundWorker1.ReportProgress(62);
-                        e.Result = w.getMarketerReport();
+                        e.Result = ws.getMarketerReport();
                         backgroundWorker1.ReportProgress(80);
                     }
                     if (action.Equals("getProduct"))
                     {
                         backgroundWorker1.ReportProgress(14);
-                        ZenmenoWebserviceManager w = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
+                        ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
                         backgroundWorker1.ReportProgress(62);
-                        e.Result = w.getProducts();
+                        e.Result = ws.getProducts();
                         backgroundWorker1.ReportProgress(80);
                     }
                     if (action.Equals("getReportOrderCD"))
                     {
                         backgroundWorker1.ReportProgress(14);
-                        ZenmenoWebserviceManager w = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
+                        ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
                         backgroundWorker1.ReportProgress(62);
-                        e.Result = w.getOrders();
+                        e.Result = ws.getOrders();
                         backgroundWorker1.ReportProgress(80);
                     }
                     if (action.Equals("insertNewOrder"))
                     {
                         backgroundWorker1.ReportProgress(14);
-                        ZenmenoWebserviceManager w = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
+                        ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
                         backgroundWorker1.ReportProgress(62);
                         // The argument arrives as "count,productId,cost" from
                         // btnSendRequest_Click, but insertNewOrder takes product id first, then
                         // count, then cost. Keep this index order in step with the string built
                         // there; a comma inside any field would shift every field after it.
-                        string[] MyString = e.Argument.ToString().Split(',');
-                        e.Result = w.insertNewOrder(MyString[1],MyString[0],MyString[2]);
+                        string[] orderFields = e.Argument.ToString().Split(',');
+                        e.Result = ws.insertNewOrder(orderFields[1],orderFields[0],orderFields[2]);
                         backgroundWorker1.ReportProgress(80);
                     }
                     
@@ -177,21 +177,21 @@ namespace ZenmeNo.Marketer
                             {
 
                                 //ساخت تاریخ
-                                string[] lt = rp.startDate.Split('-');
-                                DateTime LastUsageDate = DateTime.Parse(lt[0] + "/" + lt[1] + "/" + lt[2]);
+                                string[] dateParts = rp.startDate.Split('-');
+                                DateTime startDate = DateTime.Parse(dateParts[0] + "/" + dateParts[1] + "/" + dateParts[2]);
 
-                                string year = per.GetYear(LastUsageDate).ToString();
+                                string year = per.GetYear(startDate).ToString();
                                 string month;
-                                if (per.GetMonth(LastUsageDate).ToString().Length == 1)
-                                    month ="0"+ per.GetMonth(LastUsageDate).ToString();
+                                if (per.GetMonth(startDate).ToString().Length == 1)
+                                    month ="0"+ per.GetMonth(startDate).ToString();
                                 else
-                                    month = per.GetMonth(LastUsageDate).ToString();
+                                    month = per.GetMonth(startDate).ToString();
 
                                 string day;
-                                if (per.GetDayOfMonth(LastUsageDate).ToString().Length == 1)
-                                    day = "0" + per.GetDayOfMonth(LastUsageDate).ToString();
+                                if (per.GetDayOfMonth(startDate).ToString().Length == 1)
+                                    day = "0" + per.GetDayOfMonth(startDate).ToString();
                                 else
-                                    day = per.GetDayOfMonth(LastUsageDate).ToString();
+                                    day = per.GetDayOfMonth(startDate).ToString();
                                 // Month and day are zero-padded so the date is always "yyyy/MM/dd"
                                 // and string comparison sorts it correctly. For example, a server
                                 // date of 2013-03-21 becomes 1392/01/01, not 1392/1/1.
@@ -244,7 +244,7 @@ namespace ZenmeNo.Marketer
                     if (cmbTypeRequest.Items.Count > 0)
                     {
                         cmbTypeRequest.SelectedIndex = 0;
-                        picProducts.Image = (Image)Properties.Resources.OK_2;
+                        picProducts.Image = Properties.Resources.OK_2;
                     }
                 }
 
@@ -299,21 +299,21 @@ namespace ZenmeNo.Marketer
                                     if (rp.sendDateOrder == null)
                                         rp.sendDateOrder = "ارسال نشده";
 
-                                    string[] lt = rp.orderDate.Split('-');
-                                    DateTime LastUsageDate = DateTime.Parse(lt[0] + "/" + lt[1] + "/" + lt[2]);
+                                    string[] dateParts = rp.orderDate.Split('-');
+                                    DateTime orderDate = DateTime.Parse(dateParts[0] + "/" + dateParts[1] + "/" + dateParts[2]);
 
-                                    string year = per.GetYear(LastUsageDate).ToString();
+                                    string year = per.GetYear(orderDate).ToString();
                                     string month;
-                                    if (per.GetMonth(LastUsageDate).ToString().Length == 1)
-                                        month = "0" + per.GetMonth(LastUsageDate).ToString();
+                                    if (per.GetMonth(orderDate).ToString().Length == 1)
+                                        month = "0" + per.GetMonth(orderDate).ToString();
                                     else
-                                        month = per.GetMonth(LastUsageDate).ToString();
+                                        month = per.GetMonth(orderDate).ToString();
 
                                     string day;
-                                    if (per.GetDayOfMonth(LastUsageDate).ToString().Length == 1)
-                                        day = "0" + per.GetDayOfMonth(LastUsageDate).ToString();
+                                    if (per.GetDayOfMonth(orderDate).ToString().Length == 1)
+                                        day = "0" + per.GetDayOfMonth(orderDate).ToString();
                                     else
-                                        day = per.GetDayOfMonth(LastUsageDate).ToString();
+                                        day = per.GetDayOfMonth(orderDate).ToString();
                                     // Padded to "yyyy/MM/dd" for the same reason as the report
                                     // dates: the orderDate filter in btnSearchCd_Click compares
                                     // these strings with >= and <=.
@@ -321,23 +321,23 @@ namespace ZenmeNo.Marketer
 
                                     //ساخت تاریخ ارسال
 
-                                    string[] lt1 = rp.sendDateOrder.Split('-');
-                                    if (lt1.Length == 3)
+                                    string[] sendDateParts = rp.sendDateOrder.Split('-');
+                                    if (sendDateParts.Length == 3)
                                     {
-                                    DateTime LastUsageDate1 = DateTime.Parse(lt1[0] + "/" + lt1[1] + "/" + lt1[2]);
+                                    DateTime sendDate = DateTime.Parse(sendDateParts[0] + "/" + sendDateParts[1] + "/" + sendDateParts[2]);
 
-                                    string year1 = per.GetYear(LastUsageDate1).ToString();
+                                    string year1 = per.GetYear(sendDate).ToString();
                                     string month1;
-                                    if (per.GetMonth(LastUsageDate1).ToString().Length == 1)
-                                        month1 = "0" + per.GetMonth(LastUsageDate1).ToString();
+                                    if (per.GetMonth(sendDate).ToString().Length == 1)
+                                        month1 = "0" + per.GetMonth(sendDate).ToString();
                                     else
-                                        month1 = per.GetMonth(LastUsageDate1).ToString();
+                                        month1 = per.GetMonth(sendDate).ToString();
 
                                     string day1;
-                                    if (per.GetDayOfMonth(LastUsageDate1).ToString().Length == 1)
-                                        day1 = "0" + per.GetDayOfMonth(LastUsageDate1).ToString();
+                                    if (per.GetDayOfMonth(sendDate).ToString().Length == 1)
+                                        day1 = "0" + per.GetDayOfMonth(sendDate).ToString();
                                     else
-                                        day1 = per.GetDayOfMonth(LastUsageDate1).ToString();
+                                        day1 = per.GetDayOfMonth(sendDate).ToString();
                                     rp.sendDateOrder = year1 + "/" + month1 + "/" + day1;
                                     }
 
@@ -396,8 +396,7 @@ namespace ZenmeNo.Marketer
             strLastSize = "180-150";
             cmbStatus.SelectedIndex = 0; 
             //متغیرهای جارو تنظیم میشوند
-            var fac = new System.Globalization.CultureInfo("fa-IR");
-            FarsiLibrary.Resources.FALocalizeManager.CustomCulture = fac;
+            FarsiLibrary.Resources.FALocalizeManager.CustomCulture = new System.Globalization.CultureInfo("fa-IR");
 
             //تاریخ شروع و تاریخ خاتمه انتخاب میشود
             string month, year, DayCountInMonth;
@@ -530,7 +529,7 @@ namespace ZenmeNo.Marketer
         {
             // Enter moves to the next control. Only digits and control keys are accepted, so the
             // count can be given to Int32.Parse in the price calculation.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 SelectNextControl(ActiveControl, true, true, true, false);
             else
                 if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
@@ -568,8 +567,7 @@ namespace ZenmeNo.Marketer
                 {
                     frmPayInMarketer payInMarketer = new frmPayInMarketer();
                     payInMarketer.PayerID = gridMarketerReport.Rows[command.RowIndex].Cells[0].Value.ToString();
-                    System.Drawing.Point defPoint = new System.Drawing.Point(10, 230);
-                    payInMarketer.Location = defPoint;
+                    payInMarketer.Location = new System.Drawing.Point(10, 230);
                     payInMarketer.MdiParent = MdiParent;
                     payInMarketer.Show();
                 }
@@ -635,12 +633,9 @@ namespace ZenmeNo.Marketer
         private void btnOnlinePay_Click(object sender, EventArgs e)
         {
             frmPayment payment = new frmPayment();
-            System.Drawing.Point defPoint = new System.Drawing.Point();
             // _parForm must be set by the opener before payment is used. The dialog is placed 13
             // px right of and 257 px below the parent's corner.
-            System.Drawing.Point locationPoint = _parForm.Location;
-            defPoint = new System.Drawing.Point(locationPoint.X + 13, _parForm.Location.Y + 257);
-            payment.Location = defPoint;
+            payment.Location = new System.Drawing.Point(_parForm.Location.X + 13, _parForm.Location.Y + 257);
 
             // Only groups 3 and 1 set a settle cause. For any other group it is left as
             // frmPayment's default.
@@ -662,10 +657,7 @@ namespace ZenmeNo.Marketer
         private void btnManualPay_Click(object sender, EventArgs e)
         {
             frmManualPay manulaPay = new frmManualPay();
-            System.Drawing.Point defPoint = new System.Drawing.Point();
-            System.Drawing.Point locationPoint = _parForm.Location;
-            defPoint = new System.Drawing.Point(locationPoint.X + 13, _parForm.Location.Y + 257);
-            manulaPay.Location = defPoint;
+            manulaPay.Location = new System.Drawing.Point(_parForm.Location.X + 13, _parForm.Location.Y + 257);
             manulaPay.payCause = grdOrders.Rows[selectedRowIndex].Cells[7].Value.ToString();
             manulaPay.paymentType = "buyCD";
             if (Properties.Settings.Default.GroupID == 3)
@@ -707,12 +699,12 @@ namespace ZenmeNo.Marketer
             // gives 3000), not by the cost in Tag. The order sends the cost from Tag.
             if (cmbTypeRequest.SelectedIndex == 1)
             {
-                picProducts.Image = (Image)Properties.Resources.OK;
+                picProducts.Image = Properties.Resources.OK;
                 lblCdPrice.Text = "5000";
             }
             else
             {
-                picProducts.Image = (Image)Properties.Resources.OK_2;
+                picProducts.Image = Properties.Resources.OK_2;
                 lblCdPrice.Text = "3000";
             }
 

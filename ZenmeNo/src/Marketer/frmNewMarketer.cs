@@ -40,11 +40,11 @@ namespace ZenmeNo.Marketer
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string[] m = (string[])e.Argument;
-            ZenmenoWebserviceManager w = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
-            e.Result = w.insertNewMarketer(m[0], m[1], m[2], m[3], m[4], m[5], m[6], m[7], m[8]);
+            string[] fields = (string[])e.Argument;
+            ZenmenoWebserviceManager ws = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password);
+            e.Result = ws.insertNewMarketer(fields[0], fields[1], fields[2], fields[3], fields[4], fields[5], fields[6], fields[7], fields[8]);
             if (e.Result.Equals("1"))
-                Properties.Settings.Default.marketerID = w.IsMarketer();
+                Properties.Settings.Default.marketerID = ws.IsMarketer();
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -76,9 +76,9 @@ namespace ZenmeNo.PhoneBook
 
         private void gridContacts_CommandCellClick(object sender, EventArgs e)
         {
-            GridCommandCellElement mI = (GridCommandCellElement)sender;
-            GridViewDataRowInfo row = gridContacts.Rows[mI.RowIndex];
-            if (mI.ColumnIndex == 6)
+            GridCommandCellElement cell = (GridCommandCellElement)sender;
+            GridViewDataRowInfo row = gridContacts.Rows[cell.RowIndex];
+            if (cell.ColumnIndex == 6)
             {
                 personID = row.Cells[0].Value.ToString();
                 txtName.Text = row.Cells[1].Value.ToString();
@@ -88,7 +88,7 @@ namespace ZenmeNo.PhoneBook
                 txtMarriageDate.Text = row.Cells[5].Value.ToString().Replace("0000-00-00", "");
                 panel1.Visible = true;
             }
-            else if (mI.ColumnIndex == 7)
+            else if (cell.ColumnIndex == 7)
             {
                 if (Man.MessageBox.Show("آیا از حذف این مخاطب مطمئن هستید؟", "سوال", Man.MessageIcon.Hellp, Man.MessageButton.YesNo) == DialogResult.Yes)
                 {

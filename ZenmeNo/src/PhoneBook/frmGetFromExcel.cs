@@ -86,7 +86,7 @@ namespace ZenmeNo.PhoneBook
                         bool flagIsValidNumber = true;                       
                         try
                         {
-                            long ValidNumber = long.Parse(reader.GetValue(1).ToString());
+                            long.Parse(reader.GetValue(1).ToString());
                         }
                         catch (Exception ex)
                         {
@@ -116,10 +116,10 @@ namespace ZenmeNo.PhoneBook
                                 // (yyyy/MM/dd). Shorter forms go to the padding branch below.
                                 if (birthday.Length == 10)
                                 {
-                                    string Datecurrent = MainClass.ConvertToMiladi(birthday + " 00:00:00:00").ToString();
+                                    string miladiDate = MainClass.ConvertToMiladi(birthday + " 00:00:00:00").ToString();
                                     if (MainClass.checkValidPersianDate(birthday))
                                     {
-                                        this.birthdaysBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
+                                        this.birthdaysBase += DateTime.Parse(miladiDate).ToString("yyyy-MM-dd") + ",";
                                     }
                                     else
                                     {
@@ -144,10 +144,10 @@ namespace ZenmeNo.PhoneBook
                                             birthdayArray[2] = "0" + birthdayArray[2];
                                         }
                                         birthday = birthdayArray[0] + "/" + birthdayArray[1] + "/" + birthdayArray[2];
-                                        string Datecurrent = MainClass.ConvertToMiladi(birthday + " 00:00:00:00").ToString();
+                                        string miladiDate = MainClass.ConvertToMiladi(birthday + " 00:00:00:00").ToString();
                                         if (MainClass.checkValidPersianDate(birthday))
                                         {
-                                            this.birthdaysBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
+                                            this.birthdaysBase += DateTime.Parse(miladiDate).ToString("yyyy-MM-dd") + ",";
                                         }
                                         else
                                         {
@@ -172,10 +172,10 @@ namespace ZenmeNo.PhoneBook
                                 marriage = marriage.Trim();
                                 if (marriage.Length == 10)
                                 {                                    
-                                    string Datecurrent = MainClass.ConvertToMiladi(marriage + " 00:00:00:00").ToString();
+                                    string miladiDate = MainClass.ConvertToMiladi(marriage + " 00:00:00:00").ToString();
                                     if (MainClass.checkValidPersianDate(marriage))
                                     {
-                                        this.marriagesBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
+                                        this.marriagesBase += DateTime.Parse(miladiDate).ToString("yyyy-MM-dd") + ",";
                                     }
                                     else
                                     {
@@ -199,10 +199,10 @@ namespace ZenmeNo.PhoneBook
                                             marriageArray[2] = "0" + marriageArray[2];
                                         }
                                         marriage = marriageArray[0] + "/" + marriageArray[1] + "/" + marriageArray[2];
-                                        string Datecurrent = MainClass.ConvertToMiladi(marriage + " 00:00:00:00").ToString();
+                                        string miladiDate = MainClass.ConvertToMiladi(marriage + " 00:00:00:00").ToString();
                                         if (MainClass.checkValidPersianDate(marriage))
                                         {
-                                            this.marriagesBase += DateTime.Parse(Datecurrent).ToString("yyyy-MM-dd") + ",";
+                                            this.marriagesBase += DateTime.Parse(miladiDate).ToString("yyyy-MM-dd") + ",";
                                         }
                                         else
                                         {
@@ -301,41 +301,41 @@ namespace ZenmeNo.PhoneBook
         }
         private void gridContacts_CommandCellClick(object sender, EventArgs e)
         {
-            GridCommandCellElement senderTemp = (GridCommandCellElement)sender;
+            GridCommandCellElement cell = (GridCommandCellElement)sender;
             // Cell and column indexes follow the Columns.Add order in the designer: 0 ID, 1 Name,
             // 2 Mobile, 3 CDesc, 4 BirthDate, 5 MarriageDate, 9 edit command, 10 delete command,
             // 11 activeBirthday, 12 activeMarriage. Adding or reordering columns there shifts
             // every index used in this class.
-            if (senderTemp.ColumnIndex == 10)//حذف
+            if (cell.ColumnIndex == 10)//حذف
             {
-                this.personID = this.gridContacts.Rows[senderTemp.RowIndex].Cells[0].Value.ToString();
+                this.personID = this.gridContacts.Rows[cell.RowIndex].Cells[0].Value.ToString();
                 this.action = 1;
                 this.radProgressBar1.Show();
                 Settings.Default.EnablePrograme = false;
                 this.Enabled = false;
                 this.backgroundWorker1.RunWorkerAsync();
             }
-            if (senderTemp.ColumnIndex == 9)//ویرایش
+            if (cell.ColumnIndex == 9)//ویرایش
             {
-                this.personID = this.gridContacts.Rows[senderTemp.RowIndex].Cells[0].Value.ToString();
-                this.personName = this.gridContacts.Rows[senderTemp.RowIndex].Cells[1].Value.ToString();
-                this.personMobile = this.gridContacts.Rows[senderTemp.RowIndex].Cells[2].Value.ToString();
-                this.personDescription = this.gridContacts.Rows[senderTemp.RowIndex].Cells[3].Value.ToString();
-                this.personBirthday = this.gridContacts.Rows[senderTemp.RowIndex].Cells[4].Value.ToString();
-                this.personMarriage = this.gridContacts.Rows[senderTemp.RowIndex].Cells[5].Value.ToString();
+                this.personID = this.gridContacts.Rows[cell.RowIndex].Cells[0].Value.ToString();
+                this.personName = this.gridContacts.Rows[cell.RowIndex].Cells[1].Value.ToString();
+                this.personMobile = this.gridContacts.Rows[cell.RowIndex].Cells[2].Value.ToString();
+                this.personDescription = this.gridContacts.Rows[cell.RowIndex].Cells[3].Value.ToString();
+                this.personBirthday = this.gridContacts.Rows[cell.RowIndex].Cells[4].Value.ToString();
+                this.personMarriage = this.gridContacts.Rows[cell.RowIndex].Cells[5].Value.ToString();
                 // "0" means neither reminder flag is set.
                 this.personConSms = "0";
                 // Cell 11 is activeBirthday and cell 12 is activeMarriage. They are rebuilt into
                 // the same 0–3 code used for imports. Neither being true keeps the "0" set above.
-                if (bool.Parse(this.gridContacts.Rows[senderTemp.RowIndex].Cells[11].Value.ToString()) && bool.Parse(this.gridContacts.Rows[senderTemp.RowIndex].Cells[12].Value.ToString()))
+                if (bool.Parse(this.gridContacts.Rows[cell.RowIndex].Cells[11].Value.ToString()) && bool.Parse(this.gridContacts.Rows[cell.RowIndex].Cells[12].Value.ToString()))
                 {
                     this.personConSms = "3";
                 }
-                else if (!bool.Parse(this.gridContacts.Rows[senderTemp.RowIndex].Cells[11].Value.ToString()) && bool.Parse(this.gridContacts.Rows[senderTemp.RowIndex].Cells[12].Value.ToString()))
+                else if (!bool.Parse(this.gridContacts.Rows[cell.RowIndex].Cells[11].Value.ToString()) && bool.Parse(this.gridContacts.Rows[cell.RowIndex].Cells[12].Value.ToString()))
                 {
                     this.personConSms = "2";
                 }
-                else if (bool.Parse(this.gridContacts.Rows[senderTemp.RowIndex].Cells[11].Value.ToString()) && !bool.Parse(this.gridContacts.Rows[senderTemp.RowIndex].Cells[12].Value.ToString()))
+                else if (bool.Parse(this.gridContacts.Rows[cell.RowIndex].Cells[11].Value.ToString()) && !bool.Parse(this.gridContacts.Rows[cell.RowIndex].Cells[12].Value.ToString()))
                 {
                     this.personConSms = "1";
                 }
@@ -362,14 +362,14 @@ namespace ZenmeNo.PhoneBook
                     if (this.action == 3)
                     {
                         PersonType[] _contacts = niksmsservice.getPersons(this._groupid.ToString());
-                        int kk = 1;
+                        int synced = 1;
                         foreach (PersonType _contact in _contacts)
                         {
                             // This maps contacts onto 20–100 after the 20 already reported. For
                             // example, 4 contacts give 40, 60, 80 and 100. An empty array skips
                             // the loop, so there is no division.
-                            int progressPercentage = (kk * 80) / _contacts.Length;
-                            kk++;
+                            int progressPercentage = (synced * 80) / _contacts.Length;
+                            synced++;
                             backgroundWorker1.ReportProgress(progressPercentage + 20);
                             bool conSms = false;
                             bool conMarriage = false;
@@ -467,15 +467,15 @@ namespace ZenmeNo.PhoneBook
                             bool conMarriage = false;
                             bool conSms = false;
 
-                            if (this.conSms.GetValue(i).ToString() == "1")
+                            if (this.conSms[i] == "1")
                             {
                                 conSms = true;
                             }
-                            else if (this.conSms.GetValue(i).ToString() == "2")
+                            else if (this.conSms[i] == "2")
                             {
                                 conMarriage = true;
                             }
-                            else if (this.conSms.GetValue(i).ToString() == "3")
+                            else if (this.conSms[i] == "3")
                             {
                                 conMarriage = true;
                                 conSms = true;

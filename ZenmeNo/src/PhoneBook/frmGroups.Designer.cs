@@ -41,7 +41,7 @@ namespace ZenmeNo.PhoneBook
             this.btnDeleteSelected = new Telerik.WinControls.UI.RadButton();
             this.btnGroupSend = new Telerik.WinControls.UI.RadButton();
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
-            this.btnLogin = new Telerik.WinControls.UI.RadButton();
+            this.btnSave = new Telerik.WinControls.UI.RadButton();
             this.backgroundWorkerAction = new System.ComponentModel.BackgroundWorker();
             this.btnAddGroup = new Telerik.WinControls.UI.RadButton();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -66,7 +66,7 @@ namespace ZenmeNo.PhoneBook
             ((System.ComponentModel.ISupportInitialize)(this.btnScheduleSend)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnDeleteSelected)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnGroupSend)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnLogin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSave)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAddGroup)).BeginInit();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).BeginInit();
@@ -369,22 +369,22 @@ namespace ZenmeNo.PhoneBook
             this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
             this.backgroundWorker1.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker1_ProgressChanged);
             // 
-            // btnLogin
+            // btnSave
             // 
-            this.btnLogin.BackColor = System.Drawing.Color.Transparent;
-            this.btnLogin.Font = new System.Drawing.Font("Terafik", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.btnLogin.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.btnLogin.Location = new System.Drawing.Point(3, 5);
-            this.btnLogin.Name = "btnLogin";
+            this.btnSave.BackColor = System.Drawing.Color.Transparent;
+            this.btnSave.Font = new System.Drawing.Font("Terafik", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.btnSave.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnSave.Location = new System.Drawing.Point(3, 5);
+            this.btnSave.Name = "btnSave";
             // 
             // 
             // 
-            this.btnLogin.RootElement.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.btnLogin.Size = new System.Drawing.Size(59, 28);
-            this.btnLogin.TabIndex = 4;
-            this.btnLogin.Text = "ثبت";
-            this.btnLogin.ThemeName = "Telerik";
-            this.btnLogin.Click += new System.EventHandler(this.btnLogin_Click);
+            this.btnSave.RootElement.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnSave.Size = new System.Drawing.Size(59, 28);
+            this.btnSave.TabIndex = 4;
+            this.btnSave.Text = "ثبت";
+            this.btnSave.ThemeName = "Telerik";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // backgroundWorkerAction
             // 
@@ -416,7 +416,7 @@ namespace ZenmeNo.PhoneBook
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.txtName);
             this.panel1.Controls.Add(this.txtDesc);
-            this.panel1.Controls.Add(this.btnLogin);
+            this.panel1.Controls.Add(this.btnSave);
             this.panel1.Controls.Add(this.radLabel4);
             this.panel1.Controls.Add(this.radLabel2);
             this.panel1.Location = new System.Drawing.Point(183, 41);
@@ -541,7 +541,7 @@ namespace ZenmeNo.PhoneBook
             ((System.ComponentModel.ISupportInitialize)(this.btnScheduleSend)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnDeleteSelected)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnGroupSend)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnLogin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAddGroup)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
@@ -563,7 +563,7 @@ namespace ZenmeNo.PhoneBook
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
         private Telerik.WinControls.UI.RadButton btnScheduleSend;
         private Telerik.WinControls.UI.RadButton btnGroupSend;
-        private Telerik.WinControls.UI.RadButton btnLogin;
+        private Telerik.WinControls.UI.RadButton btnSave;
         private System.ComponentModel.BackgroundWorker backgroundWorkerAction;
         private Telerik.WinControls.UI.RadGridView gridGroups;
         private Telerik.WinControls.UI.RadButton btnAddMessageMarriage;

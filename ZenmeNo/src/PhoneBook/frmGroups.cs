@@ -79,44 +79,42 @@ namespace ZenmeNo.PhoneBook
         {
             if (!Settings.Default.OffLineMode)
             {
-                GridCommandCellElement mI = ((GridCommandCellElement)(sender));
+                GridCommandCellElement cell = (GridCommandCellElement)sender;
                 // These indexes follow the designer's column order: 0 check box, 1 hidden ID, 2
                 // GroupName, 3 GDesc, 4 hidden UserName, 5 Excel import, 6 batch add, 7 single
                 // add, 8 edit, 9 delete, 10 show. AllowColumnReorder is off so users can't shift
                 // them, but adding or moving a designer column breaks every branch here.
-                if (mI.ColumnIndex == 5)
+                if (cell.ColumnIndex == 5)
                 {
                     frmGetFromExcel f = new frmGetFromExcel();
-                    f.GroupID = Convert.ToInt32(gridGroups.Rows[mI.RowIndex].Cells[1].Value);
-                    Point pnt = new Point(10, 230);
-                    f.Location = pnt;
+                    f.GroupID = Convert.ToInt32(gridGroups.Rows[cell.RowIndex].Cells[1].Value);
+                    f.Location = new Point(10, 230);
                     f.MdiParent = this.MdiParent;
                     f.Show();
                 }
 
-                if (mI.ColumnIndex == 6)
+                if (cell.ColumnIndex == 6)
                 {
                     frmGroupAdd f = new frmGroupAdd();
-                    f.GroupID = Convert.ToInt32(gridGroups.Rows[mI.RowIndex].Cells[1].Value);
-                    Point pnt = new Point(10, 230);
-                    f.Location = pnt;
+                    f.GroupID = Convert.ToInt32(gridGroups.Rows[cell.RowIndex].Cells[1].Value);
+                    f.Location = new Point(10, 230);
                     f.MdiParent = this.MdiParent;
                     f.Show();
                 }
 
-                if (mI.ColumnIndex == 8)
+                if (cell.ColumnIndex == 8)
                 {
                     // Cells[1] is the hidden ID column. gEdit makes the next save an update of
                     // this group instead of an add.
-                    gID = Convert.ToInt32(gridGroups.Rows[mI.RowIndex].Cells[1].Value);
-                    txtName.Text = gridGroups.Rows[mI.RowIndex].Cells[2].Value.ToString();
-                    txtDesc.Text = gridGroups.Rows[mI.RowIndex].Cells[3].Value.ToString();
+                    gID = Convert.ToInt32(gridGroups.Rows[cell.RowIndex].Cells[1].Value);
+                    txtName.Text = gridGroups.Rows[cell.RowIndex].Cells[2].Value.ToString();
+                    txtDesc.Text = gridGroups.Rows[cell.RowIndex].Cells[3].Value.ToString();
                     gEdit = true;
                     panel1.Visible = true;
                     gridGroups.Visible = true;
                 }
 
-                if (mI.ColumnIndex == 9)
+                if (cell.ColumnIndex == 9)
                 {
 
                     if (Man.MessageBox.Show("آیا برای حذف این گروه و تمامی زیر مجموعه هایش مطمئن هستید؟", "سوال",
@@ -124,30 +122,28 @@ namespace ZenmeNo.PhoneBook
                                         Man.MessageButton.YesNo) == DialogResult.Yes)
                     {
                         actionType = 1;
-                        idContact = gridGroups.Rows[mI.RowIndex].Cells[1].Value.ToString();
+                        idContact = gridGroups.Rows[cell.RowIndex].Cells[1].Value.ToString();
                         radProgressBar1.Show();
                         Settings.Default.EnablePrograme = false;
                         this.Enabled = false;
                         backgroundWorkerAction.RunWorkerAsync();
                     }
                 }
-                else if (mI.ColumnIndex == 7)
+                else if (cell.ColumnIndex == 7)
                 {
                     frmContacts frm = new frmContacts();
                     frm.isAddnew = true;
-                    frm.GroupID = Convert.ToInt32(gridGroups.Rows[mI.RowIndex].Cells[1].Value);
-                    Point pnt = new Point(10, 230);
-                    frm.Location = pnt;
+                    frm.GroupID = Convert.ToInt32(gridGroups.Rows[cell.RowIndex].Cells[1].Value);
+                    frm.Location = new Point(10, 230);
                     frm.MdiParent = this.MdiParent;
                     frm.Show();
                 }
-                else if (mI.ColumnIndex == 10)
+                else if (cell.ColumnIndex == 10)
                 {
                     frmContacts frm = new frmContacts();
-                    frm.GroupID = Convert.ToInt32(gridGroups.Rows[mI.RowIndex].Cells[1].Value);
+                    frm.GroupID = Convert.ToInt32(gridGroups.Rows[cell.RowIndex].Cells[1].Value);
                     frm.isShowAll = true;
-                    Point pnt = new Point(10, 230);
-                    frm.Location = pnt;
+                    frm.Location = new Point(10, 230);
                     frm.MdiParent = this.MdiParent;
                     frm.Show();
                 }
@@ -169,7 +165,7 @@ namespace ZenmeNo.PhoneBook
             this.Close();
         }
 
-        private void btnLogin_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             if (!Settings.Default.OffLineMode)
             {
@@ -188,9 +184,7 @@ namespace ZenmeNo.PhoneBook
                         Settings.Default.EnablePrograme = false;
                         this.Enabled = false;
                         // DoWork reads this argument as [0] name, [1] description.
-                        var str = new[] { txtName.Text, txtDesc.Text };
-
-                        backgroundWorkerAction.RunWorkerAsync(str);
+                        backgroundWorkerAction.RunWorkerAsync(new[] { txtName.Text, txtDesc.Text });
                     }
                     else
                     {
@@ -199,8 +193,7 @@ namespace ZenmeNo.PhoneBook
                         radProgressBar1.Show();
                         Settings.Default.EnablePrograme = false;
                         this.Enabled = false;
-                        var str = new[] { txtName.Text, txtDesc.Text };
-                        backgroundWorkerAction.RunWorkerAsync(str);
+                        backgroundWorkerAction.RunWorkerAsync(new[] { txtName.Text, txtDesc.Text });
                     }
                 }
                 else
@@ -279,8 +272,7 @@ namespace ZenmeNo.PhoneBook
                 if (!string.IsNullOrEmpty(Settings.Default.Reciever))
                 {
                     GroupSend f = new GroupSend();
-                    Point pnt = new Point(10, 230);
-                    f.Location = pnt;
+                    f.Location = new Point(10, 230);
                     f.MdiParent = this.MdiParent;
                     f.Show();
                 }
@@ -329,8 +321,7 @@ namespace ZenmeNo.PhoneBook
                 if (!string.IsNullOrEmpty(Settings.Default.Reciever))
                 {
                     ScheduleSMS f = new ScheduleSMS();
-                    Point pnt = new Point(10, 230);
-                    f.Location = pnt;
+                    f.Location = new Point(10, 230);
                     f.MdiParent = this.MdiParent;
                     f.Show();
                 }
@@ -495,7 +486,7 @@ namespace ZenmeNo.PhoneBook
                         var str = (string[])e.Argument;
                         niksmsservice.updateContact(gID.ToString(), str[0], str[1]);
                         backgroundWorkerAction.ReportProgress(60);
-                        dbClass.UpdateGroup(str[0], str[1], Convert.ToInt32(gID));
+                        dbClass.UpdateGroup(str[0], str[1], gID);
                         backgroundWorkerAction.ReportProgress(95);
                     }
                 }
@@ -594,7 +585,6 @@ namespace ZenmeNo.PhoneBook
                 if (Man.MessageBox.Show("برای استفاده از امکانات نرم افزار ابتدا ثبت نام نمایید. آیا میخواید وارد صفحه ثبت نام شوید؟", "ثبت نام", Man.MessageIcon.Error, Man.MessageButton.YesNo) == DialogResult.Yes)
                 {
                     frmRegister f = new frmRegister();
-                    f.TopMost = true;
                     f.TopMost = true;
                     f.ShowDialog();
                 }
