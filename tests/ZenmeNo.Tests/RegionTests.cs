@@ -100,7 +100,7 @@ namespace ZenmeNo.Tests
                 ClickMap(f, 35.71, 51.395);
                 ClickMap(f, 35.67, 51.415);
                 Assert.Equal(new[] { "تهران - منطقه ۶", "تهران - منطقه ۱۲" }, Chosen(f));
-                Assert.Equal(map.FromLatLngToLocal(new PointLatLng(35.70, 51.41)), Markers(f)[0].pints[1]);
+                Assert.Equal(map.FromLatLngToLocal(new PointLatLng(35.70, 51.41)), Markers(f)[0].points[1]);
 
                 // A click outside every region and an empty message are refused.
                 ClickMap(f, 35.69, 51.32);

@@ -76,7 +76,7 @@ namespace ZenmeNo.Tests
                 Field<RadioButton>(f, "radioButton1").Checked = true;
                 Field<Control>(f, "dpSendStart").Text = Persian(DateTime.Now);
                 Field<Control>(f, "dpSendEnd").Text = Persian(DateTime.Now);
-                Press(Field<Control>(f, "btnSaveSetting"));
+                Press(Field<Control>(f, "btnGetData"));
                 PumpUntil(() => boxes.Count == 1 && f.Enabled, 120000);
                 f.Close();
                 Assert.Equal("دریافت اطلاعات با موفقیت انجام شد", boxes[0]);
@@ -98,7 +98,7 @@ namespace ZenmeNo.Tests
                 Field<RadioButton>(f, "radioButton1").Checked = true;
                 Field<Control>(f, "dpSendStart").Text = "1393/12/01";
                 Field<Control>(f, "dpSendEnd").Text = "1393/12/29";
-                Press(Field<Control>(f, "btnSaveSetting"));
+                Press(Field<Control>(f, "btnGetData"));
                 PumpUntil(() => boxes.Count == 1 && f.Enabled);
                 f.Close();
                 Assert.Equal("دریافت اطلاعات با موفقیت انجام شد", boxes[0]);
@@ -114,7 +114,7 @@ namespace ZenmeNo.Tests
                 LoggedIn();
                 List<string> boxes = AnswerBoxes();
                 Setting.frmSetting f = OpenSetting();
-                Press(Field<Control>(f, "btnSaveSetting"));
+                Press(Field<Control>(f, "btnGetData"));
                 PumpUntil(() => boxes.Count == 1);
                 bool enabled = f.Enabled;
                 f.Close();
@@ -132,7 +132,7 @@ namespace ZenmeNo.Tests
                 Settings.Default["ZenmeNo_myservice_ZenmenoSoap"] = "http://127.0.0.1:1/axis2/services/ZenmenoSoap.ZenmenoSoapHttpSoap11Endpoint/";
                 List<string> boxes = AnswerBoxes();
                 Setting.frmSetting f = OpenSetting("chkRecieve");
-                Press(Field<Control>(f, "btnSaveSetting"));
+                Press(Field<Control>(f, "btnGetData"));
                 PumpUntil(() => boxes.Count >= 1 && f.Enabled);
                 Pump(300);
                 f.Close();

@@ -8,23 +8,23 @@ namespace ZenmeNo.RegionMap
     {
         public string IconPath;
         public Image myImage = null;
-        public Point[] pints;
+        public Point[] points;
         public Pen gpen;
-        public GMapMarker_Custom(PointLatLng p, string Unit_Name, Point[] pnts,Pen dpen)
+        public GMapMarker_Custom(PointLatLng p, string iconPath, Point[] pnts,Pen dpen)
             : base(p)
         {
-            IconPath = Unit_Name;
+            IconPath = iconPath;
             gpen = dpen;
             // The image is loaded only to size the marker and is released at once. OnRender never
             // draws it and draws just the polygon outline with gpen.
             myImage = Image.FromFile(IconPath);
-            pints = pnts;
+            points = pnts;
             this.Size = new System.Drawing.Size(myImage.Width, myImage.Height);
             myImage.Dispose();
         }
         public override void OnRender(Graphics g)
         { 
-            g.DrawPolygon(gpen, pints);
+            g.DrawPolygon(gpen, points);
         }
     }
 }

@@ -167,7 +167,6 @@ namespace ZenmeNo.RegionMap
         {
             if (Job == "FirstLoad")
             {
-                DateTime engTime=new DateTime();
                 // This restores the flag and the Enabled state cleared before the worker started.
                 // Both happen only in the FirstLoad branch.
                 Properties.Settings.Default.EnablePrograme = true;
@@ -181,9 +180,9 @@ namespace ZenmeNo.RegionMap
 
                     // These names must match the FieldName values of the grid's statusName and
                     // cert columns.
-                    table.Columns.Add("statusName", "".GetType());
-                    table.Columns.Add("cert", "".GetType());
-                    table.Columns.Add("engDate", engTime.GetType());
+                    table.Columns.Add("statusName", typeof(string));
+                    table.Columns.Add("cert", typeof(string));
+                    table.Columns.Add("engDate", typeof(DateTime));
                     foreach (DataRow row in table.Rows)
                     {
                         try

@@ -32,10 +32,10 @@ namespace ZenmeNo.Secretary
                 Run(0, null);
         }
 
-        private void Run(int act, string[] a)
+        private void Run(int act, string[] arguments)
         {
             action = act;
-            args = a;
+            args = arguments;
             error = "";
             radProgressBar1.Show();
             Settings.Default.EnablePrograme = false;

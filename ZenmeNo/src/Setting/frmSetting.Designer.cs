@@ -17,7 +17,7 @@ namespace ZenmeNo.Setting
 
         private void InitializeComponent()
         {
-            this.btnSaveSetting = new Telerik.WinControls.UI.RadButton();
+            this.btnGetData = new Telerik.WinControls.UI.RadButton();
             this.txtProxyAddress = new Telerik.WinControls.UI.RadTextBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.brnSaveSetting = new Telerik.WinControls.UI.RadButton();
@@ -88,7 +88,7 @@ namespace ZenmeNo.Setting
             this.tabSetting1 = new System.Windows.Forms.TabPage();
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.aquaTheme1 = new Telerik.WinControls.Themes.AquaTheme();
-            ((System.ComponentModel.ISupportInitialize)(this.btnSaveSetting)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnGetData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProxyAddress)).BeginInit();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.brnSaveSetting)).BeginInit();
@@ -110,19 +110,19 @@ namespace ZenmeNo.Setting
             this.tabSetting1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // btnSaveSetting
+            // btnGetData
             // 
-            this.btnSaveSetting.BackColor = System.Drawing.Color.Transparent;
-            this.btnSaveSetting.Font = new System.Drawing.Font("Terafik", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.btnSaveSetting.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.btnSaveSetting.Location = new System.Drawing.Point(6, 285);
-            this.btnSaveSetting.Name = "btnSaveSetting";
-            this.btnSaveSetting.RootElement.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.btnSaveSetting.Size = new System.Drawing.Size(159, 28);
-            this.btnSaveSetting.TabIndex = 0;
-            this.btnSaveSetting.Text = "دریافت اطلاعات";
-            this.btnSaveSetting.ThemeName = "Telerik";
-            this.btnSaveSetting.Click += new System.EventHandler(this.btnSaveSetting_Click);
+            this.btnGetData.BackColor = System.Drawing.Color.Transparent;
+            this.btnGetData.Font = new System.Drawing.Font("Terafik", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.btnGetData.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnGetData.Location = new System.Drawing.Point(6, 285);
+            this.btnGetData.Name = "btnGetData";
+            this.btnGetData.RootElement.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnGetData.Size = new System.Drawing.Size(159, 28);
+            this.btnGetData.TabIndex = 0;
+            this.btnGetData.Text = "دریافت اطلاعات";
+            this.btnGetData.ThemeName = "Telerik";
+            this.btnGetData.Click += new System.EventHandler(this.btnGetData_Click);
             // 
             // txtProxyAddress
             // 
@@ -303,7 +303,7 @@ namespace ZenmeNo.Setting
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add(this.btnSaveSetting);
+            this.groupBox3.Controls.Add(this.btnGetData);
             this.groupBox3.Controls.Add(this.label28);
             this.groupBox3.Controls.Add(this.label27);
             this.groupBox3.Controls.Add(this.radProgressBar1);
@@ -913,7 +913,7 @@ namespace ZenmeNo.Setting
             this.Location = new System.Drawing.Point(0, 0);
             this.Name = "frmSetting";
             this.Load += new System.EventHandler(this.frmSetting_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.btnSaveSetting)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnGetData)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProxyAddress)).EndInit();
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
@@ -949,7 +949,7 @@ namespace ZenmeNo.Setting
 
         #endregion
 
-        private Telerik.WinControls.UI.RadButton btnSaveSetting;
+        private Telerik.WinControls.UI.RadButton btnGetData;
         private Telerik.WinControls.UI.RadTextBox txtProxyAddress;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label label3;

@@ -19,7 +19,7 @@ namespace ZenmeNo.Setting
         #region "Events"
 
        
-        private void btnSaveSetting_Click(object sender, EventArgs e)
+        private void btnGetData_Click(object sender, EventArgs e)
         {
             DatabaseClass sqlite = new DatabaseClass();
             // At least one section must be ticked. In offline mode the click does nothing and
@@ -67,8 +67,7 @@ namespace ZenmeNo.Setting
 
            // FarsiLibrary pickers take their culture from this setting, so they show Persian
            // dates.
-           System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("fa-IR");
-           FarsiLibrary.Resources.FALocalizeManager.CustomCulture = ci;
+           FarsiLibrary.Resources.FALocalizeManager.CustomCulture = new System.Globalization.CultureInfo("fa-IR");
 
             string month="";
             string year;
@@ -82,23 +81,23 @@ namespace ZenmeNo.Setting
             // This is the length of the current Persian month and becomes the last day of the
             // range. Months 1 to 6 have 31 days, so the end is "31 23:59:00".
             day = per.GetDaysInMonth(per.GetYear(DateTime.Now), per.GetMonth(DateTime.Now)).ToString();
-            DateTime? dtx;
-            DateTime? dty;
-            dtx = MainClass.ConvertToMiladi(year + "/" + month + "/01" + " 00:00:00");
-            dty = MainClass.ConvertToMiladi(year +"/" + month + "/" + day + " "+ "23:59:00");
+            DateTime? monthStart;
+            DateTime? monthEnd;
+            monthStart = MainClass.ConvertToMiladi(year + "/" + month + "/01" + " 00:00:00");
+            monthEnd = MainClass.ConvertToMiladi(year +"/" + month + "/" + day + " "+ "23:59:00");
             // ConvertToMiladi gives DateTime.Now (not null) on failure. The pickers show the current
             // month's range, or today when an end has no value.
-            if (dtx.HasValue && dty.HasValue)
+            if (monthStart.HasValue && monthEnd.HasValue)
             {
-                DateTime get_dtx = dtx.Value, get_dty = dty.Value;
-                dpBulkStart.SelectedDateTime = get_dtx;
-                dpBulkEnd.SelectedDateTime = get_dty;
-                dpSendEnd.SelectedDateTime = get_dty;
-                dpSendStart.SelectedDateTime = get_dtx;
-                this.dpRecStart.SelectedDateTime = get_dtx;
-                this.dpRecEnd.SelectedDateTime = get_dty;
-                this.dpPhoneBookStart.SelectedDateTime = get_dtx;
-                this.dpPhoneBookEnd.SelectedDateTime = get_dty;
+                DateTime start = monthStart.Value, end = monthEnd.Value;
+                dpBulkStart.SelectedDateTime = start;
+                dpBulkEnd.SelectedDateTime = end;
+                dpSendEnd.SelectedDateTime = end;
+                dpSendStart.SelectedDateTime = start;
+                this.dpRecStart.SelectedDateTime = start;
+                this.dpRecEnd.SelectedDateTime = end;
+                this.dpPhoneBookStart.SelectedDateTime = start;
+                this.dpPhoneBookEnd.SelectedDateTime = end;
                
             }
             else
@@ -139,8 +138,7 @@ namespace ZenmeNo.Setting
             DatabaseClass sqlite = new DatabaseClass();
             // The argument comes from RunWorkerAsync(1). Any other value matches no case and the
             // worker does nothing.
-            int t = Convert.ToInt32(e.Argument);
-            switch (t)
+            switch (Convert.ToInt32(e.Argument))
             {
                 case 1:
                     #region "ستها و مخاطبین"
@@ -185,8 +183,7 @@ namespace ZenmeNo.Setting
                                     // SendSMS, so with 250 items the 50th gives 49*100/250 = 19.
                                     // The divisor is never zero because the loop body does not run
                                     // on an empty batch.
-                                    int p = (j * 100) / Convert.ToInt32(smsSend.Length);
-                                    backgroundWorker1.ReportProgress(p);
+                                    backgroundWorker1.ReportProgress((j * 100) / smsSend.Length);
                                     // Items without a sender number are skipped and do not advance
                                     // j.
                                     if (sms.senderNumber != null)
@@ -202,7 +199,7 @@ namespace ZenmeNo.Setting
                                             // The dashes in dateAdded are turned into slashes
                                             // before DateTime.Parse. The date and its time of day
                                             // both come from the same parsed value.
-                                            int cnt = sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
+                                            sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
                                                 DateTime.Parse(sms.dateAdded.Replace('-', '/')).TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, int.Parse(sms.status), true, int.Parse(sms.smsId)); //مارک شود که ارسال شده
                                         }
                                         catch { message += "-1"; }
@@ -234,15 +231,14 @@ namespace ZenmeNo.Setting
 
                                 foreach (SmsType sms in smsSend)
                                 {
-                                    int p = (j * 100) / Convert.ToInt32(smsSend.Length);
-                                    backgroundWorker1.ReportProgress(p);
+                                    backgroundWorker1.ReportProgress((j * 100) / smsSend.Length);
                                     if (sms.senderNumber != null)
                                     {
                                         try
                                         {
                                             j++;
                                             ids[j - 1] = sms.nikId;
-                                            int cnt = sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
+                                            sqlite.SendSMS(sms.nikId, sms.senderNumber, sms.recipientNumber, sms.messageBody, DateTime.Parse(sms.dateAdded.Replace('-', '/')),
                                                 DateTime.Parse(sms.dateAdded.Replace('-', '/')).TimeOfDay, DateTime.Now, DateTime.Now.TimeOfDay, int.Parse(sms.status), true, int.Parse(sms.smsId)); //مارک شود که ارسال شده
                                         }
                                         catch { message += "-1"; }
@@ -270,14 +266,13 @@ namespace ZenmeNo.Setting
                                 count = smsReciecve.Length;
                                 foreach (SmsType smsrecieve in smsReciecve)
                                 {
-                                    int z = (i * 100) / Convert.ToInt32(smsReciecve.Length);
-                                    backgroundWorker1.ReportProgress(z);
+                                    backgroundWorker1.ReportProgress((i * 100) / smsReciecve.Length);
                                     if (smsrecieve.senderNumber != null)
                                     {
                                         try
                                         {
                                             i++;
-                                            int countrec = sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
+                                            sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
                                         }
                                         catch { message += "-1"; }
                                     }
@@ -301,14 +296,13 @@ namespace ZenmeNo.Setting
                                 count = smsReciecve.Length;
                                 foreach (SmsType smsrecieve in smsReciecve)
                                 {
-                                    int z = (i * 100) / Convert.ToInt32(smsReciecve.Length);
-                                    backgroundWorker1.ReportProgress(z);
+                                    backgroundWorker1.ReportProgress((i * 100) / smsReciecve.Length);
                                     if (smsrecieve.senderNumber != null)
                                     {
                                         try
                                         {
                                             i++;
-                                            int countrec = sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
+                                            sqlite.RecieveSMS(smsrecieve.nikId, smsrecieve.senderNumber, smsrecieve.recipientNumber, smsrecieve.messageBody, smsrecieve.dateAdded, DateTime.Now);
                                         }
                                         catch { message += "-1"; }
                                     }
