@@ -15,7 +15,7 @@ namespace ZenmeNo
                 if (Properties.Settings.Default.isInternetConnected)
                 {
                     lblFarsiAmount.Text = Properties.Settings.Default.smsAmount.ToString();
-                    lblEnglishSmsAmount.Text = Convert.ToInt32(Properties.Settings.Default.smsAmount / 2).ToString();
+                    lblEnglishSmsAmount.Text = (Properties.Settings.Default.smsAmount / 2).ToString();
                     if (Properties.Settings.Default.ExpireDate.Equals("-2") || Properties.Settings.Default.ExpireDate.Equals("-1"))
                     {
                         lblExpireDate.Text = "--";
@@ -34,8 +34,7 @@ namespace ZenmeNo
                 showForm(trialForm);
             }
 
-            System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("fa-IR");
-            FarsiLibrary.Resources.FALocalizeManager.CustomCulture = culture;
+            FarsiLibrary.Resources.FALocalizeManager.CustomCulture = new System.Globalization.CultureInfo("fa-IR");
             lblTotalVisitor.Text = "آمار کل : " + Properties.Settings.Default.totalVisitors;
             lblTodayVisitor.Text = "آمار امروز : " + Properties.Settings.Default.todayVisitors;
             lblOnlineGuest.Text = "مهمان آنلاین : " + Properties.Settings.Default.onlineGuests;
@@ -96,8 +95,7 @@ namespace ZenmeNo
                     myform = f;
                 }
 
-                Point pnt = new Point(10, 230);
-                myform.Location = pnt;
+                myform.Location = new Point(10, 230);
                 FormCollection fc = Application.OpenForms;
                 try
                 {
@@ -212,9 +210,9 @@ namespace ZenmeNo
         private string HashString(string Value)
         {
 
-            MD5CryptoServiceProvider x = new MD5CryptoServiceProvider();
+            MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
             byte[] bs = System.Text.Encoding.ASCII.GetBytes(Value);
-            bs = x.ComputeHash(bs);
+            bs = md5.ComputeHash(bs);
             System.Text.StringBuilder s = new System.Text.StringBuilder();
             foreach (byte b in bs)
             {
@@ -486,7 +484,7 @@ namespace ZenmeNo
                     Invoke(new MethodInvoker(() =>
                     {
                         lblFarsiAmount.Text = amount;
-                        lblEnglishSmsAmount.Text = Convert.ToInt32(Convert.ToInt32(amount) / 2).ToString();
+                        lblEnglishSmsAmount.Text = (Convert.ToInt32(amount) / 2).ToString();
                     }));
 
                     Properties.Settings.Default.smsAmount = Convert.ToInt32(amount);

@@ -29,9 +29,9 @@ namespace ZenmeNo
             // and the dialog just closes.
             if (!System.IO.File.Exists(Application.StartupPath + "\\" + "code.ver"))
             {
-                System.IO.StreamWriter log = System.IO.File.CreateText(Application.StartupPath + "\\" + "code.ver");
-                log.WriteLine(txtCode.Text);
-                log.Close();
+                System.IO.StreamWriter writer = System.IO.File.CreateText(Application.StartupPath + "\\" + "code.ver");
+                writer.WriteLine(txtCode.Text);
+                writer.Close();
                 isValid = true;
                 Close();
             }

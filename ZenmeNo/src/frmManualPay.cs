@@ -30,12 +30,12 @@ namespace ZenmeNo
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string[] a = (string[])e.Argument;
+            string[] argument = (string[])e.Argument;
             try
             {
                 // The three-argument login also lets in accounts that still have to buy their panel (regional, marketer).
                 ZenmenoWebserviceManager manager = new ZenmenoWebserviceManager(Properties.Settings.Default.Username, Properties.Settings.Default.password, paymentType == "buyCD");
-                e.Result = manager.AddManualPayment(paymentType, a[0], a[1], a[2], a[3], payCause, "0", regType, Properties.Settings.Default.Username, a[4], Properties.Settings.Default.GroupID.ToString());
+                e.Result = manager.AddManualPayment(paymentType, argument[0], argument[1], argument[2], argument[3], payCause, "0", regType, Properties.Settings.Default.Username, argument[4], Properties.Settings.Default.GroupID.ToString());
             }
             catch (Exception ex)
             {

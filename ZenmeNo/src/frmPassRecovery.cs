@@ -210,10 +210,10 @@ namespace ZenmeNo
                 string[] argument = (string[])e.Argument;
                 // recoveryPass takes the e-mail first and the user name second, the reverse of the
                 // argument array.
-                string text = manager.recoveryPass(argument[1], argument[0]);
+                string reply = manager.recoveryPass(argument[1], argument[0]);
                 this.backgroundWorker1.ReportProgress(70);
                 // A reply of "-1" means failure; any other reply counts as success.
-                if (!text.Equals("-1"))
+                if (!reply.Equals("-1"))
                 {
                     e.Result = true;
                 }

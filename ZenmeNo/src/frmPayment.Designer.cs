@@ -623,13 +623,13 @@ namespace ZenmeNo
             this.btnOnlinePayment.Location = new System.Drawing.Point(420, 8);
             this.btnOnlinePayment.Size = new System.Drawing.Size(150, 40);
             this.btnOnlinePayment.Image = ZenmeNo.Properties.Resources.pardakhtOnline;
-            this.btnOnlinePayment.Click += new System.EventHandler(this.btnSelectTemplate_Click);
+            this.btnOnlinePayment.Click += new System.EventHandler(this.btnOnlinePayment_Click);
             this.btnOnlinePayment.MouseEnter += new System.EventHandler(this.btnOnlinePayment_MouseEnter);
             this.btnOnlinePayment.MouseLeave += new System.EventHandler(this.btnOnlinePayment_MouseLeave);
             this.btnManualPayment.Location = new System.Drawing.Point(260, 8);
             this.btnManualPayment.Size = new System.Drawing.Size(150, 40);
             this.btnManualPayment.Image = ZenmeNo.Properties.Resources.pardakhte_dasti;
-            this.btnManualPayment.Click += new System.EventHandler(this.vistaButton1_Click);
+            this.btnManualPayment.Click += new System.EventHandler(this.btnManualPayment_Click);
             this.btnManualPayment.MouseEnter += new System.EventHandler(this.btnManualPayment_MouseEnter);
             this.btnManualPayment.MouseLeave += new System.EventHandler(this.btnManualPayment_MouseLeave);
             this.btnBack.Text = "بازگشت";

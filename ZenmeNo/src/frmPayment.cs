@@ -94,7 +94,7 @@ namespace ZenmeNo
         /// Shows the bank selection panel above the tab pages without hiding them;
         /// btnBackSelectBank_Click sends it back.
         /// </summary>
-        private void btnSelectTemplate_Click(object sender, EventArgs e)
+        private void btnOnlinePayment_Click(object sender, EventArgs e)
         {
             panelSelectBank.Visible = true;
             panelSelectBank.BringToFront();
@@ -106,7 +106,7 @@ namespace ZenmeNo
         /// Opens the manual payment form beside this one without closing it; regType is refreshed
         /// first so the manual form gets the current selection.
         /// </summary>
-        private void vistaButton1_Click(object sender, EventArgs e)
+        private void btnManualPayment_Click(object sender, EventArgs e)
         {
             checkRegType();
 
@@ -116,8 +116,7 @@ namespace ZenmeNo
             // and made 5 pixels taller.
             if (isPublic)
             {
-                System.Drawing.Point p = new Point(10, 230);
-                m.Location = p;
+                m.Location = new Point(10, 230);
             }
             else
             {
@@ -540,30 +539,30 @@ namespace ZenmeNo
         /// </summary>
         private void btnOnlinePayment_MouseEnter(object sender, EventArgs e)
         {
-            var a = (PictureBox)sender;
-            a.SizeMode = PictureBoxSizeMode.StretchImage;
-            a.Image = ZenmeNo.Properties.Resources.pardakhtOnline_Over;
+            var pic = (PictureBox)sender;
+            pic.SizeMode = PictureBoxSizeMode.StretchImage;
+            pic.Image = ZenmeNo.Properties.Resources.pardakhtOnline_Over;
         }
 
         private void btnOnlinePayment_MouseLeave(object sender, EventArgs e)
         {
-            var a = (PictureBox)sender;
-            a.SizeMode = PictureBoxSizeMode.StretchImage;
-            a.Image = ZenmeNo.Properties.Resources.pardakhtOnline;
+            var pic = (PictureBox)sender;
+            pic.SizeMode = PictureBoxSizeMode.StretchImage;
+            pic.Image = ZenmeNo.Properties.Resources.pardakhtOnline;
         }
 
         private void btnManualPayment_MouseEnter(object sender, EventArgs e)
         {
-            var a = (PictureBox)sender;
-            a.SizeMode = PictureBoxSizeMode.StretchImage;
-            a.Image = ZenmeNo.Properties.Resources.pardakhte_dasti_over;
+            var pic = (PictureBox)sender;
+            pic.SizeMode = PictureBoxSizeMode.StretchImage;
+            pic.Image = ZenmeNo.Properties.Resources.pardakhte_dasti_over;
         }
 
         private void btnManualPayment_MouseLeave(object sender, EventArgs e)
         {
-            var a = (PictureBox)sender;
-            a.SizeMode = PictureBoxSizeMode.StretchImage;
-            a.Image = ZenmeNo.Properties.Resources.pardakhte_dasti;
+            var pic = (PictureBox)sender;
+            pic.SizeMode = PictureBoxSizeMode.StretchImage;
+            pic.Image = ZenmeNo.Properties.Resources.pardakhte_dasti;
         }
 
         /// <summary>
@@ -577,8 +576,8 @@ namespace ZenmeNo
             {
                 return;
             }
-            var a = (PictureBox)sender;
-            lblBankName.Text = a.Tag.ToString();
+            var pic = (PictureBox)sender;
+            lblBankName.Text = pic.Tag.ToString();
         }
 
         /// <summary>
@@ -591,7 +590,6 @@ namespace ZenmeNo
             {
                 return;
             }
-            PictureBox a = (PictureBox)sender;
             lblBankName.Text = "";
         }
 
@@ -600,8 +598,8 @@ namespace ZenmeNo
         /// </summary>
         private void picMeli_Click(object sender, EventArgs e)
         {
-            var a = (PictureBox)sender;
-            CustomerBank = a.Tag.ToString();
+            var pic = (PictureBox)sender;
+            CustomerBank = pic.Tag.ToString();
             lblBankName.Text = "بانک انتخاب شده توسط شما بانک " + CustomerBank + " می باشد.";
         }
 

@@ -47,10 +47,10 @@ namespace ZenmeNo
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string[] a = (string[])e.Argument;
+            string[] argument = (string[])e.Argument;
             try
             {
-                e.Result = new ZenmenoWebserviceManager().registerNewUser(a[0], a[1], a[2], a[3], a[4], a[5], a[6], a[7], a[8], a[9], a[10]);
+                e.Result = new ZenmenoWebserviceManager().registerNewUser(argument[0], argument[1], argument[2], argument[3], argument[4], argument[5], argument[6], argument[7], argument[8], argument[9], argument[10]);
             }
             catch (Exception ex)
             {

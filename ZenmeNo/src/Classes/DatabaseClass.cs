@@ -419,7 +419,7 @@ namespace ZenmeNo.Classes
             {
                 // Integer division. The − 1 keeps an exact multiple from adding a segment: 308
                 // Latin characters give 307 / 154 + 1 = 2.
-                parts = Convert.ToInt32((messagebody.Length - 1) / (single - repeat)) + 1;
+                parts = (messagebody.Length - 1) / (single - repeat) + 1;
             }
             return parts;
         }
@@ -1286,14 +1286,10 @@ namespace ZenmeNo.Classes
         {
 
             int res;
-            int a = 0;
-            int b = 0;
             try
             {
-                a = GetUnixTimestamp(Convert.ToDateTime(startTime));
-                startTime = a.ToString();
-                b = GetUnixTimestamp(Convert.ToDateTime(expireTime));
-                expireTime = b.ToString();
+                startTime = GetUnixTimestamp(Convert.ToDateTime(startTime)).ToString();
+                expireTime = GetUnixTimestamp(Convert.ToDateTime(expireTime)).ToString();
             }
             catch (Exception exp)
             {
@@ -1670,11 +1666,9 @@ namespace ZenmeNo.Classes
             , string visited, string encType, string totalSmsCount, string totalCost, string status)
         {
             int res;
-            int a = 0;
             try
             {
-                a = GetUnixTimestamp(Convert.ToDateTime(date));
-                date = a.ToString();
+                date = GetUnixTimestamp(Convert.ToDateTime(date)).ToString();
             }
             catch (Exception exp)
             {
@@ -1710,11 +1704,9 @@ namespace ZenmeNo.Classes
         public int UpdateBulk(string bulkID, string userID, string senderNumber, string messageBody, string date, string status, string visited, string encType, string totalSmsCount, string totalCost)
         {
             int res;
-            int a = 0;
             try
             {
-                a = GetUnixTimestamp(Convert.ToDateTime(date));
-                date = a.ToString();
+                date = GetUnixTimestamp(Convert.ToDateTime(date)).ToString();
             }
             catch (Exception exp)
             {

@@ -319,71 +319,71 @@ namespace ZenmeNo.Classes
         }
         public string[] smsQueue(string messageBody, string[] recipientNumbers, string senderNumber, string sendTime, string lastNikID, string visited)
         {
-            string[] x = niksmsservice.smsQueue(messageBody, recipientNumbers, senderNumber, sendTime, lastNikID, visited);
-            if (x.Length == 1)
+            string[] result = niksmsservice.smsQueue(messageBody, recipientNumbers, senderNumber, sendTime, lastNikID, visited);
+            if (result.Length == 1)
             {
-                if (x[0] == "-13")
+                if (result[0] == "-13")
                 {
                     throw new Exception("تاریخ ارسال اشتباه وارد شده است");
                 }
-                else if (x[0] == "-2")
+                else if (result[0] == "-2")
                 {
                     throw new Exception("کاربری شما مسدود شده است که برای کسب اطلاع از دلیل مسدود شدن کاربری باید با شرکت تابان پیام تماس بگیرید");
                 }
-                else if (x[0] == "-10")
+                else if (result[0] == "-10")
                 {
                     throw new Exception("موجودی شما کافی نیست");
                 }
-                else if (x[0] == "-9")
+                else if (result[0] == "-9")
                 {
                     throw new Exception("موجودی شما تمام شده است");
                 }
-                else if (x[0] == "-8")
+                else if (result[0] == "-8")
                 {
                     throw new Exception("تعداد مشخص شده برای شماره های دریافتی باید بین 1 تا 90 عدد شماره باشد و این آرایه نباید بیش از 90 سطر داشته باشد");
                 }
-                else if (x[0] == "-14")
+                else if (result[0] == "-14")
                 {
                     throw new Exception("مشترک گرامی شما مجاز به ارسال پیامک از ساعت 10 شب الی 7 صبح نمی باشید در صورت نیاز به ارسال با بخش پشتیبانی تماس حاصل نمایید.");
                 }
             }
-            return x;
+            return result;
         }
         public string[] smsQueuePeerToPeer(string[] messageBody, string[] recipientNumbers, string senderNumber, string sendTime)
         {
-            string[] x = niksmsservice.smsQueuePeerToPeer(messageBody, recipientNumbers, senderNumber, sendTime);
-            if (x.Length == 1)
+            string[] result = niksmsservice.smsQueuePeerToPeer(messageBody, recipientNumbers, senderNumber, sendTime);
+            if (result.Length == 1)
             {
-                if (x[0] == "-13")
+                if (result[0] == "-13")
                 {
                     throw new Exception("تاریخ ارسال اشتباه وارد شده است");
                 }
-                else if (x[0] == "-2")
+                else if (result[0] == "-2")
                 {
                     throw new Exception("کاربری شما مسدود شده است که برای کسب اطلاع از دلیل مسدود شدن کاربری باید با شرکت تابان پیام تماس بگیرید");
                 }
-                else if (x[0] == "-10")
+                else if (result[0] == "-10")
                 {
                     throw new Exception("موجودی شما کافی نیست");
                 }
-                else if (x[0] == "-9")
+                else if (result[0] == "-9")
                 {
                     throw new Exception("موجودی شما تمام شده است");
                 }
-                else if (x[0] == "-8")
+                else if (result[0] == "-8")
                 {
                     throw new Exception("تعداد مشخص شده برای شماره های دریافتی باید بین 1 تا 90 عدد شماره باشد و این آرایه نباید بیش از 90 سطر داشته باشد");
                 }
-                else if (x[0] == "-14")
+                else if (result[0] == "-14")
                 {
                     throw new Exception("مشترک گرامی شما مجاز به ارسال پیامک از ساعت 10 شب الی 7 صبح نمی باشید در صورت نیاز به ارسال با بخش پشتیبانی تماس حاصل نمایید.");
                 }
-                else if (x[0] == "-3")
+                else if (result[0] == "-3")
                 {
                     throw new Exception("مشترک گرامی شما مجاز به ارسال پیامک از ساعت 10 شب الی 7 صبح نمی باشید در صورت نیاز به ارسال با بخش پشتیبانی تماس حاصل نمایید.");
                 }
             }
-            return x;
+            return result;
         }
         public int getAllSmsAmount(string message, int count)
         {
@@ -425,13 +425,11 @@ namespace ZenmeNo.Classes
         {
             if (startTime != "0")
             {
-                int x = GetUnixTimestamp(Convert.ToDateTime(startTime));
-                startTime = x.ToString();
+                startTime = GetUnixTimestamp(Convert.ToDateTime(startTime)).ToString();
             }
             if (expireTime != "0")
             {
-                int x = GetUnixTimestamp(Convert.ToDateTime(expireTime));
-                expireTime = (x).ToString();
+                expireTime = GetUnixTimestamp(Convert.ToDateTime(expireTime)).ToString();
             }
             return Int32.Parse(niksmsservice.InsertPool(poolNumber, poolName, startTime, expireTime, timeLimit, singleSms, response, repeatSms, responseText, repeatText, falseSms, falseText, status, accVotes, uaccVotes, poolType));
         }
@@ -439,13 +437,11 @@ namespace ZenmeNo.Classes
         {
             if (startTime != "0")
             {
-                int x = GetUnixTimestamp(Convert.ToDateTime(startTime));
-                startTime = x.ToString();
+                startTime = GetUnixTimestamp(Convert.ToDateTime(startTime)).ToString();
             }
             if (expireTime != "0")
             {
-                int x = GetUnixTimestamp(Convert.ToDateTime(expireTime));
-                expireTime = x.ToString();
+                expireTime = GetUnixTimestamp(Convert.ToDateTime(expireTime)).ToString();
             }
             return bool.Parse(niksmsservice.updatePool(poolID, poolNumber, poolName, startTime, expireTime, timeLimit, singleSms, response, repeatSms, responseText, repeatText, falseSms, falseText, status, accVotes, uaccVotes, poolType));
         }

@@ -411,8 +411,8 @@ namespace ZenmeNo.Marketer
             //روزهای ماه
             DayCountInMonth = per.GetDaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString();
 
-            // Start and end of the current Persian month. ConvertToMiladi returns null on failure,
-            // and the pickers are then left untouched.
+            // Start and end of the current Persian month. ConvertToMiladi gives DateTime.Now (not
+            // null) on failure, so the pickers are always set.
             DateTime? payDateStart = MainClass.ConvertToMiladi(year + "/" + month + "/" + "01" + " 00:00:00");
             DateTime? payDateEnd = MainClass.ConvertToMiladi(year + "/" + month + "/" + DayCountInMonth + " 23:59:00");
             if (payDateStart != null && payDateEnd != null)
