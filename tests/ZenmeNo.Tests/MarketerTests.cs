@@ -13,7 +13,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 12: the marketer panel: sign-up, customer report, settlements, CD orders and their payment, links, invitations.</summary>
+    /// <summary>The marketer panel: sign-up, customer report, settlements, CD orders and their payment, links, invitations.</summary>
     public class MarketerTests
     {
         static void LogIn(string user)

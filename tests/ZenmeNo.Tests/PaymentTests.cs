@@ -14,7 +14,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 11: registration, password recovery, licence upload, payment and support windows.</summary>
+    /// <summary>Registration, password recovery, licence upload, payment and support windows.</summary>
     public class PaymentTests
     {
         static string Recover(List<string> boxes, string user, string email)

@@ -12,7 +12,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 7: the phone book's groups, contacts, Excel import, greetings and the hand-off to sending.</summary>
+    /// <summary>The phone book's groups, contacts, Excel import, greetings and the hand-off to sending.</summary>
     public class PhoneBookTests
     {
         static void LogIn()

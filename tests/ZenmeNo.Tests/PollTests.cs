@@ -16,7 +16,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 8, jobs 1-3: polls, competitions and their results against the service stand-in.</summary>
+    /// <summary>Polls, competitions and their results against the service stand-in.</summary>
     public class PollTests
     {
         static void LoggedIn(params string[] senders)

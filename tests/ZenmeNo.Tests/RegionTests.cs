@@ -16,7 +16,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 9: the regional send on the map, the list of bulk requests and the permit upload.</summary>
+    /// <summary>The regional send on the map, the list of bulk requests and the permit upload.</summary>
     public class RegionTests
     {
         static void LogIn()

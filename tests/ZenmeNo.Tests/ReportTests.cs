@@ -14,7 +14,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 10: the re-fetch from the site, the reports and the help.</summary>
+    /// <summary>The re-fetch from the site, the reports and the help.</summary>
     public class ReportTests
     {
         static void LoggedIn()

@@ -14,7 +14,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 8, jobs 4-6: the auto-reply secretary, buying a private number, and the gate to both.</summary>
+    /// <summary>The auto-reply secretary, buying a private number, and the gate to both.</summary>
     public class SecretaryTests
     {
         static void LoggedIn(params string[] senders)

@@ -11,7 +11,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 10: account settings, proxy, backup and the home page.</summary>
+    /// <summary>Account settings, proxy, backup and the home page.</summary>
     public class SettingsTests
     {
         static void LoggedIn()

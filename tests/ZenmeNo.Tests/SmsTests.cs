@@ -12,7 +12,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 6: the SMS sending screens against the service stand-in.</summary>
+    /// <summary>The SMS sending screens against the service stand-in.</summary>
     public class SmsTests
     {
         /// <summary>The settings frmLogin leaves behind after logging in as demo.</summary>

@@ -15,7 +15,7 @@ using static ZenmeNo.Tests.Harness;
 
 namespace ZenmeNo.Tests
 {
-    /// <summary>Issue 5: the program starts the way its users start it, logs in against the service stand-in, and ends.</summary>
+    /// <summary>The program starts the way its users start it, logs in against the service stand-in, and ends.</summary>
     public class StartTests
     {
         static string Scalar(string sql)
@@ -136,7 +136,7 @@ namespace ZenmeNo.Tests
             Assert.Equal("", filled[1]);
         }
 
-        /// <summary>Issue 20: the remembered and the saved password are not kept as typed; a database that kept them so is still read.</summary>
+        /// <summary>The remembered and the saved password are not kept as typed; a database that kept them so is still read.</summary>
         [Fact]
         public void Passwords_AreNotStoredAsTyped_AndOnesStoredSoBeforeStillServe()
         {
@@ -234,7 +234,7 @@ namespace ZenmeNo.Tests
             });
         }
 
-        /// <summary>Issue 20: the service answers the login's check, then is not found (its server being updated): the login is refused.</summary>
+        /// <summary>The service answers the login's check, then is not found (its server being updated): the login is refused.</summary>
         [Fact]
         public void Login_IsRefusedWhenTheServiceIsNotFoundAfterTheCheck()
         {
