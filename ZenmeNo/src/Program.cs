@@ -19,7 +19,8 @@ namespace ZenmeNo
             Application.SetCompatibleTextRenderingDefault(false);
             Process pr = new Process();
             // UseShellExecute false runs the splash executable directly from the startup folder.
-            pr.StartInfo.FileName = Application.StartupPath + "\\SplashScreen.exe";                pr.StartInfo.UseShellExecute = false;
+            pr.StartInfo.FileName = Application.StartupPath + "\\SplashScreen.exe";
+            pr.StartInfo.UseShellExecute = false;
             pr.Start();
             // An error in a window's handler goes through the same handling, and the program goes on.
             Application.ThreadException += (s, e) => HandleError(e.Exception);
