@@ -226,7 +226,7 @@ namespace ZenmeNo
             System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/sendByZone.php?username=" + Uri.EscapeDataString(Properties.Settings.Default.Username) + "&pass=" + HashString(Properties.Settings.Default.password));
         }
 
-        private void btnFaceBook_Click(object sender, EventArgs e)
+        private void pictureBox1_Click(object sender, EventArgs e)
         {
             if (Properties.Settings.Default.EnablePrograme == true)
             {
@@ -316,7 +316,7 @@ namespace ZenmeNo
             }
         }
 
-        private void btnUpdate_Click(object sender, EventArgs e)
+        private void btnPoshtiban_Click(object sender, EventArgs e)
         {
             if (Properties.Settings.Default.EnablePrograme == true)
             {
@@ -514,7 +514,7 @@ namespace ZenmeNo
             }
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void btnMainPage_Click(object sender, EventArgs e)
         {
             if (Properties.Settings.Default.OffLineMode == false)
             {
@@ -586,7 +586,7 @@ namespace ZenmeNo
             }
         }
 
-        private void btnUpdate_Click_1(object sender, EventArgs e)
+        private void btnUpdate_Click(object sender, EventArgs e)
         {
             if (Properties.Settings.Default.EnablePrograme == true)
             {
@@ -649,7 +649,7 @@ namespace ZenmeNo
             }
         }
 
-        private void panel6_Click(object sender, EventArgs e)
+        private void btnZenmenoSite_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start(Properties.Settings.Default.SiteAddress + "/portal/");
         }
@@ -947,7 +947,7 @@ namespace ZenmeNo
             this.btnUpdate.TabIndex = 13;
             this.btnUpdate.TabStop = false;
             this.btnUpdate.MouseLeave += new System.EventHandler(this.btnSingleSend_MouseLeave);
-            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click_1);
+            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
             this.btnUpdate.MouseEnter += new System.EventHandler(this.btnSingleSend_MouseEnter);
             // 
             // btnContact
@@ -1073,7 +1073,7 @@ namespace ZenmeNo
             this.btnPoshtiban.TabIndex = 13;
             this.btnPoshtiban.TabStop = false;
             this.btnPoshtiban.MouseLeave += new System.EventHandler(this.btnSingleSend_MouseLeave);
-            this.btnPoshtiban.Click += new System.EventHandler(this.btnUpdate_Click);
+            this.btnPoshtiban.Click += new System.EventHandler(this.btnPoshtiban_Click);
             this.btnPoshtiban.MouseEnter += new System.EventHandler(this.btnSingleSend_MouseEnter);
             // 
             // btnRahnama
@@ -1101,7 +1101,7 @@ namespace ZenmeNo
             this.pictureBox1.Size = new System.Drawing.Size(133, 114);
             this.pictureBox1.TabIndex = 26;
             this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.btnFaceBook_Click);
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
             // 
             // panel2
             // 
@@ -1152,7 +1152,7 @@ namespace ZenmeNo
             this.btnZenmenoSite.Name = "btnZenmenoSite";
             this.btnZenmenoSite.Size = new System.Drawing.Size(141, 42);
             this.btnZenmenoSite.TabIndex = 36;
-            this.btnZenmenoSite.Click += new System.EventHandler(this.panel6_Click);
+            this.btnZenmenoSite.Click += new System.EventHandler(this.btnZenmenoSite_Click);
             // 
             // panel7
             // 
@@ -1188,7 +1188,7 @@ namespace ZenmeNo
             this.btnMainPage.Name = "btnMainPage";
             this.btnMainPage.Size = new System.Drawing.Size(133, 36);
             this.btnMainPage.TabIndex = 38;
-            this.btnMainPage.Click += new System.EventHandler(this.label1_Click);
+            this.btnMainPage.Click += new System.EventHandler(this.btnMainPage_Click);
             // 
             // lblOnlineGuest
             // 

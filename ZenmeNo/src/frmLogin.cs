@@ -113,8 +113,7 @@ namespace ZenmeNo
 
             }
             mainDb = new DatabaseClass();
-            string[] data = new string[2];
-            data = mainDb.getRememberInformation();
+            string[] data = mainDb.getRememberInformation();
             if (data[0] != "-1")
             {
                 Properties.Settings.Default.isRemember = Boolean.Parse(data[2]);
@@ -381,7 +380,7 @@ namespace ZenmeNo
                             ZenmeNo.Properties.Settings.Default.password = txtPassword.Text;
                             isValid = true;
                             DatabaseClass dc = new DatabaseClass();
-                            dc.SaveUser(txtUserName.Text, txtPassword.Text, Convert.ToInt32(Credit), DateTime.Now);
+                            dc.SaveUser(txtUserName.Text, txtPassword.Text, Credit, DateTime.Now);
                             Close();
 
 

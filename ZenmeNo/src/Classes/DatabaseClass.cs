@@ -6,6 +6,7 @@ using System.Data;
 using System.Security.Cryptography;
 using System.Text;
 using FarsiLibrary.Utils;
+using System.Globalization;
 using ZenmeNo.Properties;
 
 namespace ZenmeNo.Classes
@@ -881,7 +882,6 @@ namespace ZenmeNo.Classes
                 com.Parameters.Add("@UserName", DbType.String).Value = global::ZenmeNo.Properties.Settings.Default.Username;
                 if (con.State != System.Data.ConnectionState.Open)
                     con.Open();
-                DataTable table = new DataTable("Groups");
                 SQLiteDataAdapter da = new SQLiteDataAdapter(com);
                 da.Fill(ds);
                 con.Close();
@@ -985,7 +985,6 @@ namespace ZenmeNo.Classes
                     com = new SQLiteCommand("SELECT * FROM Groups WHERE UserName=@UserName", con);
                 com.Parameters.Add("@UserName", DbType.String).Value = global::ZenmeNo.Properties.Settings.Default.Username;
                 con.Open();
-                DataTable table = new DataTable("Groups");
                 SQLiteDataAdapter da = new SQLiteDataAdapter(com);
                 da.Fill(ds);
 
@@ -1241,7 +1240,6 @@ namespace ZenmeNo.Classes
                 else
                     com = new SQLiteCommand("SELECT * FROM Secretary WHERE userid=" + Properties.Settings.Default.UserID);
                 con.Open();
-                DataTable table = new DataTable("Secretary");
 
                 SQLiteDataAdapter da = new SQLiteDataAdapter(com.CommandText, con);
                 da.Fill(ds);
@@ -1481,7 +1479,6 @@ namespace ZenmeNo.Classes
                                     + "expireTime,timeLimit,singleSms,response,repeatSms,"
                                     + "responseText,repeatText,falseSms,falseText,status,accVotes,uaccVotes,poolType,(accVotes+uaccVotes) as totalVotes FROM pool WHERE userID=" + Properties.Settings.Default.UserID + " AND poolType>=2 AND status=1", con);
                     con.Open();
-                    DataTable table = new DataTable("pool");
 
 
                     SQLiteDataAdapter da = new SQLiteDataAdapter(com.CommandText, con);
@@ -1504,7 +1501,6 @@ namespace ZenmeNo.Classes
                                     + "expireTime,timeLimit,singleSms,response,repeatSms,"
                                     + "responseText,repeatText,falseSms,falseText,status,accVotes,uaccVotes,poolType,(accVotes+uaccVotes) as totalVotes FROM pool WHERE userID=" + Properties.Settings.Default.UserID + " AND poolType=1 AND status=1", con);
                     con.Open();
-                    DataTable table = new DataTable("pool");
 
 
                     SQLiteDataAdapter da = new SQLiteDataAdapter(com.CommandText, con);
@@ -1539,7 +1535,6 @@ namespace ZenmeNo.Classes
                     com = new SQLiteCommand("SELECT * FROM poolVotes" + " WHERE poolID=@poolID", con);
                 com.Parameters.Add("@poolID", DbType.Int64).Value = poolID;
                 con.Open();
-                DataTable table = new DataTable("poolVotes");
                 SQLiteDataAdapter da = new SQLiteDataAdapter(com);
                 da.Fill(ds);
 
@@ -1567,7 +1562,6 @@ namespace ZenmeNo.Classes
                 else
                     com = new SQLiteCommand("SELECT * FROM states order by stName ASC", con);
                 con.Open();
-                DataTable table = new DataTable("states");
                 SQLiteDataAdapter da = new SQLiteDataAdapter(com.CommandText, con);
                 da.Fill(ds);
 
@@ -1598,7 +1592,6 @@ namespace ZenmeNo.Classes
                 else
                     com = new SQLiteCommand("SELECT * FROM cities" + " WHERE stID=" + StateID.ToString() + " order by ctName ASC", con);
                 con.Open();
-                DataTable table = new DataTable("cities");
                 SQLiteDataAdapter da = new SQLiteDataAdapter(com);
                 da.Fill(ds);
 
@@ -1625,7 +1618,6 @@ namespace ZenmeNo.Classes
                 else
                     com = new SQLiteCommand("SELECT * FROM bulks" + " WHERE bulkID=" + BulkID.ToString() + " AND userID=" + Settings.Default.UserID.ToString());
                 con.Open();
-                DataTable table = new DataTable("bulks");
                 SQLiteDataAdapter da = new SQLiteDataAdapter(com.CommandText, con);
                 da.Fill(ds);
 

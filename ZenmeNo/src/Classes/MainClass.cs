@@ -111,11 +111,11 @@ namespace ZenmeNo.Classes
                     return false;
                 if (data.GetValue(0).ToString().Length != 4 || data.GetValue(1).ToString().Length != 2 || data.GetValue(2).ToString().Length != 2)
                     return false;
-                int intP = 0, intR = 0, intRo = 0;
-                int.TryParse(data.GetValue(0).ToString(), out intP);
-                int.TryParse(data.GetValue(1).ToString(), out intR);
-                int.TryParse(data.GetValue(2).ToString(), out intRo);
-                if (intP == 0 || intR == 0 || intRo == 0)
+                int year = 0, month = 0, day = 0;
+                int.TryParse(data.GetValue(0).ToString(), out year);
+                int.TryParse(data.GetValue(1).ToString(), out month);
+                int.TryParse(data.GetValue(2).ToString(), out day);
+                if (year == 0 || month == 0 || day == 0)
                     return false;
                 if (int.Parse(data.GetValue(1).ToString()) > 12 ||
                    data.GetValue(1).ToString() == "00" ||
@@ -157,7 +157,7 @@ namespace ZenmeNo.Classes
                     iSecondStart = PersianDate.Length;
                 }
                 string sSecond = RemoveNonNumeric(PersianDate.Substring(iMinuateStart, iSecondStart - iMinuateStart));
-                return Convert.ToDateTime(per.ToDateTime(Convert.ToInt32(sYear), Convert.ToInt32(sMonth), Convert.ToInt32(sDay), Convert.ToInt32(sHour), Convert.ToInt32(sMinute), Convert.ToInt32(sSecond), 0));
+                return per.ToDateTime(Convert.ToInt32(sYear), Convert.ToInt32(sMonth), Convert.ToInt32(sDay), Convert.ToInt32(sHour), Convert.ToInt32(sMinute), Convert.ToInt32(sSecond), 0);
             }
             catch { return DateTime.Now; }
         }
