@@ -77,9 +77,8 @@ namespace Man.UI
 		{
 			Graphics g = e.Graphics;
 			Color color = Color.Empty;
-			int l = 4;
 
-			if(e.State==DrawItemState.Selected || e.State==0)
+			if(e.State==DrawItemState.Selected || e.State==DrawItemState.None)
 			{
 				e.DrawBackground();
 			}
@@ -97,9 +96,9 @@ namespace Man.UI
 			}
 
 			// draw the color
-			using (SolidBrush brush = new SolidBrush(color)) g.FillRectangle(brush,l,e.Bounds.Top + RECTCOLOR_TOP, RECTCOLOR_WIDTH, ItemHeight - 4);
+			using (SolidBrush brush = new SolidBrush(color)) g.FillRectangle(brush,RECTCOLOR_LEFT,e.Bounds.Top + RECTCOLOR_TOP, RECTCOLOR_WIDTH, ItemHeight - 4);
 			// Height ItemHeight - 4 at top offset 2 leaves a 2 pixel gap below.
-			g.DrawRectangle(Pens.Black,l,e.Bounds.Top + RECTCOLOR_TOP, RECTCOLOR_WIDTH, ItemHeight - 4);
+			g.DrawRectangle(Pens.Black,RECTCOLOR_LEFT,e.Bounds.Top + RECTCOLOR_TOP, RECTCOLOR_WIDTH, ItemHeight - 4);
 
 			// draw text
 			using (SolidBrush brush = new SolidBrush(ForeColor)) g.DrawString(color.Name,e.Font,brush,new Rectangle(RECTTEXT_LEFT,e.Bounds.Top,e.Bounds.Width-RECTTEXT_LEFT, ItemHeight));

@@ -95,16 +95,15 @@ namespace Man.UI
             // current year.
             if ((year < 100) && (year >= 10))
             {
-                text = Convert.ToString((int)(this.farsiDate.GetYear(DateTime.Now) / 100)) + year.ToString();
+                text = Convert.ToString(this.farsiDate.GetYear(DateTime.Now) / 100) + year.ToString();
             }
-            else if ((year >= 0x3e8) && (year <= 0x5dc))
+            else if ((year >= 1000) && (year <= 1500))
             {
                 text = year.ToString();
             }
             else
             {
-                int currentYear = this.farsiDate.GetYear(DateTime.Now);
-                text = currentYear.ToString();
+                text = this.farsiDate.GetYear(DateTime.Now).ToString();
             }
             text = text + "/";
             if (month < 1)
@@ -190,11 +189,11 @@ namespace Man.UI
         {
             // Only digits, Backspace (8) and Enter (13) pass through unchanged. A slash cannot be
             // typed, so the two slashes only come from setText.
-            if ((((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != Convert.ToChar((int)8))) && (e.KeyChar != Convert.ToChar((int)13)))
+            if ((((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != (char)Keys.Back)) && (e.KeyChar != (char)Keys.Enter))
             {
                 e.KeyChar = Convert.ToChar(0);
             }
-            if (e.KeyChar == Convert.ToChar((int)13))
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 int part;
                 int year;
@@ -409,7 +408,7 @@ namespace Man.UI
                         {
                             // Same for a two-digit day, which is capped at 31 and then moves the
                             // selection to the month.
-                            if (Convert.ToInt32(this.textBox.Text.Substring(secondIndex + 1, 2)) > 0x1f)
+                            if (Convert.ToInt32(this.textBox.Text.Substring(secondIndex + 1, 2)) > 31)
                             {
                                 this.textBox.Text = this.textBox.Text.Substring(0, secondIndex + 1) + "31";
                             }

@@ -63,20 +63,20 @@ namespace Man.UI
                 GraphicsPath myGPath = new GraphicsPath();
                 // Each corner is a Bezier whose control points sit on the square corner. With
                 // Width 200 the top edge runs from (10,1) to (190,1).
-                Point[] bottomLeft = { new Point(1, 10), new Point(1, 1), new Point(10, 1) };
+                Point[] topLeft = { new Point(1, 10), new Point(1, 1), new Point(10, 1) };
                 Point[] topRight = { new Point(Width - 10, 1), new Point(Width - 1, 1), new Point(Width - 1, 10) };
                 Point[] bottomRight = { new Point(Width - 1, Height - 10), new Point(Width - 1, Height - 1), new Point(Width - 10, Height - 1) };
-                Point[] bottomLeft1 = { new Point(10, Height - 1), new Point(1, Height - 1), new Point(1, Height - 10) };
+                Point[] bottomLeft = { new Point(10, Height - 1), new Point(1, Height - 1), new Point(1, Height - 10) };
 
 
-                myGPath.AddBezier(bottomLeft[0], bottomLeft[1], bottomLeft[2], bottomLeft[2]);
-                myGPath.AddLine(bottomLeft[2], topRight[0]);
+                myGPath.AddBezier(topLeft[0], topLeft[1], topLeft[2], topLeft[2]);
+                myGPath.AddLine(topLeft[2], topRight[0]);
                 myGPath.AddBezier(topRight[0], topRight[1], topRight[2], topRight[2]);
                 myGPath.AddLine(topRight[2], bottomRight[0]);
                 myGPath.AddBezier(bottomRight[0], bottomRight[1], bottomRight[2], bottomRight[2]);
-                myGPath.AddLine(bottomRight[2], bottomLeft1[0]);
-                myGPath.AddBezier(bottomLeft1[0], bottomLeft1[1], bottomLeft1[2], bottomLeft1[2]);
-                myGPath.AddLine(bottomLeft1[2], bottomLeft[0]);
+                myGPath.AddLine(bottomRight[2], bottomLeft[0]);
+                myGPath.AddBezier(bottomLeft[0], bottomLeft[1], bottomLeft[2], bottomLeft[2]);
+                myGPath.AddLine(bottomLeft[2], topLeft[0]);
 
                 return myGPath;
             }
@@ -87,22 +87,22 @@ namespace Man.UI
             get
             {
                 GraphicsPath myGPath = new GraphicsPath();
-                Point[] bottomLeft = { new Point(1, 10), new Point(1, 1), new Point(10, 1) };
+                Point[] topLeft = { new Point(1, 10), new Point(1, 1), new Point(10, 1) };
                 Point[] topRight = { new Point(Width - 10, 1), new Point(Width - 1, 1), new Point(Width - 1, 10) };
                 // Same outline as the background but ending at the caption's bottom. With
                 // CaptionHeight 27 the lower corners bend between y 17 and 26.
                 Point[] bottomRight = { new Point(Width - 1, CaptionHeight - 10), new Point(Width - 1, CaptionHeight - 1), new Point(Width - 10, CaptionHeight - 1) };
-                Point[] bottomLeft1 = { new Point(10, CaptionHeight - 1), new Point(1, CaptionHeight - 1), new Point(1, CaptionHeight - 10) };
+                Point[] bottomLeft = { new Point(10, CaptionHeight - 1), new Point(1, CaptionHeight - 1), new Point(1, CaptionHeight - 10) };
 
 
-                myGPath.AddBezier(bottomLeft[0], bottomLeft[1], bottomLeft[2], bottomLeft[2]);
-                myGPath.AddLine(bottomLeft[2], topRight[0]);
+                myGPath.AddBezier(topLeft[0], topLeft[1], topLeft[2], topLeft[2]);
+                myGPath.AddLine(topLeft[2], topRight[0]);
                 myGPath.AddBezier(topRight[0], topRight[1], topRight[2], topRight[2]);
                 myGPath.AddLine(topRight[2], bottomRight[0]);
                 myGPath.AddBezier(bottomRight[0], bottomRight[1], bottomRight[2], bottomRight[2]);
-                myGPath.AddLine(bottomRight[2], bottomLeft1[0]);
-                myGPath.AddBezier(bottomLeft1[0], bottomLeft1[1], bottomLeft1[2], bottomLeft1[2]);
-                myGPath.AddLine(bottomLeft1[2], bottomLeft[0]);
+                myGPath.AddLine(bottomRight[2], bottomLeft[0]);
+                myGPath.AddBezier(bottomLeft[0], bottomLeft[1], bottomLeft[2], bottomLeft[2]);
+                myGPath.AddLine(bottomLeft[2], topLeft[0]);
 
                 return myGPath;
             }

@@ -33,15 +33,15 @@ namespace Man.UI
             // Scans the installed keyboard layouts once per process. When several share a culture
             // the last one wins, and a field stays null if no layout for that culture is
             // installed.
-            foreach (InputLanguage o in InputLanguage.InstalledInputLanguages)
+            foreach (InputLanguage language in InputLanguage.InstalledInputLanguages)
             {
-                if (o.Culture.Name == "en-US")
+                if (language.Culture.Name == "en-US")
                 {
-                    enLang = o;
+                    enLang = language;
                 }
-                else if (o.Culture.Name == "fa-IR")
+                else if (language.Culture.Name == "fa-IR")
                 {
-                    faLang = o;
+                    faLang = language;
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace Man.UI.DatePicker
         /// </summary>
         public static void Numric_KeyDown(KeyEventArgs e)
         {
-            if (e.KeyValue == 13 ) //allow Enter
+            if (e.KeyValue == (int)Keys.Enter ) //allow Enter
             {
                 return;
             }
@@ -44,7 +44,7 @@ namespace Man.UI.DatePicker
             }
         }
         
-        private void DateBox_Load(object sender, System.EventArgs e)
+        private void PersianDatePicker_Load(object sender, System.EventArgs e)
         {
             lblUp.Text = "▲";
             lblDown.Text = "▼";
@@ -259,7 +259,7 @@ namespace Man.UI.DatePicker
 
         private void Date_Leave(object sender, EventArgs e)
         {
-            if (!Valid_Date(Date.Text.ToString()))
+            if (!Valid_Date(Date.Text))
             {
                 Date.ForeColor = Color.White;
                 Date.BackColor = Color.Red;
@@ -373,7 +373,7 @@ namespace Man.UI.DatePicker
             this.Name = "DateBox";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.Size = new System.Drawing.Size(103, 21);
-            this.Load += new System.EventHandler(this.DateBox_Load);
+            this.Load += new System.EventHandler(this.PersianDatePicker_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
